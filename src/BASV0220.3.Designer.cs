@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.Common;
-using hmshared;
-using torrelio.BA;
 
 namespace torrelio
 {

@@ -6,10 +6,6 @@ using System.Security.Cryptography;
 using ClosedXML.Excel;
 using System.Drawing.Printing;
 
-using torrelio.dto;
-using torrelio.dao;
-using jp.co.calbetor.common;
-using jp.co.calbetor.common.util;
 
 namespace torrelio
 {

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using DialogResult = System.Windows.Forms.DialogResult;
-using torrelioUIX.InputMan.Initialize;
 using torrelio.Properties;
-using ControlUtil;
 
 namespace torrelio
 {

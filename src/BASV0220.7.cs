@@ -1,11 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonLib;
-using DSWUtil;
-using ControlUtil;
-using BaseLib;
-using GuidanceLib;
 
 namespace torrelio
 {
