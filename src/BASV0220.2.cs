@@ -1028,6 +1028,7 @@ namespace torrelio
             InitializeComponentPart7();
             InitializeComponentPart8();
             InitializeComponentPart9();
+            InitializeComponentPart10();
         }
         #endregion
     }

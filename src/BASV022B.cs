@@ -161,7 +161,7 @@ namespace torrelio
             this.nyuka_yotei_ymd.ImeManualMode = false;
             this.nyuka_yotei_ymd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.nyuka_yotei_ymd.IsDynamic = false;
-            this.nyuka_yotei_ymd.KeepBackColor = true;
+            this.nyuka_yotei_ymd.KeepBackColor = -1;
             this.nyuka_yotei_ymd.Location = new System.Drawing.Point(85, 105);
             this.nyuka_yotei_ymd.LockReadOnlyMode = true;
             this.nyuka_yotei_ymd.MaxValue = 2147483647;
@@ -234,7 +234,7 @@ namespace torrelio
             this.link_no.GroupId = "";
             this.link_no.ImeManualMode = false;
             this.link_no.IsDynamic = false;
-            this.link_no.KeepBackColor = false;
+            this.link_no.KeepBackColor = 0;
             this.link_no.Location = new System.Drawing.Point(355, 5);
             this.link_no.LockReadOnlyMode = true;
             this.link_no.MaxValue = 2147483647;
@@ -280,7 +280,7 @@ namespace torrelio
             this.parent_s_id.GroupId = "";
             this.parent_s_id.ImeManualMode = false;
             this.parent_s_id.IsDynamic = false;
-            this.parent_s_id.KeepBackColor = false;
+            this.parent_s_id.KeepBackColor = 0;
             this.parent_s_id.Location = new System.Drawing.Point(280, 5);
             this.parent_s_id.LockReadOnlyMode = true;
             this.parent_s_id.MaxValue = 2147483647;
@@ -344,7 +344,7 @@ namespace torrelio
             this.uchi_seq.GroupId = "";
             this.uchi_seq.ImeManualMode = false;
             this.uchi_seq.IsDynamic = false;
-            this.uchi_seq.KeepBackColor = false;
+            this.uchi_seq.KeepBackColor = 0;
             this.uchi_seq.Location = new System.Drawing.Point(380, 5);
             this.uchi_seq.LockReadOnlyMode = true;
             this.uchi_seq.MaxValue = 2147483647;
@@ -390,7 +390,7 @@ namespace torrelio
             this.suryo.ImeManualMode = false;
             this.suryo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.suryo.IsDynamic = false;
-            this.suryo.KeepBackColor = true;
+            this.suryo.KeepBackColor = -1;
             this.suryo.Location = new System.Drawing.Point(85, 80);
             this.suryo.LockReadOnlyMode = true;
             this.suryo.MaxValue = 2147483647;
@@ -468,7 +468,7 @@ namespace torrelio
             this.hin_nm.ImeManualMode = false;
             this.hin_nm.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.hin_nm.IsDynamic = false;
-            this.hin_nm.KeepBackColor = false;
+            this.hin_nm.KeepBackColor = 0;
             this.hin_nm.Location = new System.Drawing.Point(85, 50);
             this.hin_nm.LockReadOnlyMode = true;
             this.hin_nm.MaxValue = 2147483647;
@@ -514,7 +514,7 @@ namespace torrelio
             this.lock_flg.ImeManualMode = false;
             this.lock_flg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.lock_flg.IsDynamic = false;
-            this.lock_flg.KeepBackColor = true;
+            this.lock_flg.KeepBackColor = -1;
             this.lock_flg.Location = new System.Drawing.Point(0, 30);
             this.lock_flg.LockReadOnlyMode = true;
             this.lock_flg.MaxValue = 2147483647;
@@ -560,7 +560,7 @@ namespace torrelio
             this.ans_nyotei_ymd.ImeManualMode = false;
             this.ans_nyotei_ymd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ans_nyotei_ymd.IsDynamic = false;
-            this.ans_nyotei_ymd.KeepBackColor = true;
+            this.ans_nyotei_ymd.KeepBackColor = -1;
             this.ans_nyotei_ymd.Location = new System.Drawing.Point(285, 105);
             this.ans_nyotei_ymd.LockReadOnlyMode = true;
             this.ans_nyotei_ymd.MaxValue = 2147483647;

@@ -1,0 +1,335 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace torrelio
+{
+	/// <summary>
+	/// dispatchイベントの引数
+	/// </summary>
+	public class DispatchEventArgs : EventArgs
+	{
+		/// <summary>{ 発生元ID, アクション名, 追加値… }</summary>
+		public string[] paramAry;
+
+		public DispatchEventArgs(string[] _paramAry)
+		{
+			paramAry = _paramAry;
+		}
+	}
+
+	/// <summary>
+	/// 入力モード
+	/// </summary>
+	public class EntryInf
+	{
+		public enum MODE { CREATE, UPDATE }
+	}
+
+	/// <summary>
+	/// 検索画面
+	/// </summary>
+	public interface ISearchForm
+	{
+	}
+
+	/// <summary>
+	/// 画面の基底クラス
+	/// </summary>
+	public class BaseForm : Form
+	{
+		public delegate void DispatchEventHandler(object sender, DispatchEventArgs e);
+
+		/// <summary>画面定義のイベントから発生するdispatch</summary>
+		public event DispatchEventHandler Dispatch;
+
+		/// <summary>呼出元から渡された初期値（同名の項目へ設定）</summary>
+		public Hashtable initValues;
+
+		public BaseForm()
+		{
+			KeyPreview = true;
+			Font = new Font("ＭＳ ゴシック", 9F);
+		}
+
+		/// <summary>
+		/// 名前でコントロールを検索する。
+		/// </summary>
+		public Control getControl(string name)
+		{
+			if (string.IsNullOrEmpty(name)) { return null; }
+			Control[] found = Controls.Find(name, true);
+			return found.Length > 0 ? found[0] : null;
+		}
+
+		/// <summary>
+		/// dispatchイベントを発生させる。
+		/// </summary>
+		public void raiseDispatch(string[] paramAry)
+		{
+			if (Dispatch != null)
+			{
+				Dispatch(this, new DispatchEventArgs(paramAry));
+			}
+		}
+
+		/// <summary>
+		/// 例外を表示する。
+		/// </summary>
+		protected virtual void parseError(Exception ex)
+		{
+			MessageUtil.showError(ex);
+		}
+
+		/// <summary>
+		/// ファンクションキーを同名のボタン（btnF01…、シフト時btnSF01…）のクリックにする。
+		/// </summary>
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		{
+			Keys key = keyData & Keys.KeyCode;
+			if (key >= Keys.F1 && key <= Keys.F12 && (keyData & (Keys.Control | Keys.Alt)) == 0)
+			{
+				string prefix = (keyData & Keys.Shift) == Keys.Shift ? "btnSF" : "btnF";
+				Button button = getControl(prefix + (key - Keys.F1 + 1).ToString("00")) as Button;
+				if (button != null && button.Visible && button.Enabled)
+				{
+					button.Focus();
+					button.PerformClick();
+				}
+				return true;
+			}
+			return base.ProcessCmdKey(ref msg, keyData);
+		}
+
+		/// <summary>
+		/// フッターのキーを作成する。
+		/// </summary>
+		protected static BaseButton createKey(Panel footer, string name, string text, int left, EventHandler click)
+		{
+			BaseButton button = new BaseButton();
+			button.Name = name;
+			button.Text = text;
+			button.Location = new Point(left, 0);
+			button.Size = new Size(80, 30);
+			button.Visible = text.Length > 0;
+			if (click != null) { button.Click += click; }
+			footer.Controls.Add(button);
+			return button;
+		}
+
+		/// <summary>
+		/// キーの処理を実行し、例外を表示する。
+		/// </summary>
+		protected EventHandler keyHandler(Action action)
+		{
+			return delegate (object sender, EventArgs e)
+			{
+				try
+				{
+					action();
+				}
+				catch (Exception ex)
+				{
+					parseError(ex);
+				}
+			};
+		}
+	}
+
+	/// <summary>
+	/// 入力画面の基底クラス
+	/// </summary>
+	public class BaseEntryForm : BaseForm
+	{
+		/// <summary>入力モード</summary>
+		public EntryInf.MODE entryMode = EntryInf.MODE.CREATE;
+
+		/// <summary>
+		/// 呼出元から渡された画面タイトルを取得する。
+		/// </summary>
+		public string getOverrideTitle()
+		{
+			return initValues == null ? null : initValues["title"] as string;
+		}
+
+		/// <summary>
+		/// 画面タイトルを設定する。
+		/// </summary>
+		public void setFormTitle(string title)
+		{
+			Text = title;
+		}
+	}
+
+	/// <summary>
+	/// 標準入力画面（ヘッダ＋明細）のテンプレート
+	/// </summary>
+	public class RegistStdForm : BaseEntryForm
+	{
+		protected RegistStdLogic logic;
+		protected Panel pnlfooter;
+		protected SplitContainer splitContainer1;
+		protected SplitContainer splitContainer2;
+		protected BaseGrid grdList;
+		protected BaseLabel listCount;
+		protected BaseButton btnF01, btnF03, btnF08, btnF09, btnF10, btnF12, btnSF05, btnSF06, btnSF10, btnCopy;
+
+		public RegistStdForm()
+		{
+			pnlfooter = new Panel();
+			splitContainer1 = new SplitContainer();
+			splitContainer2 = new SplitContainer();
+			grdList = new BaseGrid();
+			listCount = new BaseLabel();
+			((System.ComponentModel.ISupportInitialize)(grdList)).BeginInit();
+			SuspendLayout();
+
+			pnlfooter.Dock = DockStyle.Bottom;
+			pnlfooter.Height = 30;
+			pnlfooter.Name = "pnlfooter";
+			btnF01 = createKey(pnlfooter, "btnF01", "F1:登録", 0, keyHandler(() => logic.regist(true, true, true)));
+			btnF03 = createKey(pnlfooter, "btnF03", "F3:検索", 180, keyHandler(() => logic.searchEvent()));
+			btnF08 = createKey(pnlfooter, "btnF08", "F8:取込", 640, keyHandler(() => logic.importData()));
+			btnF09 = createKey(pnlfooter, "btnF09", "F9:新規", 740, keyHandler(() => logic.newMode()));
+			btnF10 = createKey(pnlfooter, "btnF10", "F10:削除", 820, keyHandler(() => logic.delete()));
+			btnF12 = createKey(pnlfooter, "btnF12", "F12:終了", 1080, keyHandler(() => Close()));
+			btnSF05 = createKey(pnlfooter, "btnSF05", "SF5:行挿入", 260, keyHandler(() => logic.insertRow("grdList", -1)));
+			btnSF06 = createKey(pnlfooter, "btnSF06", "", 340, null);
+			btnSF10 = createKey(pnlfooter, "btnSF10", "SF10:行削除", 900, keyHandler(() => logic.deleteSelectedRow("grdList", true)));
+			btnCopy = new BaseButton();
+			btnCopy.Name = "btnCopy";
+			btnCopy.Text = "複写";
+			btnCopy.Size = new Size(60, 24);
+			btnCopy.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			btnCopy.Location = new Point(1110, 2);
+			btnCopy.Click += keyHandler(() => logic.copy());
+
+			splitContainer1.Dock = DockStyle.Fill;
+			splitContainer1.Orientation = Orientation.Horizontal;
+			splitContainer1.Name = "splitContainer1";
+			splitContainer1.Panel1.Controls.Add(btnCopy);
+			splitContainer1.Panel2.Controls.Add(splitContainer2);
+			splitContainer2.Dock = DockStyle.Fill;
+			splitContainer2.Orientation = Orientation.Horizontal;
+			splitContainer2.Name = "splitContainer2";
+			grdList.Name = "grdList";
+			grdList.Dock = DockStyle.Fill;
+			grdList.AllowUserToAddRows = false;
+			grdList.RowHeadersVisible = false;
+			grdList.EditMode = DataGridViewEditMode.EditOnEnter;
+			splitContainer2.Panel1.Padding = new Padding(0, 20, 0, 0);
+			splitContainer2.Panel1.Controls.Add(grdList);
+			listCount.Name = "listCount";
+			listCount.TextAlign = ContentAlignment.TopRight;
+			splitContainer2.Panel1.Controls.Add(listCount);
+			Controls.Add(splitContainer1);
+			Controls.Add(pnlfooter);
+			((System.ComponentModel.ISupportInitialize)(grdList)).EndInit();
+			ResumeLayout(false);
+			Load += delegate { try { logic.init(); } catch (Exception ex) { parseError(ex); } };
+			FormClosing += delegate (object sender, FormClosingEventArgs e) { e.Cancel = !logic.canClose(); };
+		}
+	}
+
+	/// <summary>
+	/// 保守入力画面（1レコード）のテンプレート
+	/// </summary>
+	public class RegistMainteForm : BaseEntryForm
+	{
+		protected RegistMainteLogic logic;
+		protected Panel pnlfooter;
+		protected BaseLabel mode_disp;
+		protected BaseButton btnF01, btnF09, btnF10, btnF12, btnSF10, btnCopy, btnCreate, btnUpdate;
+
+		public RegistMainteForm()
+		{
+			pnlfooter = new Panel();
+			mode_disp = new BaseLabel();
+			SuspendLayout();
+			pnlfooter.Dock = DockStyle.Bottom;
+			pnlfooter.Height = 30;
+			pnlfooter.Name = "pnlfooter";
+			btnF01 = createKey(pnlfooter, "btnF01", "F1:登録", 0, keyHandler(() => logic.regist(true, true, true)));
+			btnF09 = createKey(pnlfooter, "btnF09", "F9:新規", 740, keyHandler(() => logic.newMode()));
+			btnF10 = createKey(pnlfooter, "btnF10", "F10:削除", 820, keyHandler(() => logic.delete()));
+			btnF12 = createKey(pnlfooter, "btnF12", "F12:終了", 1080, keyHandler(() => Close()));
+			btnSF10 = createKey(pnlfooter, "btnSF10", "SF10:行削除", 900, keyHandler(() => logic.delete()));
+			btnCopy = createKey(pnlfooter, "btnCopy", "複写", 420, keyHandler(() => logic.copy()));
+			btnCreate = createKey(pnlfooter, "btnCreate", "新規", 500, keyHandler(() => logic.newMode()));
+			btnUpdate = createKey(pnlfooter, "btnUpdate", "修正", 580, keyHandler(() => logic.search()));
+			mode_disp.Name = "mode_disp";
+			mode_disp.Location = new Point(4, 4);
+			mode_disp.AutoSize = true;
+			Controls.Add(mode_disp);
+			Controls.Add(pnlfooter);
+			ResumeLayout(false);
+			Load += delegate { try { logic.init(); } catch (Exception ex) { parseError(ex); } };
+			FormClosing += delegate (object sender, FormClosingEventArgs e) { e.Cancel = !logic.canClose(); };
+		}
+	}
+
+	/// <summary>
+	/// 検索画面の基底クラス
+	/// </summary>
+	public class BaseSearchForm : BaseForm, ISearchForm
+	{
+		/// <summary>一件だけ該当したときはすぐに選択する</summary>
+		public bool AutoSelectMode { get; set; }
+
+		/// <summary>選択して戻る画面か</summary>
+		public bool SelectMode { get; set; } = true;
+
+		/// <summary>選択されたキー（"a/b"）</summary>
+		public string selectedValue;
+	}
+
+	/// <summary>
+	/// 一覧照会画面のテンプレート
+	/// </summary>
+	public class ViewListForm : BaseSearchForm
+	{
+		protected ViewListLogic logic;
+		protected Panel pnlfooter;
+		protected SplitContainer splitContainer1;
+		protected SplitContainer splitContainer2;
+		protected BaseGrid grdList;
+		protected BaseButton btnF03, btnF05, btnF06, btnF09, btnF12;
+
+		public ViewListForm()
+		{
+			pnlfooter = new Panel();
+			splitContainer1 = new SplitContainer();
+			splitContainer2 = new SplitContainer();
+			grdList = new BaseGrid();
+			SuspendLayout();
+			pnlfooter.Dock = DockStyle.Bottom;
+			pnlfooter.Height = 30;
+			pnlfooter.Name = "pnlfooter";
+			btnF03 = createKey(pnlfooter, "btnF03", "F3:検索", 180, keyHandler(() => logic.search(true)));
+			btnF05 = createKey(pnlfooter, "btnF05", "", 260, null);
+			btnF06 = createKey(pnlfooter, "btnF06", "", 340, null);
+			btnF09 = createKey(pnlfooter, "btnF09", "F9:新規", 740, keyHandler(() => logic.openEntry(-1)));
+			btnF12 = createKey(pnlfooter, "btnF12", "F12:終了", 1080, keyHandler(() => Close()));
+			splitContainer1.Dock = DockStyle.Fill;
+			splitContainer1.Orientation = Orientation.Horizontal;
+			splitContainer1.Name = "splitContainer1";
+			splitContainer1.Panel2.Controls.Add(splitContainer2);
+			splitContainer2.Dock = DockStyle.Fill;
+			splitContainer2.Orientation = Orientation.Horizontal;
+			splitContainer2.Name = "splitContainer2";
+			grdList.Name = "grdList";
+			grdList.Dock = DockStyle.Fill;
+			grdList.ReadOnly = true;
+			grdList.AllowUserToAddRows = false;
+			grdList.RowHeadersVisible = false;
+			grdList.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			grdList.CellDoubleClick += delegate (object sender, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) { keyHandler(() => logic.openEntry(e.RowIndex))(sender, e); } };
+			splitContainer2.Panel2.Controls.Add(grdList);
+			Controls.Add(splitContainer1);
+			Controls.Add(pnlfooter);
+			ResumeLayout(false);
+			Load += delegate { try { logic.init(); } catch (Exception ex) { parseError(ex); } };
+		}
+	}
+}
