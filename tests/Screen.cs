@@ -17,16 +17,18 @@ namespace BASV0220.Tests
 		static Screen()
 		{
 			ManualResetEvent ready = new ManualResetEvent(false);
+			Form form = null;
 			Thread ui = new Thread(() =>
 			{
-				host = new Form { ShowInTaskbar = false, Opacity = 0 };
-				host.Load += delegate { ready.Set(); };
-				Application.Run(host);
+				form = new Form { ShowInTaskbar = false, Size = new System.Drawing.Size(1, 1) };
+				form.Load += delegate { ready.Set(); };
+				Application.Run(form);
 			});
 			ui.SetApartmentState(ApartmentState.STA);
 			ui.IsBackground = true;
 			ui.Start();
 			ready.WaitOne();
+			host = form;
 		}
 
 		/// <summary>Runs the action on the UI thread.</summary>
