@@ -5,6 +5,8 @@ using System.Windows.Forms;
 
 using torrelio;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace BASV0220.Tests
 {
 	/// <summary>
@@ -58,6 +60,92 @@ namespace BASV0220.Tests
 		public static T Get<T>(BaseForm form, string name) where T : Control
 		{
 			return Do(() => (T)form.getControl(name));
+		}
+
+		/// <summary>
+		/// Answers the next modal dialogs in turn by clicking the button whose text contains the
+		/// answer ("OK", "Yes", "No", "Cancel"), as a user would. Returns the dialogs' captions: a
+		/// message shows its message id there.
+		/// </summary>
+		public static System.Collections.Generic.List<string> Answer(params string[] answers)
+		{
+			System.Collections.Generic.Queue<string> queue = new System.Collections.Generic.Queue<string>(answers);
+			System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+			Do(() =>
+			{
+				System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+				timer.Tick += delegate
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+					if (dialog == null || queue.Count == 0) { if (queue.Count == 0) { timer.Stop(); } return; }
+					Button button = Controls(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Contains(queue.Peek()));
+					if (button == null) { return; }
+					queue.Dequeue();
+					seen.Add(dialog.Text);
+					button.PerformClick();
+				};
+				timer.Start();
+			});
+			return seen;
+		}
+
+		/// <summary>Every control under a parent.</summary>
+		public static System.Collections.Generic.IEnumerable<Control> Controls(Control parent)
+		{
+			foreach (Control c in parent.Controls)
+			{
+				yield return c;
+				foreach (Control d in Controls(c)) { yield return d; }
+			}
+		}
+
+		/// <summary>Types into a header field and leaves it, as a user does.</summary>
+		public static void Type(BaseForm form, string field, string text)
+		{
+			Do(() =>
+			{
+				Control ctl = form.getControl(field);
+				form.Activate();
+				ctl.Focus();
+				ctl.Text = text;
+				form.SelectNextControl(ctl, true, true, true, true);
+				form.Validate();
+				Application.DoEvents();
+			});
+		}
+
+		/// <summary>Presses a key on the form (F-keys click their buttons).</summary>
+		public static void Key(BaseForm form, Keys key)
+		{
+			Do(() =>
+			{
+				string name = ((key & Keys.Shift) == Keys.Shift ? "btnSF" : "btnF") + ((key & Keys.KeyCode) - Keys.F1 + 1).ToString("00");
+				Button button = (Button)form.getControl(name);
+				Assert(button != null && button.Visible && button.Enabled, name + " is not available");
+				button.PerformClick();
+				Application.DoEvents();
+			});
+		}
+
+		/// <summary>Types into a cell of a grid and leaves it, as a user does.</summary>
+		public static void Cell(BaseForm form, string grid, int row, string column, string text)
+		{
+			Do(() =>
+			{
+				BaseGrid g = (BaseGrid)form.getControl(grid);
+				g.Focus();
+				g.CurrentCell = g[column, row];
+				g.BeginEdit(true);
+				g.EditingControl.Text = text;
+				g.NotifyCurrentCellDirty(true);
+				g.EndEdit();
+				Application.DoEvents();
+			});
+		}
+
+		private static void Assert(bool condition, string message)
+		{
+			if (!condition) { throw new InvalidOperationException(message); }
 		}
 
 		/// <summary>The forms open besides the host.</summary>

@@ -12,7 +12,7 @@ namespace torrelio
 	/// <summary>
 	/// 制御部の基底クラス（項目、グループ、セッション、画面定義のセクションとイベント）
 	/// </summary>
-	public class BaseSimpleLogic
+	public partial class BaseSimpleLogic
 	{
 		#region - フィールド -
 		/// <summary>画面</summary>
@@ -64,6 +64,10 @@ namespace torrelio
 				{
 					BaseGrid grid = (BaseGrid)ctl;
 					grid.CellChanged += delegate (int rowNo, string colId) { guard(() => { setChangeFlg(true); runEvent(colId, grid); }); };
+				}
+				else if (ctl is Button)
+				{
+					initPicker((Button)ctl);
 				}
 				else if (ctl is CheckBox || ctl is RadioButton)
 				{
@@ -511,14 +515,6 @@ namespace torrelio
 		public void insertRow(string gridFieldId, int count)
 		{
 			throw new NotImplementedException("job 2/8: inserting a line");
-		}
-
-		/// <summary>
-		/// フォーカスのある項目の検索画面を開く。
-		/// </summary>
-		public void searchEvent()
-		{
-			throw new NotImplementedException("job 5: search key");
 		}
 
 		/// <summary>

@@ -276,7 +276,7 @@ namespace torrelio
 	/// <summary>
 	/// 検索画面の基底クラス
 	/// </summary>
-	public class BaseSearchForm : BaseForm, ISearchForm
+	public partial class BaseSearchForm : BaseForm, ISearchForm
 	{
 		/// <summary>一件だけ該当したときはすぐに選択する</summary>
 		public bool AutoSelectMode { get; set; }
@@ -286,54 +286,5 @@ namespace torrelio
 
 		/// <summary>選択されたキー（"a/b"）</summary>
 		public string selectedValue;
-	}
-
-	/// <summary>
-	/// 一覧照会画面のテンプレート
-	/// </summary>
-	public class ViewListForm : BaseSearchForm
-	{
-		protected ViewListLogic logic;
-		protected Panel pnlfooter;
-		protected SplitContainer splitContainer1;
-		protected SplitContainer splitContainer2;
-		protected BaseGrid grdList;
-		protected BaseButton btnF03, btnF05, btnF06, btnF09, btnF12;
-
-		public ViewListForm()
-		{
-			pnlfooter = new Panel();
-			splitContainer1 = new SplitContainer();
-			splitContainer2 = new SplitContainer();
-			grdList = new BaseGrid();
-			SuspendLayout();
-			pnlfooter.Dock = DockStyle.Bottom;
-			pnlfooter.Height = 30;
-			pnlfooter.Name = "pnlfooter";
-			btnF03 = createKey(pnlfooter, "btnF03", "F3:検索", 180, keyHandler(() => logic.search(true)));
-			btnF05 = createKey(pnlfooter, "btnF05", "", 260, null);
-			btnF06 = createKey(pnlfooter, "btnF06", "", 340, null);
-			btnF09 = createKey(pnlfooter, "btnF09", "F9:新規", 740, keyHandler(() => logic.openEntry(-1)));
-			btnF12 = createKey(pnlfooter, "btnF12", "F12:終了", 1080, keyHandler(() => Close()));
-			splitContainer1.Dock = DockStyle.Fill;
-			splitContainer1.Orientation = Orientation.Horizontal;
-			splitContainer1.Name = "splitContainer1";
-			splitContainer1.Panel2.Controls.Add(splitContainer2);
-			splitContainer2.Dock = DockStyle.Fill;
-			splitContainer2.Orientation = Orientation.Horizontal;
-			splitContainer2.Name = "splitContainer2";
-			grdList.Name = "grdList";
-			grdList.Dock = DockStyle.Fill;
-			grdList.ReadOnly = true;
-			grdList.AllowUserToAddRows = false;
-			grdList.RowHeadersVisible = false;
-			grdList.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			grdList.CellDoubleClick += delegate (object sender, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) { keyHandler(() => logic.openEntry(e.RowIndex))(sender, e); } };
-			splitContainer2.Panel2.Controls.Add(grdList);
-			Controls.Add(splitContainer1);
-			Controls.Add(pnlfooter);
-			ResumeLayout(false);
-			Load += delegate { try { logic.init(); } catch (Exception ex) { parseError(ex); } };
-		}
 	}
 }

@@ -26,7 +26,6 @@ namespace torrelio
 		protected virtual void settingPreUpdate() { }
 		protected virtual bool checkPrepareSaveCustom() { return true; }
 		protected virtual bool isNewContinue() { return true; }
-		protected virtual ISearchForm getSearchForm(string procId) { return null; }
 
 		/// <summary>
 		/// 初期化（呼出元の初期値 → preInitCustom → initCustom → 初期検索または新規）
@@ -107,7 +106,7 @@ namespace torrelio
 	/// <summary>
 	/// 標準入力画面（ヘッダ＋明細）の制御部
 	/// </summary>
-	public class RegistStdLogic : BaseEntryLogic
+	public partial class RegistStdLogic : BaseEntryLogic
 	{
 		public RegistStdLogic(BaseEntryForm _thisForm) : base(_thisForm)
 		{
@@ -182,34 +181,6 @@ namespace torrelio
 		protected void raiseListFieldAllEvent(string gridFieldId, string colId)
 		{
 			((BaseGrid)getControl(gridFieldId)).raiseAllRowsEvent(colId);
-		}
-
-		/// <summary>
-		/// 検索画面を開き、選ばれたキーを取得する。
-		/// </summary>
-		protected string getSearchValue(BaseSearchForm form)
-		{
-			throw new NotImplementedException("job 5: search screens");
-		}
-
-		protected void searchWithParams(BaseSearchForm form, string[] fieldIds, string fieldId)
-		{
-			throw new NotImplementedException("job 5: search screens");
-		}
-
-		protected void searchWithParams(BaseSearchForm form, ArrayList pairs, string fieldId)
-		{
-			throw new NotImplementedException("job 5: search screens");
-		}
-
-		protected void searchWithListParams(BaseSearchForm form, string gridFieldId, string[] colIds, string colId, string eventId, bool eventFlg)
-		{
-			throw new NotImplementedException("job 5: search screens");
-		}
-
-		protected void searchLoadKey(BaseSearchForm form, string fieldId)
-		{
-			throw new NotImplementedException("job 5: search screens");
 		}
 	}
 

@@ -96,7 +96,6 @@ namespace torrelio
 		protected virtual string getInsertKeyFieldId() { return ""; }
 		protected virtual bool isReloadAfterEntry() { return false; }
 		protected virtual void setSearchCond() { }
-		protected virtual ISearchForm getSearchForm(string procId) { return null; }
 		protected virtual void setEntryParams(Hashtable initTbl) { }
 
 		/// <summary>
