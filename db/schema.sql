@@ -650,3 +650,62 @@ create table t_uri_meisai (
     upd_time           timestamp,
     primary key (den_no, seq_no)
 );
+
+-- rounding of amounts: kind (code kind 81) '0' truncates, '1' rounds up, other values round half away from zero
+create function calc_round(val numeric, digits int, kbn text) returns numeric language sql immutable as $$
+    select case kbn
+        when '0' then trunc(val, digits)
+        when '1' then sign(val) * ceil(abs(val) * 10 ^ digits) / 10 ^ digits
+        else round(val, digits) end
+$$;
+
+------------------------------------------------------------------------------------------
+-- Sub-screens: packages of a stock issue (BASV0222) and supply quantities (BASV0221)
+------------------------------------------------------------------------------------------
+
+-- packages of the parent slip (BASV0222 grdList_pack); weights set by the bulk split
+create table w_pack (
+    parent_s_id        bigint not null,
+    pack_seq           int not null,
+    pack_seq_c         int not null,
+    net_weight         numeric(15,2),
+    gross_weight       numeric(15,2),
+    del_flg            char(1) default '0',
+    cre_id             varchar(20),
+    cre_time           timestamp,
+    upd_id             varchar(20),
+    upd_time           timestamp,
+    primary key (parent_s_id, pack_seq, pack_seq_c)
+);
+
+-- a slip line (row_no = w_sir_meisai.seq_no) linked to a package with a quantity (BASV0222 grdList_link)
+create table w_pack_link (
+    parent_s_id        bigint not null,
+    row_no             int not null,
+    pack_seq           int not null,
+    pack_seq_c         int not null,
+    suryo              numeric(15,2),
+    del_flg            char(1) default '0',
+    cre_id             varchar(20),
+    cre_time           timestamp,
+    upd_id             varchar(20),
+    upd_time           timestamp,
+    primary key (parent_s_id, row_no, pack_seq, pack_seq_c)
+);
+
+-- supply quantities (suryo) of the lines of slip den_no, edited in BASV0221 under the caller's i_s_id
+create table w_sir_shikyu (
+    i_s_id             bigint not null,
+    seq_no             int not null,
+    den_no             varchar(8) not null,
+    hin_cd             varchar(20),
+    hin_nm             varchar(200),
+    jucyu_su           numeric(15,2),
+    suryo              numeric(15,2),
+    del_flg            char(1) default '0',
+    cre_id             varchar(20),
+    cre_time           timestamp,
+    upd_id             varchar(20),
+    upd_time           timestamp,
+    primary key (i_s_id, den_no, seq_no)
+);

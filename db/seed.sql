@@ -243,3 +243,26 @@ insert into t_zaiko (hin_cd, loc_no, now_stock, nyuka_yotei_su, syukka_yotei_su,
 ('C0001', '001', 60,  20,  0,   '001', now());
 
 -- seq_sir_no starts at 10000001 (schema.sql); no slips are seeded.
+
+------------------------------------------------------------------------------------------
+-- Searches and linked screens: the interrupt screen, the units of the lines, a sales order
+-- with its sale (F6 売上処理, F7 price history from sales)
+------------------------------------------------------------------------------------------
+-- '34' interrupt screens (F11): koumoku1 = the screen's class, a stand-in in stubs/
+insert into m_code (kbn, han_cd, han_name, koumoku1, sort_no) values
+('34', '1', '割込台帳', 'BASV9010', 1);
+
+-- '24' units of the lines (section searchTani; the code is the unit as m_hin.tani holds it)
+insert into m_code (kbn, han_cd, han_name, sort_no) values
+('24', '個', '個', 1),
+('24', '枚', '枚', 2),
+('24', '本', '本', 3),
+('24', '双', '双', 4),
+('24', '箱', '箱', 5);
+
+insert into t_jucyu_head (den_no, jucyu_ymd, tok_cd, sir_cd, loc_no, nonyu_no, sohin_no, cre_id, cre_time) values
+('J4000001', '20240401', '5001', '1001', '001', '1', '1', '001', now());
+insert into t_jucyu_meisai (den_no, seq_no, hin_cd, hin_nm, suryo, tanka, sir_cd, cre_id, cre_time) values
+('J4000001', 1, 'A0001', '六角ボルト M8×30', 200, 18.0000, '1001', '001', now());
+insert into t_uri_meisai (den_no, seq_no, jucyu_no, hin_cd, hin_nm, suryo, tanka, cre_id, cre_time) values
+('U4000001', 1, 'J4000001', 'A0001', '六角ボルト M8×30 特注', 200, 18.0000, '001', now());

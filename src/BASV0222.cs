@@ -29,6 +29,39 @@ namespace torrelio
         private torrelio.BaseLabel baseLabel2;
         private torrelio.BaseLabel baseLabel4;
         private torrelio.BaseTextBox saisu_kei;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn19;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn20;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn21;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn22;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn23;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn24;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn25;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn26;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn27;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn28;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn29;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn30;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn31;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn32;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn33;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn34;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn35;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn36;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn37;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn38;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn1;
+        private torrelio.BaseGrid grdList_m;
+        private torrelio.BaseGrid grdList_pack;
+        private torrelio.BaseGrid grdList_link;
+        private torrelio.BaseLabel baseLabel5;
+        private torrelio.BaseTextBox div_su;
+        private torrelio.BaseLabel baseLabel6;
+        private torrelio.BaseTextBox pack_net_weight;
+        private torrelio.BaseLabel baseLabel7;
+        private torrelio.BaseTextBox pack_gross_weight;
+        private torrelio.BaseButton btnLinkAdd;
+        private torrelio.BaseButton btnLinkAddMulti;
+        private torrelio.BaseButton btnLinkDel;
 
         // ロジック
         private BASV0222Logic logic;
@@ -55,6 +88,7 @@ namespace torrelio
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.pnlfooter = new System.Windows.Forms.Panel();
             this.btnF12 = new torrelio.BaseButton();
             this.parent_s_id = new torrelio.BaseTextBox();
@@ -71,8 +105,44 @@ namespace torrelio
             this.baseLabel2 = new torrelio.BaseLabel();
             this.baseLabel4 = new torrelio.BaseLabel();
             this.saisu_kei = new torrelio.BaseTextBox();
+            this.dataGridViewTextBoxColumn19 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn20 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn21 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn22 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn23 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn24 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn25 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn26 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn27 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn28 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn29 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn30 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn31 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn32 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn33 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn34 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn35 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn36 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn37 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn38 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewCheckBoxColumn1 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.grdList_m = new torrelio.BaseGrid();
+            this.grdList_pack = new torrelio.BaseGrid();
+            this.grdList_link = new torrelio.BaseGrid();
+            this.baseLabel5 = new torrelio.BaseLabel();
+            this.div_su = new torrelio.BaseTextBox();
+            this.baseLabel6 = new torrelio.BaseLabel();
+            this.pack_net_weight = new torrelio.BaseTextBox();
+            this.baseLabel7 = new torrelio.BaseLabel();
+            this.pack_gross_weight = new torrelio.BaseTextBox();
+            this.btnLinkAdd = new torrelio.BaseButton();
+            this.btnLinkAddMulti = new torrelio.BaseButton();
+            this.btnLinkDel = new torrelio.BaseButton();
             this.pnlfooter.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdList_m)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdList_pack)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdList_link)).BeginInit();
             this.SuspendLayout();
             // 
             // pnlfooter
@@ -170,7 +240,15 @@ namespace torrelio
             this.grdList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.grdList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dataGridViewTextBoxColumn17,
-            this.dataGridViewTextBoxColumn18});
+            this.dataGridViewTextBoxColumn18,
+            this.dataGridViewTextBoxColumn19,
+            this.dataGridViewTextBoxColumn20,
+            this.dataGridViewTextBoxColumn21,
+            this.dataGridViewTextBoxColumn22,
+            this.dataGridViewTextBoxColumn23,
+            this.dataGridViewTextBoxColumn24,
+            this.dataGridViewTextBoxColumn25,
+            this.dataGridViewTextBoxColumn26});
             this.grdList.ConfigFormId = "";
             this.grdList.CountObject = null;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -215,22 +293,471 @@ namespace torrelio
             this.grdList.SaveColumnSize = false;
             this.grdList.SeqFlgId = "seq_no";
             this.grdList.ShowRowErrors = false;
-            this.grdList.Size = new System.Drawing.Size(1085, 410);
+            this.grdList.Size = new System.Drawing.Size(1085, 230);
             this.grdList.StaticMode = false;
             this.grdList.TabIndex = 10370;
             this.grdList.ItemCheck += new torrelio.BaseGrid.GridItemCheckEventHandler(this.grdList_ItemCheck);
             // 
             // dataGridViewTextBoxColumn17
             // 
-            this.dataGridViewTextBoxColumn17.HeaderText = "区分";
-            this.dataGridViewTextBoxColumn17.Name = "dataGridViewTextBoxColumn17";
+            this.dataGridViewTextBoxColumn17.HeaderText = "品番";
+            this.dataGridViewTextBoxColumn17.Name = "hin_cd";
+            this.dataGridViewTextBoxColumn17.ReadOnly = true;
             this.dataGridViewTextBoxColumn17.Width = 120;
             // 
             // dataGridViewTextBoxColumn18
             // 
-            this.dataGridViewTextBoxColumn18.HeaderText = "区分説明";
-            this.dataGridViewTextBoxColumn18.Name = "dataGridViewTextBoxColumn18";
+            this.dataGridViewTextBoxColumn18.HeaderText = "品名";
+            this.dataGridViewTextBoxColumn18.Name = "hin_nm";
+            this.dataGridViewTextBoxColumn18.ReadOnly = true;
             this.dataGridViewTextBoxColumn18.Width = 250;
+            // 
+            // dataGridViewTextBoxColumn19
+            // 
+            this.dataGridViewTextBoxColumn19.HeaderText = "場所";
+            this.dataGridViewTextBoxColumn19.Name = "loc_no";
+            this.dataGridViewTextBoxColumn19.ReadOnly = true;
+            this.dataGridViewTextBoxColumn19.Width = 60;
+            // 
+            // dataGridViewTextBoxColumn20
+            // 
+            this.dataGridViewTextBoxColumn20.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dataGridViewTextBoxColumn20.HeaderText = "仕入数";
+            this.dataGridViewTextBoxColumn20.Name = "suryo";
+            this.dataGridViewTextBoxColumn20.ReadOnly = true;
+            this.dataGridViewTextBoxColumn20.Width = 90;
+            // 
+            // dataGridViewTextBoxColumn21
+            // 
+            this.dataGridViewTextBoxColumn21.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dataGridViewTextBoxColumn21.HeaderText = "現在庫";
+            this.dataGridViewTextBoxColumn21.Name = "now_stock";
+            this.dataGridViewTextBoxColumn21.ReadOnly = true;
+            this.dataGridViewTextBoxColumn21.Width = 90;
+            // 
+            // dataGridViewTextBoxColumn22
+            // 
+            this.dataGridViewTextBoxColumn22.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dataGridViewTextBoxColumn22.HeaderText = "入荷予定";
+            this.dataGridViewTextBoxColumn22.Name = "nyuka_yotei_su";
+            this.dataGridViewTextBoxColumn22.ReadOnly = true;
+            this.dataGridViewTextBoxColumn22.Width = 90;
+            // 
+            // dataGridViewTextBoxColumn23
+            // 
+            this.dataGridViewTextBoxColumn23.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dataGridViewTextBoxColumn23.HeaderText = "出荷予定";
+            this.dataGridViewTextBoxColumn23.Name = "syukka_yotei_su";
+            this.dataGridViewTextBoxColumn23.ReadOnly = true;
+            this.dataGridViewTextBoxColumn23.Width = 90;
+            // 
+            // dataGridViewTextBoxColumn24
+            // 
+            this.dataGridViewTextBoxColumn24.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dataGridViewTextBoxColumn24.HeaderText = "出庫数";
+            this.dataGridViewTextBoxColumn24.Name = "syuko_su";
+            this.dataGridViewTextBoxColumn24.Width = 90;
+            // 
+            // dataGridViewTextBoxColumn25
+            // 
+            this.dataGridViewTextBoxColumn25.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dataGridViewTextBoxColumn25.HeaderText = "重量";
+            this.dataGridViewTextBoxColumn25.Name = "weight";
+            this.dataGridViewTextBoxColumn25.ReadOnly = true;
+            this.dataGridViewTextBoxColumn25.Width = 80;
+            // 
+            // dataGridViewTextBoxColumn26
+            // 
+            this.dataGridViewTextBoxColumn26.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dataGridViewTextBoxColumn26.HeaderText = "才数";
+            this.dataGridViewTextBoxColumn26.Name = "saisu";
+            this.dataGridViewTextBoxColumn26.ReadOnly = true;
+            this.dataGridViewTextBoxColumn26.Width = 80;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle3.Format = "#,##0.##";
+            // 
+            // grdList_m
+            // 
+            this.grdList_m.AllowUserToAddRows = false;
+            this.grdList_m.AllowUserToDeleteRows = false;
+            this.grdList_m.AllowUserToResizeRows = false;
+            this.grdList_m.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.grdList_m.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.grdList_m.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dataGridViewTextBoxColumn27,
+            this.dataGridViewTextBoxColumn28,
+            this.dataGridViewTextBoxColumn29});
+            this.grdList_m.Location = new System.Drawing.Point(5, 290);
+            this.grdList_m.MultiSelect = false;
+            this.grdList_m.Name = "grdList_m";
+            this.grdList_m.RowHeadersVisible = false;
+            this.grdList_m.RowTemplate.Height = 21;
+            this.grdList_m.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.grdList_m.Size = new System.Drawing.Size(330, 175);
+            this.grdList_m.TabIndex = 10500;
+            // 
+            // dataGridViewTextBoxColumn27
+            // 
+            this.dataGridViewTextBoxColumn27.HeaderText = "No";
+            this.dataGridViewTextBoxColumn27.Name = "row_no";
+            this.dataGridViewTextBoxColumn27.ReadOnly = true;
+            this.dataGridViewTextBoxColumn27.Width = 40;
+            // 
+            // dataGridViewTextBoxColumn28
+            // 
+            this.dataGridViewTextBoxColumn28.HeaderText = "品名";
+            this.dataGridViewTextBoxColumn28.Name = "hin_nm";
+            this.dataGridViewTextBoxColumn28.ReadOnly = true;
+            this.dataGridViewTextBoxColumn28.Width = 180;
+            // 
+            // dataGridViewTextBoxColumn29
+            // 
+            this.dataGridViewTextBoxColumn29.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dataGridViewTextBoxColumn29.HeaderText = "数量";
+            this.dataGridViewTextBoxColumn29.Name = "suryo";
+            this.dataGridViewTextBoxColumn29.ReadOnly = true;
+            this.dataGridViewTextBoxColumn29.Width = 80;
+            // 
+            // grdList_pack
+            // 
+            this.grdList_pack.AllowUserToAddRows = true;
+            this.grdList_pack.AllowUserToDeleteRows = false;
+            this.grdList_pack.AllowUserToResizeRows = false;
+            this.grdList_pack.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.grdList_pack.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.grdList_pack.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dataGridViewTextBoxColumn30,
+            this.dataGridViewTextBoxColumn31,
+            this.dataGridViewTextBoxColumn32,
+            this.dataGridViewTextBoxColumn33});
+            this.grdList_pack.Location = new System.Drawing.Point(340, 290);
+            this.grdList_pack.MultiSelect = false;
+            this.grdList_pack.Name = "grdList_pack";
+            this.grdList_pack.RowHeadersVisible = false;
+            this.grdList_pack.RowTemplate.Height = 21;
+            this.grdList_pack.Size = new System.Drawing.Size(250, 175);
+            this.grdList_pack.TabIndex = 10510;
+            // 
+            // dataGridViewTextBoxColumn30
+            // 
+            this.dataGridViewTextBoxColumn30.HeaderText = "梱包No";
+            this.dataGridViewTextBoxColumn30.Name = "pack_seq";
+            this.dataGridViewTextBoxColumn30.Width = 60;
+            // 
+            // dataGridViewTextBoxColumn31
+            // 
+            this.dataGridViewTextBoxColumn31.HeaderText = "枝番";
+            this.dataGridViewTextBoxColumn31.Name = "pack_seq_c";
+            this.dataGridViewTextBoxColumn31.Width = 50;
+            // 
+            // dataGridViewTextBoxColumn32
+            // 
+            this.dataGridViewTextBoxColumn32.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dataGridViewTextBoxColumn32.HeaderText = "正味量";
+            this.dataGridViewTextBoxColumn32.Name = "net_weight";
+            this.dataGridViewTextBoxColumn32.ReadOnly = true;
+            this.dataGridViewTextBoxColumn32.Width = 55;
+            // 
+            // dataGridViewTextBoxColumn33
+            // 
+            this.dataGridViewTextBoxColumn33.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dataGridViewTextBoxColumn33.HeaderText = "総量";
+            this.dataGridViewTextBoxColumn33.Name = "gross_weight";
+            this.dataGridViewTextBoxColumn33.ReadOnly = true;
+            this.dataGridViewTextBoxColumn33.Width = 55;
+            // 
+            // btnLinkAdd
+            // 
+            this.btnLinkAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnLinkAdd.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.btnLinkAdd.GroupId = "";
+            this.btnLinkAdd.Location = new System.Drawing.Point(595, 290);
+            this.btnLinkAdd.Name = "btnLinkAdd";
+            this.btnLinkAdd.NoCheckFlg = false;
+            this.btnLinkAdd.Size = new System.Drawing.Size(140, 26);
+            this.btnLinkAdd.TabIndex = 10520;
+            this.btnLinkAdd.Text = "リンク追加 →";
+            this.btnLinkAdd.UseVisualStyleBackColor = false;
+            this.btnLinkAdd.Click += new System.EventHandler(this.btnLinkAdd_Click);
+            // 
+            // baseLabel5
+            // 
+            this.baseLabel5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.baseLabel5.AutoSize = true;
+            this.baseLabel5.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.baseLabel5.GroupId = "";
+            this.baseLabel5.IsDynamic = false;
+            this.baseLabel5.Location = new System.Drawing.Point(595, 325);
+            this.baseLabel5.MaxLength = 2147483647;
+            this.baseLabel5.Name = "baseLabel5";
+            this.baseLabel5.Prefix = "";
+            this.baseLabel5.Size = new System.Drawing.Size(55, 15);
+            this.baseLabel5.TabIndex = 10521;
+            this.baseLabel5.Text = "分割数";
+            this.baseLabel5.TextKind = torrelio.ControlUtil.TextKinds.Normal;
+            this.baseLabel5.Value = "分割数";
+            // 
+            // div_su
+            // 
+            this.div_su.AlignManualMode = false;
+            this.div_su.AlwaysValidateMode = false;
+            this.div_su.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.div_su.AutoDefaultMode = false;
+            this.div_su.AutoForwardMode = false;
+            this.div_su.BackColorKeepFlg = false;
+            this.div_su.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.div_su.ByteMode = false;
+            this.div_su.ChildObject = null;
+            this.div_su.ChildValue = "";
+            this.div_su.CodeFieldsMap = null;
+            this.div_su.CodeHintMode = false;
+            this.div_su.CodeKbn = "";
+            this.div_su.CustomInputCheck = false;
+            this.div_su.DefaultValue = "";
+            this.div_su.EnterKeyFlg = false;
+            this.div_su.EnterValidateMode = false;
+            this.div_su.ExceptChanged = false;
+            this.div_su.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.div_su.GroupId = "";
+            this.div_su.ImeManualMode = false;
+            this.div_su.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.div_su.IsDynamic = false;
+            this.div_su.KeepBackColor = 0;
+            this.div_su.Location = new System.Drawing.Point(660, 322);
+            this.div_su.LockReadOnlyMode = false;
+            this.div_su.MaxValue = 2147483647;
+            this.div_su.MinValue = -2147483648;
+            this.div_su.Name = "div_su";
+            this.div_su.NameObject = null;
+            this.div_su.ParentCode = null;
+            this.div_su.ParentConnectMode = false;
+            this.div_su.Prefix = "";
+            this.div_su.SearchId = "";
+            this.div_su.SearchMode = false;
+            this.div_su.Size = new System.Drawing.Size(75, 22);
+            this.div_su.StaticMode = false;
+            this.div_su.TabIndex = 10522;
+            this.div_su.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.div_su.TextKind = torrelio.ControlUtil.TextKinds.Num;
+            this.div_su.ToUpper = false;
+            this.div_su.Value = "";
+            // 
+            // baseLabel6
+            // 
+            this.baseLabel6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.baseLabel6.AutoSize = true;
+            this.baseLabel6.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.baseLabel6.GroupId = "";
+            this.baseLabel6.IsDynamic = false;
+            this.baseLabel6.Location = new System.Drawing.Point(595, 350);
+            this.baseLabel6.MaxLength = 2147483647;
+            this.baseLabel6.Name = "baseLabel6";
+            this.baseLabel6.Prefix = "";
+            this.baseLabel6.Size = new System.Drawing.Size(55, 15);
+            this.baseLabel6.TabIndex = 10523;
+            this.baseLabel6.Text = "正味量";
+            this.baseLabel6.TextKind = torrelio.ControlUtil.TextKinds.Normal;
+            this.baseLabel6.Value = "正味量";
+            // 
+            // pack_net_weight
+            // 
+            this.pack_net_weight.AlignManualMode = false;
+            this.pack_net_weight.AlwaysValidateMode = false;
+            this.pack_net_weight.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.pack_net_weight.AutoDefaultMode = false;
+            this.pack_net_weight.AutoForwardMode = false;
+            this.pack_net_weight.BackColorKeepFlg = false;
+            this.pack_net_weight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pack_net_weight.ByteMode = false;
+            this.pack_net_weight.ChildObject = null;
+            this.pack_net_weight.ChildValue = "";
+            this.pack_net_weight.CodeFieldsMap = null;
+            this.pack_net_weight.CodeHintMode = false;
+            this.pack_net_weight.CodeKbn = "";
+            this.pack_net_weight.CustomInputCheck = false;
+            this.pack_net_weight.DefaultValue = "";
+            this.pack_net_weight.EnterKeyFlg = false;
+            this.pack_net_weight.EnterValidateMode = false;
+            this.pack_net_weight.ExceptChanged = false;
+            this.pack_net_weight.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.pack_net_weight.GroupId = "";
+            this.pack_net_weight.ImeManualMode = false;
+            this.pack_net_weight.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.pack_net_weight.IsDynamic = false;
+            this.pack_net_weight.KeepBackColor = 0;
+            this.pack_net_weight.Location = new System.Drawing.Point(660, 347);
+            this.pack_net_weight.LockReadOnlyMode = false;
+            this.pack_net_weight.MaxValue = 2147483647;
+            this.pack_net_weight.MinValue = -2147483648;
+            this.pack_net_weight.Name = "pack_net_weight";
+            this.pack_net_weight.NameObject = null;
+            this.pack_net_weight.ParentCode = null;
+            this.pack_net_weight.ParentConnectMode = false;
+            this.pack_net_weight.Prefix = "";
+            this.pack_net_weight.SearchId = "";
+            this.pack_net_weight.SearchMode = false;
+            this.pack_net_weight.Size = new System.Drawing.Size(75, 22);
+            this.pack_net_weight.StaticMode = false;
+            this.pack_net_weight.TabIndex = 10524;
+            this.pack_net_weight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.pack_net_weight.TextKind = torrelio.ControlUtil.TextKinds.Decimal;
+            this.pack_net_weight.ToUpper = false;
+            this.pack_net_weight.Value = "";
+            // 
+            // baseLabel7
+            // 
+            this.baseLabel7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.baseLabel7.AutoSize = true;
+            this.baseLabel7.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.baseLabel7.GroupId = "";
+            this.baseLabel7.IsDynamic = false;
+            this.baseLabel7.Location = new System.Drawing.Point(595, 375);
+            this.baseLabel7.MaxLength = 2147483647;
+            this.baseLabel7.Name = "baseLabel7";
+            this.baseLabel7.Prefix = "";
+            this.baseLabel7.Size = new System.Drawing.Size(55, 15);
+            this.baseLabel7.TabIndex = 10525;
+            this.baseLabel7.Text = "総量";
+            this.baseLabel7.TextKind = torrelio.ControlUtil.TextKinds.Normal;
+            this.baseLabel7.Value = "総量";
+            // 
+            // pack_gross_weight
+            // 
+            this.pack_gross_weight.AlignManualMode = false;
+            this.pack_gross_weight.AlwaysValidateMode = false;
+            this.pack_gross_weight.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.pack_gross_weight.AutoDefaultMode = false;
+            this.pack_gross_weight.AutoForwardMode = false;
+            this.pack_gross_weight.BackColorKeepFlg = false;
+            this.pack_gross_weight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pack_gross_weight.ByteMode = false;
+            this.pack_gross_weight.ChildObject = null;
+            this.pack_gross_weight.ChildValue = "";
+            this.pack_gross_weight.CodeFieldsMap = null;
+            this.pack_gross_weight.CodeHintMode = false;
+            this.pack_gross_weight.CodeKbn = "";
+            this.pack_gross_weight.CustomInputCheck = false;
+            this.pack_gross_weight.DefaultValue = "";
+            this.pack_gross_weight.EnterKeyFlg = false;
+            this.pack_gross_weight.EnterValidateMode = false;
+            this.pack_gross_weight.ExceptChanged = false;
+            this.pack_gross_weight.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.pack_gross_weight.GroupId = "";
+            this.pack_gross_weight.ImeManualMode = false;
+            this.pack_gross_weight.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.pack_gross_weight.IsDynamic = false;
+            this.pack_gross_weight.KeepBackColor = 0;
+            this.pack_gross_weight.Location = new System.Drawing.Point(660, 372);
+            this.pack_gross_weight.LockReadOnlyMode = false;
+            this.pack_gross_weight.MaxValue = 2147483647;
+            this.pack_gross_weight.MinValue = -2147483648;
+            this.pack_gross_weight.Name = "pack_gross_weight";
+            this.pack_gross_weight.NameObject = null;
+            this.pack_gross_weight.ParentCode = null;
+            this.pack_gross_weight.ParentConnectMode = false;
+            this.pack_gross_weight.Prefix = "";
+            this.pack_gross_weight.SearchId = "";
+            this.pack_gross_weight.SearchMode = false;
+            this.pack_gross_weight.Size = new System.Drawing.Size(75, 22);
+            this.pack_gross_weight.StaticMode = false;
+            this.pack_gross_weight.TabIndex = 10526;
+            this.pack_gross_weight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.pack_gross_weight.TextKind = torrelio.ControlUtil.TextKinds.Decimal;
+            this.pack_gross_weight.ToUpper = false;
+            this.pack_gross_weight.Value = "";
+            // 
+            // btnLinkAddMulti
+            // 
+            this.btnLinkAddMulti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnLinkAddMulti.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.btnLinkAddMulti.GroupId = "";
+            this.btnLinkAddMulti.Location = new System.Drawing.Point(595, 400);
+            this.btnLinkAddMulti.Name = "btnLinkAddMulti";
+            this.btnLinkAddMulti.NoCheckFlg = false;
+            this.btnLinkAddMulti.Size = new System.Drawing.Size(140, 26);
+            this.btnLinkAddMulti.TabIndex = 10527;
+            this.btnLinkAddMulti.Text = "一括追加 →";
+            this.btnLinkAddMulti.UseVisualStyleBackColor = false;
+            this.btnLinkAddMulti.Click += new System.EventHandler(this.btnLinkAddMulti_Click);
+            // 
+            // btnLinkDel
+            // 
+            this.btnLinkDel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnLinkDel.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.btnLinkDel.GroupId = "";
+            this.btnLinkDel.Location = new System.Drawing.Point(595, 439);
+            this.btnLinkDel.Name = "btnLinkDel";
+            this.btnLinkDel.NoCheckFlg = false;
+            this.btnLinkDel.Size = new System.Drawing.Size(140, 26);
+            this.btnLinkDel.TabIndex = 10528;
+            this.btnLinkDel.Text = "← リンク削除";
+            this.btnLinkDel.UseVisualStyleBackColor = false;
+            this.btnLinkDel.Click += new System.EventHandler(this.btnLinkDel_Click);
+            // 
+            // grdList_link
+            // 
+            this.grdList_link.AllowUserToAddRows = false;
+            this.grdList_link.AllowUserToDeleteRows = false;
+            this.grdList_link.AllowUserToResizeRows = false;
+            this.grdList_link.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.grdList_link.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.grdList_link.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dataGridViewCheckBoxColumn1,
+            this.dataGridViewTextBoxColumn34,
+            this.dataGridViewTextBoxColumn35,
+            this.dataGridViewTextBoxColumn36,
+            this.dataGridViewTextBoxColumn37,
+            this.dataGridViewTextBoxColumn38});
+            this.grdList_link.Location = new System.Drawing.Point(740, 290);
+            this.grdList_link.MultiSelect = false;
+            this.grdList_link.Name = "grdList_link";
+            this.grdList_link.RowHeadersVisible = false;
+            this.grdList_link.RowTemplate.Height = 21;
+            this.grdList_link.Size = new System.Drawing.Size(350, 175);
+            this.grdList_link.TabIndex = 10530;
+            // 
+            // dataGridViewCheckBoxColumn1
+            // 
+            this.dataGridViewCheckBoxColumn1.HeaderText = "";
+            this.dataGridViewCheckBoxColumn1.Name = "checkbox";
+            this.dataGridViewCheckBoxColumn1.Width = 30;
+            // 
+            // dataGridViewTextBoxColumn34
+            // 
+            this.dataGridViewTextBoxColumn34.HeaderText = "No";
+            this.dataGridViewTextBoxColumn34.Name = "row_no";
+            this.dataGridViewTextBoxColumn34.ReadOnly = true;
+            this.dataGridViewTextBoxColumn34.Width = 40;
+            // 
+            // dataGridViewTextBoxColumn35
+            // 
+            this.dataGridViewTextBoxColumn35.HeaderText = "品名";
+            this.dataGridViewTextBoxColumn35.Name = "hin_nm";
+            this.dataGridViewTextBoxColumn35.ReadOnly = true;
+            this.dataGridViewTextBoxColumn35.Width = 100;
+            // 
+            // dataGridViewTextBoxColumn36
+            // 
+            this.dataGridViewTextBoxColumn36.HeaderText = "梱包No";
+            this.dataGridViewTextBoxColumn36.Name = "pack_seq";
+            this.dataGridViewTextBoxColumn36.ReadOnly = true;
+            this.dataGridViewTextBoxColumn36.Width = 55;
+            // 
+            // dataGridViewTextBoxColumn37
+            // 
+            this.dataGridViewTextBoxColumn37.HeaderText = "枝番";
+            this.dataGridViewTextBoxColumn37.Name = "pack_seq_c";
+            this.dataGridViewTextBoxColumn37.ReadOnly = true;
+            this.dataGridViewTextBoxColumn37.Width = 40;
+            // 
+            // dataGridViewTextBoxColumn38
+            // 
+            this.dataGridViewTextBoxColumn38.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dataGridViewTextBoxColumn38.HeaderText = "数量";
+            this.dataGridViewTextBoxColumn38.Name = "suryo";
+            this.dataGridViewTextBoxColumn38.ReadOnly = true;
+            this.dataGridViewTextBoxColumn38.Width = 60;
             // 
             // baseLabel3
             // 
@@ -529,6 +1056,18 @@ namespace torrelio
             this.Controls.Add(this.kanri_no_label);
             this.Controls.Add(this.baseLabel3);
             this.Controls.Add(this.grdList);
+            this.Controls.Add(this.grdList_link);
+            this.Controls.Add(this.btnLinkDel);
+            this.Controls.Add(this.btnLinkAddMulti);
+            this.Controls.Add(this.pack_gross_weight);
+            this.Controls.Add(this.baseLabel7);
+            this.Controls.Add(this.pack_net_weight);
+            this.Controls.Add(this.baseLabel6);
+            this.Controls.Add(this.div_su);
+            this.Controls.Add(this.baseLabel5);
+            this.Controls.Add(this.btnLinkAdd);
+            this.Controls.Add(this.grdList_pack);
+            this.Controls.Add(this.grdList_m);
             this.Controls.Add(this.pnlfooter);
             this.Controls.Add(this.parent_s_id);
             this.KeyPreview = true;
@@ -538,6 +1077,9 @@ namespace torrelio
             this.Load += new System.EventHandler(this.BASV0222_Load);
             this.pnlfooter.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdList_m)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdList_pack)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdList_link)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -77,6 +77,10 @@ namespace torrelio
 				// keepSelected is true; the cursor is restored in finally even when the search
 				// throws.
 				searchKeepGrid("grdList", keepSelected);
+				searchGrid("grdList_m", false, false);
+				searchGrid("grdList_pack", false, false);
+				searchGrid("grdList_link", false, false);
+				checkFormEvent("grdList");
 			}
 			catch
 			{

@@ -12,6 +12,15 @@ namespace torrelio
 	{
 		private BaseTextBox parent_s_id;
 		private BaseTextBox lock_flg;
+		private System.Windows.Forms.RadioButton rdo_all;
+		private System.Windows.Forms.RadioButton rdo_zan;
+		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
+		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
+		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
+		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn5;
+		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn6;
+		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn7;
 
 		#region - Construct -
 		/// <summary>
@@ -76,14 +85,25 @@ namespace torrelio
 		/// </summary>
 		private void InitializeComponent()
 		{
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
 			this.parent_s_id = new BaseTextBox();
 			this.lock_flg = new BaseTextBox();
+			this.rdo_all = new System.Windows.Forms.RadioButton();
+			this.rdo_zan = new System.Windows.Forms.RadioButton();
+			this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dataGridViewTextBoxColumn4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dataGridViewTextBoxColumn5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dataGridViewTextBoxColumn6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dataGridViewTextBoxColumn7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.pnlfooter.SuspendLayout();
 			this.splitContainer1.Panel1.SuspendLayout();
 			this.splitContainer1.Panel2.SuspendLayout();
 			this.splitContainer1.SuspendLayout();
 			this.splitContainer2.Panel1.SuspendLayout();
 			this.splitContainer2.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// btnF06
@@ -101,6 +121,95 @@ namespace torrelio
 			this.splitContainer1.Panel1.Controls.Add(this.lock_flg);
 			this.splitContainer1.Panel1.Controls.Add(this.parent_s_id);
 			this.splitContainer1.Tag = "85";
+			// 
+			// splitContainer2.Panel1
+			// 
+			this.splitContainer2.Panel1.Controls.Add(this.rdo_zan);
+			this.splitContainer2.Panel1.Controls.Add(this.rdo_all);
+			this.splitContainer2.SplitterDistance = 28;
+			// 
+			// rdo_all
+			// 
+			this.rdo_all.AutoSize = true;
+			this.rdo_all.Checked = true;
+			this.rdo_all.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.rdo_all.Location = new System.Drawing.Point(10, 4);
+			this.rdo_all.Name = "rdo_all";
+			this.rdo_all.Size = new System.Drawing.Size(58, 19);
+			this.rdo_all.TabIndex = 10;
+			this.rdo_all.TabStop = true;
+			this.rdo_all.Text = "全て";
+			this.rdo_all.UseVisualStyleBackColor = true;
+			this.rdo_all.CheckedChanged += new System.EventHandler(this.rdo_zan_CheckedChanged);
+			// 
+			// rdo_zan
+			// 
+			this.rdo_zan.AutoSize = true;
+			this.rdo_zan.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.rdo_zan.Location = new System.Drawing.Point(80, 4);
+			this.rdo_zan.Name = "rdo_zan";
+			this.rdo_zan.Size = new System.Drawing.Size(42, 19);
+			this.rdo_zan.TabIndex = 11;
+			this.rdo_zan.Text = "残";
+			this.rdo_zan.UseVisualStyleBackColor = true;
+			this.rdo_zan.CheckedChanged += new System.EventHandler(this.rdo_zan_CheckedChanged);
+			// 
+			// grdList
+			// 
+			this.grdList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+			this.dataGridViewTextBoxColumn1,
+			this.dataGridViewTextBoxColumn2,
+			this.dataGridViewTextBoxColumn3,
+			this.dataGridViewTextBoxColumn4,
+			this.dataGridViewTextBoxColumn5,
+			this.dataGridViewTextBoxColumn6,
+			this.dataGridViewTextBoxColumn7});
+			dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+			dataGridViewCellStyle1.Format = "#,##0.##";
+			// 
+			// dataGridViewTextBoxColumn1
+			// 
+			this.dataGridViewTextBoxColumn1.HeaderText = "連番";
+			this.dataGridViewTextBoxColumn1.Name = "link_no";
+			this.dataGridViewTextBoxColumn1.Width = 60;
+			// 
+			// dataGridViewTextBoxColumn2
+			// 
+			this.dataGridViewTextBoxColumn2.HeaderText = "内訳";
+			this.dataGridViewTextBoxColumn2.Name = "uchi_seq";
+			this.dataGridViewTextBoxColumn2.Width = 60;
+			// 
+			// dataGridViewTextBoxColumn3
+			// 
+			this.dataGridViewTextBoxColumn3.HeaderText = "品名";
+			this.dataGridViewTextBoxColumn3.Name = "hin_nm";
+			this.dataGridViewTextBoxColumn3.Width = 400;
+			// 
+			// dataGridViewTextBoxColumn4
+			// 
+			this.dataGridViewTextBoxColumn4.DefaultCellStyle = dataGridViewCellStyle1;
+			this.dataGridViewTextBoxColumn4.HeaderText = "数量";
+			this.dataGridViewTextBoxColumn4.Name = "suryo";
+			this.dataGridViewTextBoxColumn4.Width = 120;
+			// 
+			// dataGridViewTextBoxColumn5
+			// 
+			this.dataGridViewTextBoxColumn5.HeaderText = "希望納期";
+			this.dataGridViewTextBoxColumn5.Name = "nyuka_yotei_ymd";
+			this.dataGridViewTextBoxColumn5.Width = 120;
+			// 
+			// dataGridViewTextBoxColumn6
+			// 
+			this.dataGridViewTextBoxColumn6.HeaderText = "回答納期";
+			this.dataGridViewTextBoxColumn6.Name = "ans_nyotei_ymd";
+			this.dataGridViewTextBoxColumn6.Width = 120;
+			// 
+			// dataGridViewTextBoxColumn7
+			// 
+			this.dataGridViewTextBoxColumn7.DefaultCellStyle = dataGridViewCellStyle1;
+			this.dataGridViewTextBoxColumn7.HeaderText = "残数";
+			this.dataGridViewTextBoxColumn7.Name = "zan_su";
+			this.dataGridViewTextBoxColumn7.Width = 120;
 			// 
 			// parent_s_id
 			// 
@@ -211,7 +320,9 @@ namespace torrelio
 			this.splitContainer1.Panel2.ResumeLayout(false);
 			this.splitContainer1.ResumeLayout(false);
 			this.splitContainer2.Panel1.ResumeLayout(false);
+			this.splitContainer2.Panel1.PerformLayout();
 			this.splitContainer2.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.grdList)).EndInit();
 			this.ResumeLayout(false);
 
 		}

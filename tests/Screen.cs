@@ -15,6 +15,10 @@ namespace BASV0220.Tests
 	public static class Screen
 	{
 		private static Form host;
+		private static int pending;
+
+		/// <summary>Dialogs that no test answered (closed by the watchdog).</summary>
+		public static System.Collections.Generic.List<string> Unanswered = new System.Collections.Generic.List<string>();
 
 		static Screen()
 		{
@@ -31,6 +35,22 @@ namespace BASV0220.Tests
 			ui.Start();
 			ready.WaitOne();
 			host = form;
+			Do(() =>
+			{
+				// A dialog that no test answers is closed after a few seconds, so that a run never hangs.
+				System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = 1000 };
+				int ticks = 0;
+				watchdog.Tick += delegate
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+					ticks = dialog == null || pending > 0 ? 0 : ticks + 1;
+					if (ticks < 5) { return; }
+					Unanswered.Add(dialog.Text);
+					dialog.Close();
+					ticks = 0;
+				};
+				watchdog.Start();
+			});
 		}
 
 		/// <summary>Runs the action on the UI thread.</summary>
@@ -70,6 +90,7 @@ namespace BASV0220.Tests
 		public static System.Collections.Generic.List<string> Answer(params string[] answers)
 		{
 			System.Collections.Generic.Queue<string> queue = new System.Collections.Generic.Queue<string>(answers);
+			pending += answers.Length;
 			System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
 			Do(() =>
 			{
@@ -81,6 +102,7 @@ namespace BASV0220.Tests
 					Button button = Controls(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Contains(queue.Peek()));
 					if (button == null) { return; }
 					queue.Dequeue();
+					pending--;
 					seen.Add(dialog.Text);
 					button.PerformClick();
 				};
@@ -146,6 +168,61 @@ namespace BASV0220.Tests
 		private static void Assert(bool condition, string message)
 		{
 			if (!condition) { throw new InvalidOperationException(message); }
+		}
+
+		/// <summary>The value of a header field as the logic reads it.</summary>
+		public static string Field(BaseForm form, string field)
+		{
+			return Do(() =>
+			{
+				Control ctl = form.getControl(field);
+				return ctl is BaseTextBox ? ((BaseTextBox)ctl).getValue() : ctl is BaseComboBox ? ((BaseComboBox)ctl).getValue() : ctl.Text;
+			});
+		}
+
+		/// <summary>The first value of a query, as text ("" for none).</summary>
+		public static string Db(string sql)
+		{
+			return Do(() =>
+			{
+				DbUtil.connect();
+				System.Collections.ArrayList rows = DbUtil.selectSql(sql, new System.Collections.Hashtable());
+				return rows.Count == 0 ? "" : DbUtil.getDbString(((System.Collections.DictionaryEntry)((System.Collections.Hashtable)rows[0]).Cast<System.Collections.DictionaryEntry>().First()).Value);
+			});
+		}
+
+		private static System.Collections.Generic.List<string> restore = new System.Collections.Generic.List<string>();
+
+		/// <summary>Runs SQL as test data; "undo" SQL runs in CloseAll.</summary>
+		public static void Sql(string sql, string undo = null)
+		{
+			Do(() => { DbUtil.connect(); DbUtil.executeSql(sql, new System.Collections.Hashtable()); });
+			if (undo != null) { restore.Add(undo); }
+		}
+
+		/// <summary>Switches a kind-99 setting (name, or koumoku2) until CloseAll.</summary>
+		public static void Setting(string code, string name, string koumoku2 = null)
+		{
+			string old = Db("select han_name from m_code where kbn = '99' and han_cd = '" + code + "'");
+			string oldK2 = Db("select coalesce(koumoku2, '') from m_code where kbn = '99' and han_cd = '" + code + "'");
+			Sql("update m_code set han_name = '" + name + "'" + (koumoku2 == null ? "" : ", koumoku2 = '" + koumoku2 + "'") + " where kbn = '99' and han_cd = '" + code + "'",
+				"update m_code set han_name = '" + old + "', koumoku2 = '" + oldK2 + "' where kbn = '99' and han_cd = '" + code + "'");
+		}
+
+		/// <summary>Closes every open screen, discarding changes, and undoes the test's settings and data.</summary>
+		public static void CloseAll()
+		{
+			foreach (Form f in OpenForms())
+			{
+				Answer("Yes");
+				Do(() => f.Close());
+			}
+			foreach (string sql in restore) { Do(() => DbUtil.executeSql(sql, new System.Collections.Hashtable())); }
+			restore.Clear();
+			pending = 0;
+			string unanswered = string.Join(", ", Unanswered);
+			Unanswered.Clear();
+			Assert(unanswered.Length == 0, "unanswered dialogs: " + unanswered);
 		}
 
 		/// <summary>The forms open besides the host.</summary>

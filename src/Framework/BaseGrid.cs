@@ -41,7 +41,14 @@ namespace torrelio
 		public event Action<int, string> CellChanged;
 
 		private int eventRowNo = -1;
-		private object editValue;
+
+		/// <summary>削除した保存済みの行の番号（SeqFlgId）</summary>
+		public System.Collections.Generic.List<string> deletedRows = new System.Collections.Generic.List<string>();
+		private Point editCell = new Point(-1, -1);
+		private Point addedCell = new Point(-1, -1);
+
+		/// <summary>0より大きい間は、値の変更を入力のイベントにしない（読込中・イベント処理中）</summary>
+		public int suppressEvents = 0;
 
 		public bool AllowBlank { get; set; }
 		public bool AlwaysEntryMode { get; set; }
@@ -133,13 +140,22 @@ namespace torrelio
 		/// </summary>
 		public void insertRow(int rowNo, int count)
 		{
-			if (rowNo < 0 || rowNo > Rows.Count) { rowNo = Rows.Count; }
+			int last = AllowUserToAddRows ? Rows.Count - 1 : Rows.Count;
+			if (rowNo < 0 || rowNo > last) { rowNo = last; }
 			for (int i = 0; i < count; i++)
 			{
 				Rows.Insert(rowNo + i, 1);
 				markRow(rowNo + i, "0");
 			}
-			renumber();
+		}
+
+		/// <summary>
+		/// 行を削除する（保存済みの行は番号を残す）。
+		/// </summary>
+		public void removeRow(int rowNo)
+		{
+			if ("1".Equals(readCellString(rowNo, RecFlgId))) { deletedRows.Add(readCellString(rowNo, SeqFlgId)); }
+			Rows.RemoveAt(rowNo);
 		}
 
 		/// <summary>
@@ -149,18 +165,6 @@ namespace torrelio
 		{
 			if (recFlg != null && Columns.Contains(RecFlgId)) { this[RecFlgId, rowNo].Value = recFlg; }
 			if (Columns.Contains(ChgFlgId)) { this[ChgFlgId, rowNo].Value = "1"; }
-		}
-
-		/// <summary>
-		/// 行番号列を振り直す。
-		/// </summary>
-		public void renumber()
-		{
-			if (!Columns.Contains(SeqFlgId)) { return; }
-			for (int i = 0; i < Rows.Count; i++)
-			{
-				if (!Rows[i].IsNewRow) { this[SeqFlgId, i].Value = (i + 1).ToString(); }
-			}
 		}
 
 		/// <summary>
@@ -190,6 +194,7 @@ namespace torrelio
 			if (rowNo < 0 || CellChanged == null) { return; }
 			int keep = eventRowNo;
 			eventRowNo = rowNo;
+			suppressEvents++;
 			try
 			{
 				CellChanged(rowNo, colName);
@@ -197,6 +202,7 @@ namespace torrelio
 			finally
 			{
 				eventRowNo = keep;
+				suppressEvents--;
 			}
 		}
 
@@ -208,16 +214,23 @@ namespace torrelio
 			logic.saveGrid(this);
 		}
 
-		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+		protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
 		{
-			editValue = this[e.ColumnIndex, e.RowIndex].Value;
-			base.OnCellBeginEdit(e);
+			base.OnUserAddedRow(e);
+			if (e.Row.Index < 1) { return; }
+			if (Columns.Contains(RecFlgId) && readCellString(e.Row.Index - 1, RecFlgId).Length == 0) { markRow(e.Row.Index - 1, "0"); }
+			if (addedCell.Y == e.Row.Index - 1)
+			{
+				int colNo = addedCell.X;
+				addedCell = new Point(-1, -1);
+				cellChanged(e.Row.Index - 1, colNo);
+			}
 		}
 
 		protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
 		{
 			base.OnCellValidating(e);
-			if (ItemCheck != null && e.RowIndex >= 0 && IsCurrentCellDirty)
+			if (ItemCheck != null && e.RowIndex >= 0 && getCellString(e.FormattedValue) != readCellString(e.RowIndex, Columns[e.ColumnIndex].Name))
 			{
 				GridItemCheckEventArgs args = new GridItemCheckEventArgs();
 				args.RowNo = e.RowIndex;
@@ -232,15 +245,30 @@ namespace torrelio
 			}
 		}
 
-		protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
 		{
-			base.OnCellEndEdit(e);
-			string colName = Columns[e.ColumnIndex].Name;
-			if (getCellString(editValue) != readCellString(e.RowIndex, colName))
-			{
-				markRow(e.RowIndex, null);
-				if (ChangedEventMode) { raiseRowEvent(e.RowIndex, colName); }
-			}
+			if (suppressEvents == 0) { editCell = new Point(e.ColumnIndex, e.RowIndex); }
+			base.OnCellBeginEdit(e);
+		}
+
+		protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+		{
+			base.OnCellValueChanged(e);
+			// 入力で確定した値の変更だけを列のイベントにする
+			if (suppressEvents > 0 || editCell != new Point(e.ColumnIndex, e.RowIndex) || e.RowIndex < 0) { return; }
+			editCell = new Point(-1, -1);
+			// 新しい行への入力は、行が追加されてからイベントにする
+			if (Rows[e.RowIndex].IsNewRow) { addedCell = new Point(e.ColumnIndex, e.RowIndex); return; }
+			cellChanged(e.RowIndex, e.ColumnIndex);
+		}
+
+		/// <summary>
+		/// 入力で変わったセルの行を変更ありにし、列のイベントを発生させる。
+		/// </summary>
+		private void cellChanged(int rowNo, int colNo)
+		{
+			markRow(rowNo, null);
+			if (ChangedEventMode) { raiseRowEvent(rowNo, Columns[colNo].Name); }
 		}
 
 		protected override void OnCellContentClick(DataGridViewCellEventArgs e)

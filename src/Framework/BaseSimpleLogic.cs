@@ -92,9 +92,21 @@ namespace torrelio
 			guard(() =>
 			{
 				if (ctl is BaseTextBox) { ((BaseTextBox)ctl).showCodeName(); }
+				if (ctl.Name.Equals(screenDef.getKey()))
+				{
+					keyChanged();
+					return;
+				}
 				setChangeFlg(true);
-				runEvent(ctl.Name, null);
+				runActions(screenDef.getFieldEvent(ctl.Name), ctl.Name, null);
 			});
+		}
+
+		/// <summary>
+		/// キー項目が変更されたときの処理
+		/// </summary>
+		protected virtual void keyChanged()
+		{
 		}
 
 		/// <summary>
@@ -410,21 +422,32 @@ namespace torrelio
 		/// </summary>
 		internal void runEvent(string eventId, BaseGrid grid)
 		{
-			XmlElement ev = screenDef.getEvent(eventId, grid == null ? null : grid.Name);
+			XmlElement ev = grid == null ? null : screenDef.getEvent(eventId, grid.Name);
+			runActions(ev ?? screenDef.getEvent(eventId, null), eventId, ev == null ? null : grid);
+		}
+
+		/// <summary>
+		/// イベントの動作を順に実行する。
+		/// </summary>
+		private void runActions(XmlElement ev, string eventId, BaseGrid grid)
+		{
 			if (ev == null) { return; }
-			int rowNo = grid == null ? -1 : grid.getEventRowNo();
+			syncSession();
 			foreach (XmlNode node in ev.ChildNodes)
 			{
 				XmlElement action = node as XmlElement;
 				if (action == null) { continue; }
+				BaseGrid target = action.HasAttribute("grid") ? (BaseGrid)getControl(action.GetAttribute("grid")) : grid;
+				int rowNo = target == null ? -1 : target.getEventRowNo();
 				switch (action.Name)
 				{
 				case "select":
-					ArrayList rows = DbUtil.select(screenDef.getSection(action.GetAttribute("section")), this, grid, rowNo);
-					if (rows.Count > 0) { writeValues((Hashtable)rows[0], grid, rowNo); }
+					ArrayList rows = DbUtil.select(screenDef.getSection(action.GetAttribute("section")), this, target, rowNo);
+					if (rows.Count > 0) { writeValues((Hashtable)rows[0], target, rowNo); }
+					if (action.HasAttribute("check") && !checkFound(action, target, rowNo)) { return; }
 					break;
 				case "update":
-					DbUtil.execute(screenDef.getSection(action.GetAttribute("section")), this, grid, rowNo);
+					DbUtil.execute(screenDef.getSection(action.GetAttribute("section")), this, target, rowNo);
 					break;
 				case "dispatch":
 					List<string> prms = new List<string> { eventId, action.GetAttribute("action") };
@@ -432,7 +455,7 @@ namespace torrelio
 					baseForm.raiseDispatch(prms.ToArray());
 					break;
 				case "event":
-					runEvent(action.GetAttribute("id"), action.HasAttribute("grid") ? (BaseGrid)getControl(action.GetAttribute("grid")) : grid);
+					runEvent(action.GetAttribute("id"), target);
 					break;
 				case "sum":
 					BaseGrid sumGrid = (BaseGrid)getControl(action.GetAttribute("grid"));
@@ -450,9 +473,79 @@ namespace torrelio
 		}
 
 		/// <summary>
+		/// 存在チェック：checkの列が空ならメッセージを表示する（コードの項目・セルが空なら対象外）。
+		/// </summary>
+		private bool checkFound(XmlElement action, BaseGrid grid, int rowNo)
+		{
+			XmlElement ev = (XmlElement)action.ParentNode;
+			string codeId = action.HasAttribute("code") ? action.GetAttribute("code") : ev.HasAttribute("field") ? ev.GetAttribute("field") : ev.GetAttribute("id");
+			string code = grid == null ? getFieldString(codeId) : grid.readCellString(rowNo, codeId);
+			string found = grid == null ? getSessionString(action.GetAttribute("check")) : grid.readCellString(rowNo, action.GetAttribute("check"));
+			if (code.Length == 0 || found.Length > 0) { return true; }
+			MessageUtil.showMessage("FW_NOTFOUND", new string[] { grid == null ? getFieldTitle(codeId) : grid.Columns[codeId].HeaderText });
+			return false;
+		}
+
+		/// <summary>
+		/// 存在チェックのあるイベントを全項目・全行で確認する。
+		/// </summary>
+		protected bool checkCodes()
+		{
+			foreach (XmlElement ev in screenDef.getCheckEvents())
+			{
+				XmlElement action = (XmlElement)ev.SelectSingleNode("select[@check]");
+				BaseGrid grid = ev.HasAttribute("grid") ? (BaseGrid)getControl(ev.GetAttribute("grid")) : null;
+				string section = screenDef.getSection(action.GetAttribute("section"));
+				syncSession();
+				for (int rowNo = (grid == null ? -1 : 0); rowNo < (grid == null ? 0 : grid.Rows.Count); rowNo++)
+				{
+					if (grid != null && grid.Rows[rowNo].IsNewRow) { continue; }
+					ArrayList rows = DbUtil.select(section, this, grid, rowNo);
+					if (rows.Count > 0) { writeValues((Hashtable)rows[0], grid, rowNo); }
+					if (!checkFound(action, grid, rowNo))
+					{
+						if (grid == null) { focusField(ev.HasAttribute("field") ? ev.GetAttribute("field") : ev.GetAttribute("id")); }
+						else { grid.CurrentCell = grid[action.GetAttribute("code"), rowNo]; }
+						return false;
+					}
+				}
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// 画面の入力項目の値をセッションに写す（空はnull）。
+		/// </summary>
+		protected void syncSession()
+		{
+			foreach (Control ctl in allControls(baseForm))
+			{
+				if (ctl is BaseTextBox || ctl is BaseComboBox || ctl is CheckBox || ctl is RadioButton)
+				{
+					string value = getFieldString(ctl.Name);
+					session[ctl.Name] = value.Length == 0 ? null : value;
+				}
+			}
+		}
+
+		/// <summary>
+		/// 入力項目を初期値に戻す（StaticModeの項目はそのまま）。
+		/// </summary>
+		protected void clearFields()
+		{
+			foreach (Control ctl in allControls(baseForm))
+			{
+				if (ctl is BaseTextBox && !((BaseTextBox)ctl).StaticMode) { ((BaseTextBox)ctl).setValue(((BaseTextBox)ctl).DefaultValue); }
+				else if (ctl is BaseComboBox && !((BaseComboBox)ctl).StaticMode) { ((BaseComboBox)ctl).setValue(""); }
+				else if (ctl is CheckBox) { ((CheckBox)ctl).Checked = false; }
+				else if (ctl is BaseGrid) { ((BaseGrid)ctl).Rows.Clear(); ((BaseGrid)ctl).deletedRows.Clear(); }
+			}
+		}
+
+		/// <summary>
 		/// 結果の列を同名のセル（グリッドにあれば）または項目とセッションに書く。
 		/// </summary>
-		private void writeValues(Hashtable values, BaseGrid grid, int rowNo)
+		protected void writeValues(Hashtable values, BaseGrid grid, int rowNo)
 		{
 			foreach (DictionaryEntry entry in values)
 			{
@@ -479,14 +572,22 @@ namespace torrelio
 		{
 			BaseGrid grid = (BaseGrid)getControl(gridFieldId);
 			ArrayList rows = DbUtil.select(screenDef.getSection(gridFieldId), this, null, -1);
-			if (!appendFlg) { grid.Rows.Clear(); }
-			foreach (Hashtable row in rows)
+			grid.suppressEvents++;
+			try
 			{
-				int rowNo = grid.Rows.Add();
-				foreach (DataGridViewColumn col in grid.Columns)
+				if (!appendFlg) { grid.Rows.Clear(); }
+				foreach (Hashtable row in rows)
 				{
-					if (row.ContainsKey(col.Name) && !(col is DataGridViewButtonColumn)) { grid[col.Index, rowNo].Value = row[col.Name]; }
+					int rowNo = grid.Rows.Add();
+					foreach (DataGridViewColumn col in grid.Columns)
+					{
+						if (row.ContainsKey(col.Name) && !(col is DataGridViewButtonColumn)) { grid[col.Index, rowNo].Value = row[col.Name]; }
+					}
 				}
+			}
+			finally
+			{
+				grid.suppressEvents--;
 			}
 			if (noDataMsg && rows.Count == 0) { MessageUtil.showMessage("FW_NODATA"); }
 		}
@@ -514,7 +615,9 @@ namespace torrelio
 		/// </summary>
 		public void insertRow(string gridFieldId, int count)
 		{
-			throw new NotImplementedException("job 2/8: inserting a line");
+			BaseGrid grid = (BaseGrid)getControl(gridFieldId);
+			grid.insertRow(grid.CurrentRow == null ? -1 : grid.CurrentRow.Index, count);
+			setChangeFlg(true);
 		}
 
 		/// <summary>
@@ -522,7 +625,65 @@ namespace torrelio
 		/// </summary>
 		internal void saveGrid(BaseGrid grid)
 		{
-			throw new NotImplementedException("job 2/11: saving grid rows to the work table");
+			grid.EndEdit();
+			foreach (string seqNo in grid.deletedRows)
+			{
+				session[grid.SeqFlgId] = seqNo;
+				DbUtil.execute(screenDef.getSection(grid.Name + ".delete"), this, null, -1);
+			}
+			grid.deletedRows.Clear();
+			int maxSeq = 0;
+			List<string> seqs = new List<string>();
+			foreach (DataGridViewRow row in grid.Rows)
+			{
+				int seq;
+				if (!row.IsNewRow && int.TryParse(grid.readCellString(row.Index, grid.SeqFlgId), out seq)) { maxSeq = Math.Max(maxSeq, seq); }
+			}
+			foreach (DataGridViewRow row in grid.Rows)
+			{
+				if (row.IsNewRow) { continue; }
+				string seqNo = grid.readCellString(row.Index, grid.SeqFlgId);
+				if ("1".Equals(grid.readCellString(row.Index, grid.RecFlgId)))
+				{
+					if ("1".Equals(grid.readCellString(row.Index, grid.ChgFlgId)))
+					{
+						DbUtil.execute(screenDef.getSection(grid.Name + ".update"), this, grid, row.Index);
+					}
+				}
+				else
+				{
+					// 新しい行は、番号がないか他の行と重なるときに末尾の番号にする
+					if (seqNo.Length == 0 || seqs.Contains(seqNo)) { grid[grid.SeqFlgId, row.Index].Value = (++maxSeq).ToString(); }
+					DbUtil.execute(screenDef.getSection(grid.Name + ".insert"), this, grid, row.Index);
+				}
+				seqs.Add(grid.readCellString(row.Index, grid.SeqFlgId));
+			}
+		}
+
+		/// <summary>
+		/// 保存後に行の状態を保存済みにする。
+		/// </summary>
+		internal void markSaved(BaseGrid grid)
+		{
+			foreach (DataGridViewRow row in grid.Rows)
+			{
+				if (row.IsNewRow) { continue; }
+				grid[grid.RecFlgId, row.Index].Value = "1";
+				grid[grid.ChgFlgId, row.Index].Value = "0";
+			}
+		}
+
+		/// <summary>
+		/// 画面定義にセクションのあるグリッドを取得する。
+		/// </summary>
+		protected List<BaseGrid> getDataGrids()
+		{
+			List<BaseGrid> grids = new List<BaseGrid>();
+			foreach (Control ctl in allControls(baseForm))
+			{
+				if (ctl is BaseGrid && screenDef.hasSection(ctl.Name)) { grids.Add((BaseGrid)ctl); }
+			}
+			return grids;
 		}
 		#endregion
 

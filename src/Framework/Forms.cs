@@ -105,7 +105,7 @@ namespace torrelio
 		/// <summary>
 		/// フッターのキーを作成する。
 		/// </summary>
-		protected static BaseButton createKey(Panel footer, string name, string text, int left, EventHandler click)
+		protected static BaseButton createKey(Control footer, string name, string text, int left, EventHandler click)
 		{
 			BaseButton button = new BaseButton();
 			button.Name = name;
@@ -194,7 +194,7 @@ namespace torrelio
 			btnF09 = createKey(pnlfooter, "btnF09", "F9:新規", 740, keyHandler(() => logic.newMode()));
 			btnF10 = createKey(pnlfooter, "btnF10", "F10:削除", 820, keyHandler(() => logic.delete()));
 			btnF12 = createKey(pnlfooter, "btnF12", "F12:終了", 1080, keyHandler(() => Close()));
-			btnSF05 = createKey(pnlfooter, "btnSF05", "SF5:行挿入", 260, keyHandler(() => logic.insertRow("grdList", -1)));
+			btnSF05 = createKey(pnlfooter, "btnSF05", "SF5:行挿入", 260, keyHandler(() => logic.insertRow("grdList", 1)));
 			btnSF06 = createKey(pnlfooter, "btnSF06", "", 340, null);
 			btnSF10 = createKey(pnlfooter, "btnSF10", "SF10:行削除", 900, keyHandler(() => logic.deleteSelectedRow("grdList", true)));
 			btnCopy = new BaseButton();
@@ -219,7 +219,6 @@ namespace torrelio
 			splitContainer2.FixedPanel = FixedPanel.Panel2;
 			grdList.Name = "grdList";
 			grdList.Dock = DockStyle.Fill;
-			grdList.AllowUserToAddRows = false;
 			grdList.RowHeadersVisible = false;
 			grdList.EditMode = DataGridViewEditMode.EditOnEnter;
 			splitContainer2.Panel1.Padding = new Padding(0, 20, 0, 0);
@@ -259,9 +258,9 @@ namespace torrelio
 			btnF10 = createKey(pnlfooter, "btnF10", "F10:削除", 820, keyHandler(() => logic.delete()));
 			btnF12 = createKey(pnlfooter, "btnF12", "F12:終了", 1080, keyHandler(() => Close()));
 			btnSF10 = createKey(pnlfooter, "btnSF10", "SF10:行削除", 900, keyHandler(() => logic.delete()));
-			btnCopy = createKey(pnlfooter, "btnCopy", "複写", 420, keyHandler(() => logic.copy()));
-			btnCreate = createKey(pnlfooter, "btnCreate", "新規", 500, keyHandler(() => logic.newMode()));
-			btnUpdate = createKey(pnlfooter, "btnUpdate", "修正", 580, keyHandler(() => logic.search()));
+			btnCopy = createKey(this, "btnCopy", "複写", 420, keyHandler(() => logic.copy()));
+			btnCreate = createKey(this, "btnCreate", "新規", 500, keyHandler(() => logic.newMode()));
+			btnUpdate = createKey(this, "btnUpdate", "修正", 580, keyHandler(() => logic.search()));
 			mode_disp.Name = "mode_disp";
 			mode_disp.Location = new Point(4, 4);
 			mode_disp.AutoSize = true;

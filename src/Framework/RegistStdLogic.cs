@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 using ClosedXML.Excel;
@@ -46,60 +47,231 @@ namespace torrelio
 			}
 		}
 
+		protected virtual bool prepareSearchCustom() { return true; }
+		protected virtual void loadNewKey() { }
+		protected virtual bool isNeedExclusive() { return false; }
+
+		/// <summary>参照のみにしたコントロール</summary>
+		private List<Control> lockedControls = new List<Control>();
+
 		/// <summary>
-		/// キー項目で読み込む。
+		/// キー項目を入力したら読み込む。
 		/// </summary>
-		public virtual void search()
+		protected override void keyChanged()
 		{
-			throw new NotImplementedException("job 3: loading a slip by its number");
+			if (getFieldString(screenDef.getKey()).Length > 0) { search(); }
 		}
 
 		/// <summary>
-		/// 登録する。
+		/// キー項目で読み込む（作業テーブルへ複写し、ヘッダとグリッドを表示する）。
+		/// </summary>
+		public virtual void search()
+		{
+			string keyId = screenDef.getKey();
+			string key = getFieldString(keyId);
+			releaseLock();
+			unlockUpdate();
+			clearFields();
+			setFieldString(keyId, key);
+			setSessionLocalString(keyId, key);
+			prepareSearchCustom();
+			if (screenDef.hasSection("search")) { updateScriptCommit("search"); }
+			ArrayList rows = selectScriptList("header");
+			if (rows.Count == 0)
+			{
+				MessageUtil.showMessage("FW_NOTFOUND", new string[] { getFieldTitle(keyId) });
+				clearToNew();
+				return;
+			}
+			writeValues((Hashtable)rows[0], null, -1);
+			foreach (BaseGrid grid in getDataGrids())
+			{
+				searchGrid(grid.Name, false, false);
+			}
+			thisForm.entryMode = EntryInf.MODE.UPDATE;
+			bool locked = isNeedExclusive() && !acquireLock(key);
+			settingPreUpdate();
+			settingForm(true);
+			if (locked)
+			{
+				lockUpdateProc();
+				MessageUtil.showMessage("FW_LOCKED");
+			}
+			setChangeFlg(false);
+		}
+
+		/// <summary>
+		/// 登録する（グリッドを作業テーブルへ、作業テーブルを保存テーブルへ、ひとつのトランザクションで）。
 		/// </summary>
 		public virtual bool regist(bool checkFlg, bool msgFlg, bool reloadFlg)
 		{
-			throw new NotImplementedException("job 2: saving a slip");
+			thisForm.Validate();
+			Application.DoEvents();
+			if (checkFlg && (!checkCodes() || !checkPrepareSaveCustom())) { return false; }
+			beginTran();
+			try
+			{
+				if (thisForm.entryMode == EntryInf.MODE.CREATE) { loadNewKey(); }
+				syncSession();
+				foreach (BaseGrid grid in getDataGrids())
+				{
+					saveGrid(grid);
+				}
+				updateScriptCommit("regist");
+				commitTran();
+			}
+			catch
+			{
+				rollbackTran();
+				throw;
+			}
+			foreach (BaseGrid grid in getDataGrids())
+			{
+				markSaved(grid);
+			}
+			thisForm.entryMode = EntryInf.MODE.UPDATE;
+			setChangeFlg(false);
+			if (msgFlg) { MessageUtil.showMessage("FW_SAVED"); }
+			if (isNewContinue()) { clearToNew(); }
+			else if (reloadFlg) { search(); }
+			return true;
+		}
+
+		/// <summary>
+		/// 新規キー：変更の破棄を確認して新規入力にする。
+		/// </summary>
+		public virtual void newMode()
+		{
+			if (canDiscard()) { clearToNew(); }
 		}
 
 		/// <summary>
 		/// 新規入力にする。
 		/// </summary>
-		public virtual void newMode()
+		protected void clearToNew()
 		{
-			throw new NotImplementedException("job 2: new slip key");
+			releaseLock();
+			unlockUpdate();
+			if (screenDef.hasSection("clear")) { updateScriptCommit("clear"); }
+			clearFields();
+			thisForm.entryMode = EntryInf.MODE.CREATE;
+			settingForm(false);
+			setChangeFlg(false);
 		}
 
 		/// <summary>
-		/// 削除する。
+		/// 削除キー：確認して削除し、新規入力にする。
 		/// </summary>
 		public virtual void delete()
 		{
-			throw new NotImplementedException("job 3: deleting a slip");
+			if (thisForm.entryMode != EntryInf.MODE.UPDATE || MessageUtil.showMessage("FW_DELETE") != DialogResult.Yes) { return; }
+			syncSession();
+			beginTran();
+			try
+			{
+				updateScriptCommit("delete");
+				commitTran();
+			}
+			catch
+			{
+				rollbackTran();
+				throw;
+			}
+			clearToNew();
 		}
 
 		/// <summary>
-		/// 複写して新規にする。
+		/// 複写キー：読み込んだ内容を新規の伝票にする。
 		/// </summary>
-		public virtual void copy()
+		public void copy()
 		{
-			throw new NotImplementedException("job 4: copying a slip");
+			modeCopy();
 		}
 
 		/// <summary>
-		/// 参照のみにする。
+		/// 複写モードにする（新規入力で保存する）。
+		/// </summary>
+		protected virtual bool modeCopy()
+		{
+			if (thisForm.entryMode != EntryInf.MODE.UPDATE) { return false; }
+			releaseLock();
+			unlockUpdate();
+			thisForm.entryMode = EntryInf.MODE.CREATE;
+			setChangeFlg(true);
+			return true;
+		}
+
+		/// <summary>
+		/// 参照のみにする（入力項目とグリッド、登録・削除・行のキー）。
 		/// </summary>
 		protected void lockUpdateProc()
 		{
-			throw new NotImplementedException("job 3: read-only slip");
+			foreach (Control ctl in allControls(baseForm))
+			{
+				bool key = ctl.Name == "btnF01" || ctl.Name == "btnF10" || ctl.Name == "btnSF05" || ctl.Name == "btnSF10" || ctl.Name == "btnCopy";
+				if (ctl is BaseTextBox && !((BaseTextBox)ctl).ReadOnly) { ((BaseTextBox)ctl).ReadOnly = true; }
+				else if (ctl is BaseGrid && !((BaseGrid)ctl).ReadOnly) { ((BaseGrid)ctl).ReadOnly = true; }
+				else if ((key || ctl is ComboBox || ctl is CheckBox || ctl is RadioButton) && ctl.Enabled) { ctl.Enabled = false; }
+				else { continue; }
+				lockedControls.Add(ctl);
+			}
 		}
 
 		/// <summary>
-		/// 画面を閉じてよいかを確認する。
+		/// 参照のみを解除する。
+		/// </summary>
+		private void unlockUpdate()
+		{
+			foreach (Control ctl in lockedControls)
+			{
+				if (ctl is BaseTextBox) { ((BaseTextBox)ctl).ReadOnly = false; }
+				else if (ctl is BaseGrid) { ((BaseGrid)ctl).ReadOnly = false; }
+				else { ctl.Enabled = true; }
+			}
+			lockedControls.Clear();
+		}
+
+		/// <summary>
+		/// 伝票の排他をとる（他の画面がとっていればfalse）。
+		/// </summary>
+		private bool acquireLock(string key)
+		{
+			Hashtable prms = new Hashtable();
+			prms["lock_key"] = thisForm.GetType().Name + ":" + key;
+			prms["s_id"] = getSessionString("s_id");
+			prms["tan_cd"] = getSessionString("login_id");
+			DbUtil.executeSql("insert into t_lock (lock_key, s_id, tan_cd, lock_time) values (:lock_key, :s_id, :tan_cd, now()) on conflict (lock_key) do nothing", prms);
+			ArrayList rows = DbUtil.selectSql("select s_id from t_lock where lock_key = :lock_key and s_id = :s_id", prms);
+			return rows.Count > 0;
+		}
+
+		/// <summary>
+		/// この画面の排他を解除する。
+		/// </summary>
+		private void releaseLock()
+		{
+			Hashtable prms = new Hashtable();
+			prms["s_id"] = getSessionString("s_id");
+			DbUtil.executeSql("delete from t_lock where s_id = :s_id", prms);
+		}
+
+		/// <summary>
+		/// 変更を破棄してよいかを確認する。
+		/// </summary>
+		private bool canDiscard()
+		{
+			return !isChanged() || MessageUtil.showMessage("FW_CHANGED") == DialogResult.Yes;
+		}
+
+		/// <summary>
+		/// 画面を閉じてよいかを確認し、閉じるなら排他と作業データを解放する。
 		/// </summary>
 		public bool canClose()
 		{
-			return !isChanged() || MessageUtil.showMessage("FW_CHANGED") == DialogResult.Yes;
+			if (!canDiscard()) { return false; }
+			releaseLock();
+			if (screenDef.hasSection("clear")) { updateScriptCommit("clear"); }
+			return true;
 		}
 	}
 
@@ -110,24 +282,27 @@ namespace torrelio
 	{
 		public RegistStdLogic(BaseEntryForm _thisForm) : base(_thisForm)
 		{
+			BaseGrid grid = (BaseGrid)getControl("grdList");
+			grid.ItemCheck += delegate (object sender, GridItemCheckEventArgs e)
+			{
+				CheckCellEventArgs args = new CheckCellEventArgs();
+				args.rowNo = e.RowNo;
+				args.colId = e.ColId;
+				args.fieldValue = e.CheckedValue == null ? "" : e.CheckedValue.ToString();
+				checkListItem(args);
+				e.errorFlg = args.isError;
+			};
+			grid.CellDoubleClick += delegate (object sender, DataGridViewCellEventArgs e)
+			{
+				if (e.RowIndex >= 0) { doubleClickCustom(e.RowIndex, e.ColumnIndex); }
+			};
 		}
 
-		protected virtual bool prepareSearchCustom() { return true; }
-		protected virtual void loadNewKey() { }
 		protected virtual ArrayList getFocusColList(int rowNo) { return null; }
 		protected virtual void checkListItem(CheckCellEventArgs e) { }
 		protected virtual void doubleClickCustom(int rowNo, int colNo) { }
-		protected virtual bool isNeedExclusive() { return false; }
 		protected virtual void importCustom() { importStd(); }
 		protected virtual bool parseImportLine(IXLWorksheet oSheet, int seqNo, int rowNo) { return true; }
-
-		/// <summary>
-		/// 複写モードにする。
-		/// </summary>
-		protected virtual bool modeCopy()
-		{
-			throw new NotImplementedException("job 4: copy mode");
-		}
 
 		/// <summary>
 		/// 取込キー
@@ -150,7 +325,12 @@ namespace torrelio
 		/// </summary>
 		protected internal bool deleteSelectedRow(string gridFieldId, bool confirm)
 		{
-			throw new NotImplementedException("job 2/8: deleting a line");
+			BaseGrid grid = (BaseGrid)getControl(gridFieldId);
+			if (grid.CurrentRow == null || grid.CurrentRow.IsNewRow) { return false; }
+			if (confirm && MessageUtil.showMessage("FW_DELROW") != DialogResult.Yes) { return false; }
+			grid.removeRow(grid.CurrentRow.Index);
+			setChangeFlg(true);
+			return true;
 		}
 
 		/// <summary>

@@ -53,12 +53,37 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// 項目（gridIdがnull）またはグリッドの列のイベントを取得する。
+		/// 画面のキー項目（screenのkey属性）を取得する。
+		/// </summary>
+		public string getKey()
+		{
+			return doc.DocumentElement.GetAttribute("key");
+		}
+
+		/// <summary>
+		/// 名前付きのイベント（gridIdがnull）またはグリッドの列のイベントを取得する。
 		/// </summary>
 		public XmlElement getEvent(string eventId, string gridId)
 		{
 			string grid = gridId == null ? "not(@grid)" : "@grid='" + gridId + "'";
 			return (XmlElement)doc.DocumentElement.SelectSingleNode("event[@id='" + eventId + "' and " + grid + "]");
+		}
+
+		/// <summary>
+		/// 項目の変更のイベント（field属性、なければ同じ名前のイベント）を取得する。
+		/// </summary>
+		public XmlElement getFieldEvent(string fieldId)
+		{
+			XmlElement ev = (XmlElement)doc.DocumentElement.SelectSingleNode("event[@field='" + fieldId + "']");
+			return ev ?? getEvent(fieldId, null);
+		}
+
+		/// <summary>
+		/// 存在チェック（checkのあるselect）を含むイベントを取得する。
+		/// </summary>
+		public XmlNodeList getCheckEvents()
+		{
+			return doc.DocumentElement.SelectNodes("event[select/@check]");
 		}
 	}
 }

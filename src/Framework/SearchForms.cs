@@ -34,10 +34,13 @@ namespace torrelio
 			splitContainer1.Dock = DockStyle.Fill;
 			splitContainer1.Orientation = Orientation.Horizontal;
 			splitContainer1.Name = "splitContainer1";
+			splitContainer1.Size = new Size(1184, 632);
 			splitContainer1.Panel2.Controls.Add(splitContainer2);
 			splitContainer2.Dock = DockStyle.Fill;
 			splitContainer2.Orientation = Orientation.Horizontal;
 			splitContainer2.Name = "splitContainer2";
+			splitContainer2.FixedPanel = FixedPanel.Panel1;
+			splitContainer2.Size = new Size(1184, 578);
 			grdList.Name = "grdList";
 			grdList.Dock = DockStyle.Fill;
 			grdList.ReadOnly = true;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace torrelio
@@ -58,27 +59,54 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// 入力中のセルを確定する。
+		/// 入力中のセルを確定し、検索条件（画面の項目）をセッションに設定する。
 		/// </summary>
 		protected void setInput()
 		{
 			thisForm.Validate();
+			foreach (Control ctl in allControls(thisForm))
+			{
+				if (ctl is BaseTextBox || ctl is BaseComboBox || ctl is CheckBox || ctl is RadioButton)
+				{
+					setSessionLocalString(ctl.Name, getFieldString(ctl.Name));
+				}
+			}
 		}
 
 		/// <summary>
-		/// グリッドの選択行の列の値を"/"区切りで取得する。
+		/// グリッドの選択行の列の値を"/"区切りで取得する（選択行がなければ空文字）。
 		/// </summary>
 		protected string getListFieldSelectedValue(string gridFieldId, string[] colIds)
 		{
-			throw new NotImplementedException("job 12: package links");
+			BaseGrid grid = (BaseGrid)getControl(gridFieldId);
+			if (grid.CurrentRow == null || grid.CurrentRow.IsNewRow) { return ""; }
+			List<string> values = new List<string>();
+			foreach (string colId in colIds)
+			{
+				values.Add(grid.readCellString(grid.CurrentRow.Index, colId));
+			}
+			return string.Join("/", values);
 		}
 
 		/// <summary>
-		/// グリッドのチェックされた行のキーを取得する。
+		/// グリッドのチェックされた行のキー（列IDと値）を取得する。
 		/// </summary>
 		protected ArrayList getListFieldCheckedKeys(string gridFieldId)
 		{
-			throw new NotImplementedException("job 12: package links");
+			BaseGrid grid = (BaseGrid)getControl(gridFieldId);
+			grid.EndEdit();
+			ArrayList checkedKeys = new ArrayList();
+			foreach (DataGridViewRow row in grid.Rows)
+			{
+				if (row.IsNewRow || !"True".Equals(grid.readCellString(row.Index, grid.CheckboxId))) { continue; }
+				Hashtable keysTbl = new Hashtable();
+				foreach (DataGridViewColumn col in grid.Columns)
+				{
+					keysTbl[col.Name] = grid.readCellString(row.Index, col.Name);
+				}
+				checkedKeys.Add(keysTbl);
+			}
+			return checkedKeys;
 		}
 	}
 
@@ -99,11 +127,13 @@ namespace torrelio
 		protected virtual void setEntryParams(Hashtable initTbl) { }
 
 		/// <summary>
-		/// 一覧を検索する。
+		/// 一覧（grdList）を検索する。
 		/// </summary>
 		public void search(bool noDataMsg)
 		{
-			throw new NotImplementedException("job 11: breakdown list");
+			setInput();
+			setSearchCond();
+			searchGrid("grdList", noDataMsg, false);
 		}
 
 		/// <summary>
@@ -111,15 +141,29 @@ namespace torrelio
 		/// </summary>
 		public void searchNoCheck()
 		{
-			throw new NotImplementedException("job 11: breakdown list");
+			search(false);
 		}
 
 		/// <summary>
-		/// 行（-1は新規）を入力画面で開く。
+		/// 行（-1は新規）を入力画面で開く。キーは行のセル（新規は選択行、なければ同名の項目）から渡す。
 		/// </summary>
 		public void openEntry(int rowNo)
 		{
-			throw new NotImplementedException("job 11: breakdown entry");
+			BaseGrid grid = (BaseGrid)getControl("grdList");
+			int keyRowNo = rowNo >= 0 ? rowNo : (grid.CurrentRow == null ? -1 : grid.CurrentRow.Index);
+			Hashtable initTbl = new Hashtable();
+			foreach (string key in (rowNo >= 0 ? getKeyFieldId() : getInsertKeyFieldId()).Split(','))
+			{
+				initTbl[key] = keyRowNo >= 0 && grid.Columns.Contains(key) ? grid.readCellString(keyRowNo, key) : getFieldString(key);
+			}
+			setEntryParams(initTbl);
+			BaseForm form = getViewForm();
+			form.initValues = initTbl;
+			showModal(form);
+			if (isReloadAfterEntry())
+			{
+				search(false);
+			}
 		}
 	}
 }

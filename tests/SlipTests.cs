@@ -1,0 +1,128 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+using torrelio;
+
+namespace BASV0220.Tests
+{
+	/// <summary>Jobs 2, 3 and 4: enter, save, load, change, delete and copy a purchase slip.</summary>
+	public class SlipTests : IDisposable
+	{
+		private BaseForm form;
+
+		public void Dispose()
+		{
+			Screen.CloseAll();
+		}
+
+		/// <summary>A new slip for supplier 1001 with lines (product, quantity), saved; returns its number.</summary>
+		private string SaveNewSlip(params string[] lines)
+		{
+			form = Screen.Open();
+			Screen.Type(form, "sir_cd", "1001");
+			for (int i = 0; i < lines.Length; i += 2)
+			{
+				Screen.Cell(form, "grdList", i / 2, "hin_cd", lines[i]);
+				Screen.Cell(form, "grdList", i / 2, "suryo", lines[i + 1]);
+			}
+			Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			return Screen.Field(form, "den_no");
+		}
+
+		private static string Line(string denNo, int seqNo, string column)
+		{
+			return Screen.Db("select " + column + " from t_sir_meisai where den_no = '" + denNo + "' and seq_no = " + seqNo);
+		}
+
+		[Fact]
+		public void NewSlipSavesUnderANewNumberWithItsLinesAndTotals()
+		{
+			string denNo = SaveNewSlip("A0001", "10", "A0002", "3");
+			Assert.Matches("^1[0-9]{7}$", denNo);
+			Assert.Equal("株式会社東京資材", Screen.Field(form, "sir_nm"));
+			Assert.Equal("125", Line(denNo, 1, "kingaku"));
+			Assert.Equal("六角ナット M8", Line(denNo, 2, "hin_nm"));
+			Assert.Equal("13", Line(denNo, 2, "kingaku"));
+			Assert.Equal("13", Screen.Field(form, "suryo_kei"));
+			Assert.Equal("138", Screen.Field(form, "zeinuki_gaku"));
+			Assert.Equal("151", Screen.Db("select zeikomi_gaku from t_sir_head where den_no = '" + denNo + "'"));
+		}
+
+		[Fact]
+		public void CopyKeyMakesASecondSlipWithTheSameLines()
+		{
+			Screen.Setting("sir-hcopy", "1");
+			string denNo = SaveNewSlip("A0001", "10", "A0002", "3");
+			Screen.Do(() => ((Button)form.getControl("btnCopy")).PerformClick());
+			Assert.Equal("", Screen.Field(form, "den_no"));
+			Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			string copyNo = Screen.Field(form, "den_no");
+			Assert.NotEqual(denNo, copyNo);
+			Assert.Equal("A0001,A0002", Screen.Db("select string_agg(hin_cd, ',' order by seq_no) from t_sir_meisai where den_no = '" + copyNo + "'"));
+			Assert.Equal("2", Screen.Db("select count(*) from t_sir_meisai where den_no = '" + denNo + "'"));
+		}
+
+		[Fact]
+		public void SecondWindowOnAnOpenSlipIsReadOnly()
+		{
+			string denNo = SaveNewSlip("A0001", "10");
+			var seen = Screen.Answer("OK");
+			BaseForm second = Screen.Open("den_no=" + denNo);
+			Assert.Contains("FW_LOCKED", seen);
+			Assert.True(Screen.Get<BaseTextBox>(second, "sir_cd").ReadOnly);
+			Assert.False(Screen.Do(() => second.getControl("btnF01").Enabled));
+			Assert.False(Screen.Get<BaseTextBox>(form, "sir_cd").ReadOnly);
+		}
+
+		[Theory]
+		[InlineData("0", "1000", "100", "1100")]
+		[InlineData("1", "1000", "90", "1000")]
+		[InlineData("2", "1000", "0", "1000")]
+		public void TotalsFollowTheLineTaxKind(string zeiKbn, string zeinuki, string zei, string zeikomi)
+		{
+			Screen.Setting("sir-zeikbn", "1");
+			form = Screen.Open();
+			Screen.Cell(form, "grdList", 0, "hin_cd", "A0001");
+			Screen.Cell(form, "grdList", 0, "tanka", "100");
+			Screen.Cell(form, "grdList", 0, "zei_kbn", zeiKbn);
+			Screen.Cell(form, "grdList", 0, "suryo", "10");
+			Assert.Equal(zeinuki == "1000" && zeiKbn == "1" ? "910" : zeinuki, Screen.Field(form, "zeinuki_gaku"));
+			Assert.Equal(zei, Screen.Field(form, "zei_gaku"));
+			Assert.Equal(zeikomi, Screen.Field(form, "zeikomi_gaku"));
+		}
+
+		[Theory]
+		[InlineData("0", "11")]
+		[InlineData("1", "12")]
+		[InlineData("2", "11")]
+		public void LineAmountRoundsByTheRoundingSetting(string hasu, string kingaku)
+		{
+			Screen.Setting("sir-hasu", hasu);
+			form = Screen.Open();
+			Screen.Cell(form, "grdList", 0, "hin_cd", "A0001");
+			Screen.Cell(form, "grdList", 0, "suryo", "0.9");
+			Assert.Equal(kingaku, Screen.Do(() => ((BaseGrid)form.getControl("grdList")).readCellString(0, "kingaku")));
+		}
+
+		[Fact]
+		public void MissingRequiredItemOrUnknownCodeIsRefused()
+		{
+			Screen.Setting("sp-v0220-7", "1");
+			form = Screen.Open();
+			Screen.Cell(form, "grdList", 0, "hin_cd", "A0001");
+			var seen = Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal(new[] { "FW_REQUIRED" }, seen);
+
+			seen = Screen.Answer("OK", "OK");
+			Screen.Type(form, "sir_cd", "9999");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal(new[] { "FW_NOTFOUND", "FW_NOTFOUND" }, seen);
+			Assert.Equal("", Screen.Field(form, "den_no"));
+		}
+
+	}
+}

@@ -1,0 +1,277 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+using torrelio;
+
+namespace BASV0220.Tests
+{
+	/// <summary>
+	/// BASV022A (arrival breakdown list), BASV0222 (stock issues) and BASV0221 (supply quantities),
+	/// opened as BASV0220 opens them, on work rows that a saved slip would have left.
+	/// </summary>
+	public class SubScreenTests
+	{
+		/// <summary>Runs SQL on the program's connection.</summary>
+		private static void Exec(string sql)
+		{
+			Screen.Do(() => { DbUtil.connect(); DbUtil.executeSql(sql, new Hashtable()); });
+		}
+
+		/// <summary>The first column of the first row ("" for none).</summary>
+		private static string Val(string sql)
+		{
+			return Screen.Do(() =>
+			{
+				DbUtil.connect();
+				ArrayList rows = DbUtil.selectSql(sql, new Hashtable());
+				return rows.Count == 0 ? "" : DbUtil.getDbString(((Hashtable)rows[0]).Values.Cast<object>().First());
+			});
+		}
+
+		/// <summary>A new work session id with the slip lines (seq_no, hin_cd, loc_no, suryo) under it.</summary>
+		private static string Slip(params object[][] lines)
+		{
+			string sid = Val("select nextval('seq_s_id')");
+			foreach (object[] l in lines)
+			{
+				Exec(string.Format("insert into w_sir_meisai (s_id, seq_no, hin_cd, hin_nm, loc_no, suryo, hacyu_su) select {0}, {1}, hin_cd, hin_nm, '{3}', {4}, {4} from m_hin where hin_cd = '{2}'", sid, l[0], l[1], l[2], l[3]));
+			}
+			return sid;
+		}
+
+		/// <summary>A text field's value as the logic reads it.</summary>
+		private static string FieldValue(BaseForm form, string field)
+		{
+			return Screen.Do(() => ((BaseTextBox)form.getControl(field)).getValue());
+		}
+
+		private static string[] Column(BaseForm form, string grid, string col)
+		{
+			return Screen.Do(() => { BaseGrid g = (BaseGrid)form.getControl(grid); return g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => g.readCellString(r.Index, col)).ToArray(); });
+		}
+
+		private static void Select(BaseForm form, string grid, int row)
+		{
+			Screen.Do(() => { BaseGrid g = (BaseGrid)form.getControl(grid); g.CurrentCell = g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible); });
+		}
+
+		/// <summary>
+		/// While the next BASV022B is open: runs the action, records its initial values and closes it
+		/// (messages on the way, also on closing, are answered OK/Yes; gives up after 5 seconds).
+		/// </summary>
+		private static Hashtable OnEntry(Action whileOpen)
+		{
+			Hashtable seen = new Hashtable();
+			Screen.Do(() =>
+			{
+				Timer timer = new Timer { Interval = 100 };
+				int ticks = 0;
+				bool closed = false;
+				timer.Tick += delegate
+				{
+					if (++ticks > 50 || closed && !Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "BASV022B")) { timer.Stop(); return; }
+					Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+					if (!closed && top != null && top.GetType().Name == "BASV022B")
+					{
+						closed = true;
+						foreach (DictionaryEntry e in ((BaseForm)top).initValues) { seen[e.Key] = e.Value; }
+						whileOpen();
+						top.BeginInvoke((Action)top.Close);
+					}
+					else if (top != null && !(top is BaseForm))
+					{
+						Button b = Screen.Controls(top).OfType<Button>().FirstOrDefault(x => x.Text.Contains("OK") || x.Text.Contains("Yes"));
+						if (b != null) { b.PerformClick(); }
+					}
+				};
+				timer.Start();
+			});
+			return seen;
+		}
+
+		[Fact]
+		public void SubScreen_BreakdownListOpensEntryAndReloads()
+		{
+			string sid = Slip(new object[] { 1, "B0001", "002", 25 }, new object[] { 2, "A0001", "001", 5 });
+			BaseForm form = Screen.Open("BASV022A", "parent_s_id=" + sid, "lock_flg=0");
+			try
+			{
+				Assert.Equal(new[] { "0", "1" }, Column(form, "grdList", "link_no"));
+				Assert.Equal(new[] { "25", "5" }, Column(form, "grdList", "suryo"));
+				Assert.Equal("2", Val("select count(*) from w_sir_uchi where uchi_seq = 0 and parent_s_id = " + sid));
+
+				// F9 on the second line: a new breakdown line of that line; what BASV022B saves shows after
+				Select(form, "grdList", 1);
+				Hashtable initNew = OnEntry(() => Exec("insert into w_sir_uchi (parent_s_id, link_no, uchi_seq, hin_nm, suryo) values (" + sid + ", 1, 1, 'x', 2)"));
+				Screen.Key(form, Keys.F9);
+				Assert.Equal(sid, initNew["parent_s_id"]);
+				Assert.Equal("1", initNew["link_no"]);
+				Assert.Equal("0", initNew["lock_flg"]);
+				Assert.False(initNew.ContainsKey("uchi_seq"));
+				Assert.Equal(new[] { "0", "1", "1" }, Column(form, "grdList", "link_no"));
+
+				// a double-clicked row opens with its keys
+				Hashtable initRow = OnEntry(() => { });
+				Screen.Do(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(form.getControl("grdList"), new object[] { new DataGridViewCellEventArgs(0, 2) }));
+				Assert.Equal("1", initRow["uchi_seq"]);
+				Assert.Equal("1", initRow["link_no"]);
+				Assert.Equal(sid, initRow["parent_s_id"]);
+			}
+			finally
+			{
+				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
+			}
+			BaseForm locked = Screen.Open("BASV022A", "parent_s_id=" + sid, "lock_flg=1");
+			Assert.False(Screen.Get<Button>(locked, "btnF09").Enabled);
+			Screen.Do(() => locked.Close());
+		}
+
+		[Fact]
+		public void SubScreen_RemainingOnlyFilter()
+		{
+			string sid = Slip(new object[] { 1, "B0001", "002", 25 }, new object[] { 2, "A0001", "001", 5 });
+			BaseForm form = Screen.Open("BASV022A", "parent_s_id=" + sid, "lock_flg=0");
+			try
+			{
+				// line 0 is split completely (10 + 15), line 1 partly (2 of 5)
+				Exec("insert into w_sir_uchi (parent_s_id, link_no, uchi_seq, hin_nm, suryo) values (" + sid + ", 0, 1, 'a', 10), (" + sid + ", 0, 2, 'a', 15), (" + sid + ", 1, 1, 'b', 2)");
+				Screen.Do(() => ((RadioButton)form.getControl("rdo_zan")).PerformClick());
+				Assert.Equal(new[] { "1", "1" }, Column(form, "grdList", "link_no"));
+				Assert.Equal(new[] { "3", "3" }, Column(form, "grdList", "zan_su"));
+				Screen.Do(() => ((RadioButton)form.getControl("rdo_all")).PerformClick());
+				Assert.Equal(5, Column(form, "grdList", "link_no").Length);
+			}
+			finally
+			{
+				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
+			}
+		}
+
+		[Fact]
+		public void SubScreen_StockIssueQuantitiesAndLinks()
+		{
+			string sid = Slip(new object[] { 1, "B0001", "002", 25 }, new object[] { 2, "A0001", "001", 5 });
+			Exec("insert into w_pack (parent_s_id, pack_seq, pack_seq_c) values (" + sid + ", 1, 1)");
+			BaseForm form = Screen.Open("BASV0222", "parent_s_id=" + sid, "lock_flg=0");
+			try
+			{
+				Assert.Equal(new[] { "A0001", "B0001" }, Column(form, "grdList", "hin_cd"));
+				Assert.Equal(new[] { "500", "15" }, Column(form, "grdList", "now_stock"));
+
+				// B0001 at 002: 15 + 10 - 5 = 20 available; 4 is stored with its weight
+				Screen.Cell(form, "grdList", 1, "syuko_su", "4");
+				Assert.Equal("4", Val("select syuko_su from w_sir_syuko where parent_s_id = " + sid + " and hin_cd = 'B0001' and loc_no = '002'"));
+				Assert.Equal("167.97", FieldValue(form, "weight_kei"));
+				// 21 asks BASV0222_01 and is dropped on Cancel
+				var seen = Screen.Answer("Cancel");
+				Screen.Cell(form, "grdList", 1, "syuko_su", "21");
+				Assert.Equal(new[] { "BASV0222_01" }, seen);
+				Assert.Equal("4", Val("select syuko_su from w_sir_syuko where parent_s_id = " + sid + " and hin_cd = 'B0001'"));
+
+				// the filters search again
+				Screen.Type(form, "loc_no", "002");
+				Assert.Equal(new[] { "B0001" }, Column(form, "grdList", "hin_cd"));
+
+				// line 1 linked to package 1/1, then unlinked
+				Select(form, "grdList_m", 0);
+				Select(form, "grdList_pack", 0);
+				Screen.Do(() => ((Button)form.getControl("btnLinkAdd")).PerformClick());
+				Assert.Equal(new[] { "25" }, Column(form, "grdList_link", "suryo"));
+				Assert.Equal("25", Val("select suryo from w_pack_link where parent_s_id = " + sid + " and row_no = 1 and pack_seq = 1"));
+				Screen.Do(() => ((BaseGrid)form.getControl("grdList_link"))["checkbox", 0].Value = true);
+				Screen.Do(() => ((Button)form.getControl("btnLinkDel")).PerformClick());
+				Assert.Empty(Column(form, "grdList_link", "row_no"));
+				Assert.Equal("0", Val("select count(*) from w_pack_link where parent_s_id = " + sid));
+
+				Screen.Key(form, Keys.F12);
+				Assert.DoesNotContain(form, Screen.OpenForms());
+			}
+			finally
+			{
+				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
+			}
+		}
+
+		[Fact]
+		public void SubScreen_SplitOf25By10Gives10And10And5()
+		{
+			string sid = Slip(new object[] { 1, "B0001", "002", 25 });
+			Exec("insert into w_pack (parent_s_id, pack_seq, pack_seq_c) values (" + sid + ", 1, 1), (" + sid + ", 2, 1), (" + sid + ", 3, 1)");
+			BaseForm form = Screen.Open("BASV0222", "parent_s_id=" + sid, "lock_flg=0");
+			try
+			{
+				Screen.Type(form, "div_su", "10");
+				Screen.Type(form, "pack_net_weight", "40");
+				Screen.Type(form, "pack_gross_weight", "45");
+				Select(form, "grdList_m", 0);
+				Select(form, "grdList_pack", 0);
+				Screen.Do(() => ((Button)form.getControl("btnLinkAddMulti")).PerformClick());
+				Assert.Equal(new[] { "10", "10", "5" }, Column(form, "grdList_link", "suryo"));
+				Assert.Equal(new[] { "1", "2", "3" }, Column(form, "grdList_link", "pack_seq"));
+				Assert.Equal("10,10,5", Val("select string_agg(cast(suryo as int)::text, ',' order by pack_seq) from w_pack_link where parent_s_id = " + sid));
+				Assert.Equal("3", Val("select count(*) from w_pack where net_weight = 40 and gross_weight = 45 and parent_s_id = " + sid));
+				Assert.Equal(new[] { "0" }, Column(form, "grdList_m", "suryo"));
+			}
+			finally
+			{
+				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
+			}
+		}
+
+		[Fact]
+		public void SubScreen_DivSuAboveTheLineQuantityIsRefused()
+		{
+			string sid = Slip(new object[] { 1, "B0001", "002", 25 });
+			Exec("insert into w_pack (parent_s_id, pack_seq, pack_seq_c) values (" + sid + ", 1, 1)");
+			BaseForm form = Screen.Open("BASV0222", "parent_s_id=" + sid, "lock_flg=0");
+			try
+			{
+				Screen.Type(form, "div_su", "30");
+				Select(form, "grdList_m", 0);
+				Select(form, "grdList_pack", 0);
+				var seen = Screen.Answer("OK");
+				Screen.Do(() => ((Button)form.getControl("btnLinkAddMulti")).PerformClick());
+				Assert.Equal(new[] { "BASV0222_01" }, seen);
+				Assert.Equal("0", Val("select count(*) from w_pack_link where parent_s_id = " + sid));
+			}
+			finally
+			{
+				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
+			}
+		}
+
+		[Fact]
+		public void SubScreen_SupplyQuantitiesSetToTheOrderQuantityAndToZero()
+		{
+			string isid = Val("select nextval('seq_s_id')");
+			string den = "9" + isid.PadLeft(7, '0');
+			Exec("insert into t_sir_meisai (den_no, seq_no, hin_cd, hin_nm, hacyu_su, suryo) values ('" + den + "', 1, 'B0001', '鋼板', 30, 25), ('" + den + "', 2, 'A0001', 'ボルト', 8, 8)");
+			BaseForm form = Screen.Open("BASV0221", "den_no=" + den, "i_s_id=" + isid);
+			string stored = "select string_agg(coalesce(cast(suryo as int)::text, '-'), ',' order by seq_no) from w_sir_shikyu where i_s_id = " + isid;
+			try
+			{
+				Assert.Equal(den, FieldValue(form, "den_no"));
+				Assert.Equal(Val("select tan_nm from m_tanto where tan_cd = '001'"), FieldValue(form, "login_name"));
+				Assert.Equal(new[] { "30", "8" }, Column(form, "grdList", "jucyu_su"));
+				Screen.Answer("OK");
+				Screen.Key(form, Keys.F5);
+				Assert.Equal(new[] { "30", "8" }, Column(form, "grdList", "suryo"));
+				Assert.Equal("30,8", Val(stored));
+				Screen.Answer("OK");
+				Screen.Key(form, Keys.F6);
+				Assert.Equal("0,0", Val(stored));
+				Screen.Cell(form, "grdList", 1, "suryo", "6");
+				Assert.Equal("0,6", Val(stored));
+			}
+			finally
+			{
+				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
+			}
+		}
+	}
+}
