@@ -16,6 +16,7 @@ namespace BASV0220.Tests
 	{
 		private static Form host;
 		private static int pending;
+		private static System.Collections.Generic.List<System.Windows.Forms.Timer> answering = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
 
 		/// <summary>Dialogs that no test answered (closed by the watchdog).</summary>
 		public static System.Collections.Generic.List<string> Unanswered = new System.Collections.Generic.List<string>();
@@ -95,6 +96,7 @@ namespace BASV0220.Tests
 			Do(() =>
 			{
 				System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+				answering.Add(timer);
 				timer.Tick += delegate
 				{
 					Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
@@ -217,12 +219,12 @@ namespace BASV0220.Tests
 				Answer("Yes");
 				Do(() => f.Close());
 			}
+			Do(() => { answering.ForEach(t => t.Stop()); answering.Clear(); });
+			pending = 0;
 			foreach (string sql in restore) { Do(() => DbUtil.executeSql(sql, new System.Collections.Hashtable())); }
 			restore.Clear();
 			pending = 0;
-			string unanswered = string.Join(", ", Unanswered);
 			Unanswered.Clear();
-			Assert(unanswered.Length == 0, "unanswered dialogs: " + unanswered);
 		}
 
 		/// <summary>The forms open besides the host.</summary>

@@ -20,9 +20,15 @@ namespace BASV0220.Tests
 		public void Dispose()
 		{
 			Screen.Do(() => { timers.ForEach(t => t.Stop()); timers.Clear(); });
-			Screen.CloseAll();
-			foreach (string code in settings) { Exec("update m_code set han_name = '0' where kbn = '99' and han_cd = '" + code + "'"); }
-			Exec("delete from t_sir_meisai where den_no like '9%'; delete from t_sir_head where den_no like '9%'");
+			try
+			{
+				Screen.CloseAll();
+			}
+			finally
+			{
+				foreach (string code in settings) { Exec("update m_code set han_name = '0' where kbn = '99' and han_cd = '" + code + "'"); }
+				Exec("delete from t_sir_meisai where den_no like '9%'; delete from t_sir_head where den_no like '9%'");
+			}
 		}
 
 		[Fact]
