@@ -157,7 +157,7 @@ insert into m_code (kbn, han_cd, han_name, koumoku3, koumoku4, sort_no) values
 ('17', '002', '大阪倉庫', '1002', '倉庫 二郎', 2),
 ('17', '003', '外注倉庫', '1003', '外注 三郎', 3);
 
--- kinds '34' (interrupt screens), '90' (noki-s-lt) and '98' (label overrides) stay empty.
+-- kinds '90' (noki-s-lt) and '98' (label overrides) stay empty; kind '34' is seeded below.
 
 ------------------------------------------------------------------------------------------
 -- Messages
