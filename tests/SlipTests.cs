@@ -77,6 +77,26 @@ namespace BASV0220.Tests
 			Assert.False(Screen.Get<BaseTextBox>(form, "sir_cd").ReadOnly);
 		}
 
+		[Fact]
+		public void SlipOpenedByNumberIsChangedAndDeleted()
+		{
+			string denNo = SaveNewSlip("A0001", "10", "A0002", "3");
+			Screen.CloseAll();
+			form = Screen.Open("den_no=" + denNo);
+			BaseGrid grid = Screen.Get<BaseGrid>(form, "grdList");
+			Assert.Equal("A0002", Screen.Do(() => grid.readCellString(1, "hin_cd")));
+			Assert.Equal("138", Screen.Field(form, "zeinuki_gaku"));
+			Screen.Cell(form, "grdList", 1, "suryo", "5");
+			Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal("21", Line(denNo, 2, "kingaku"));
+			Assert.Equal("146", Screen.Db("select zeinuki_gaku from t_sir_head where den_no = '" + denNo + "'"));
+			Screen.Answer("Yes");
+			Screen.Key(form, Keys.F10);
+			Assert.Equal("0", Screen.Db("select count(*) from t_sir_meisai where den_no = '" + denNo + "'"));
+			Assert.Equal("", Screen.Db("select den_no from t_sir_head where den_no = '" + denNo + "'"));
+		}
+
 		[Theory]
 		[InlineData("0", "1000", "100", "1100")]
 		[InlineData("1", "1000", "90", "1000")]

@@ -247,7 +247,7 @@ namespace torrelio
 
 		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
 		{
-			if (suppressEvents == 0) { editCell = new Point(e.ColumnIndex, e.RowIndex); }
+			editCell = suppressEvents == 0 ? new Point(e.ColumnIndex, e.RowIndex) : new Point(-1, -1);
 			base.OnCellBeginEdit(e);
 		}
 

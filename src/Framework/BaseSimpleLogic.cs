@@ -575,6 +575,8 @@ namespace torrelio
 			grid.suppressEvents++;
 			try
 			{
+				// 表示前に始まった空の編集は、読み込んだ値を上書きしないよう先に終える
+				grid.EndEdit();
 				if (!appendFlg) { grid.Rows.Clear(); }
 				foreach (Hashtable row in rows)
 				{
@@ -584,6 +586,8 @@ namespace torrelio
 						if (row.ContainsKey(col.Name) && !(col is DataGridViewButtonColumn)) { grid[col.Index, rowNo].Value = row[col.Name]; }
 					}
 				}
+				// 行の追加で始まった編集は、読み込んだ値で始め直す
+				grid.CancelEdit();
 			}
 			finally
 			{
