@@ -660,7 +660,8 @@ create function calc_round(val numeric, digits int, kbn text) returns numeric la
 $$;
 
 ------------------------------------------------------------------------------------------
--- Sub-screens: packages of a stock issue (BASV0222) and supply quantities (BASV0221)
+-- Sub-screens (jobs 11, 12, 17): arrival breakdown (BASV022B), packages of a stock issue
+-- (BASV0222) and supply quantities (BASV0221)
 ------------------------------------------------------------------------------------------
 
 -- packages of the parent slip (BASV0222 grdList_pack); weights set by the bulk split
@@ -709,3 +710,22 @@ create table w_sir_shikyu (
     upd_time           timestamp,
     primary key (i_s_id, den_no, seq_no)
 );
+
+-- job 11: BASV022B saves one breakdown line of line link_no through this procedure (useStoredProc);
+-- a new line (uchi_seq null) takes the next number, an existing one gets its quantity and dates
+create function sir_uchi_regist(p_parent_s_id bigint, p_link_no int, p_uchi_seq int, p_hin_nm varchar, p_suryo numeric,
+    p_nyuka_yotei_ymd varchar, p_ans_nyotei_ymd varchar, p_login_id varchar) returns int language plpgsql as $$
+declare
+    v_seq int := p_uchi_seq;
+begin
+    if v_seq is null then
+        select coalesce(max(uchi_seq), 0) + 1 into v_seq from w_sir_uchi where parent_s_id = p_parent_s_id and link_no = p_link_no;
+        insert into w_sir_uchi (parent_s_id, link_no, uchi_seq, hin_nm, suryo, nyuka_yotei_ymd, ans_nyotei_ymd, cre_id, cre_time, upd_id, upd_time)
+        values (p_parent_s_id, p_link_no, v_seq, p_hin_nm, p_suryo, p_nyuka_yotei_ymd, p_ans_nyotei_ymd, p_login_id, now(), p_login_id, now());
+    else
+        update w_sir_uchi set suryo = p_suryo, nyuka_yotei_ymd = p_nyuka_yotei_ymd, ans_nyotei_ymd = p_ans_nyotei_ymd, upd_id = p_login_id, upd_time = now()
+        where parent_s_id = p_parent_s_id and link_no = p_link_no and uchi_seq = v_seq;
+    end if;
+    return v_seq;
+end
+$$;

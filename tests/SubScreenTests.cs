@@ -93,6 +93,172 @@ namespace BASV0220.Tests
 			return seen;
 		}
 
+		/// <summary>The first failure inside a screen run by When (the screen is closed then).</summary>
+		private static Exception failure;
+
+		/// <summary>
+		/// Runs the action on the UI thread once the screen is the top modal form, as the user who
+		/// works in it (the action may open further screens; a failure closes the screen and is kept).
+		/// </summary>
+		private static void When(string screen, Action<BaseForm> action)
+		{
+			Screen.Do(() =>
+			{
+				Timer timer = new Timer { Interval = 100 };
+				int ticks = 0;
+				timer.Tick += delegate
+				{
+					Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+					if (++ticks > 100) { timer.Stop(); }
+					if (top == null || top.GetType().Name != screen) { return; }
+					timer.Stop();
+					try { action((BaseForm)top); }
+					catch (Exception ex) { failure = failure ?? ex; Screen.Answer("Yes"); top.Close(); }
+				};
+				timer.Start();
+			});
+		}
+
+		/// <summary>Picks the date in the next calendar, then OK.</summary>
+		private static void PickDate(string ymd)
+		{
+			Screen.Do(() =>
+			{
+				Timer timer = new Timer { Interval = 100 };
+				timer.Tick += delegate
+				{
+					Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+					MonthCalendar calendar = top == null ? null : Screen.Controls(top).OfType<MonthCalendar>().FirstOrDefault();
+					if (calendar == null) { return; }
+					timer.Stop();
+					calendar.SetDate(DateTime.ParseExact(ymd, "yyyyMMdd", null));
+					Screen.Controls(top).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+				};
+				timer.Start();
+			});
+		}
+
+		/// <summary>The list's rows as link_no/uchi_seq/suryo.</summary>
+		private static string[] Breakdown(BaseForm list)
+		{
+			string[] links = Column(list, "grdList", "link_no"), seqs = Column(list, "grdList", "uchi_seq"), qtys = Column(list, "grdList", "suryo");
+			return links.Select((l, i) => l + "/" + seqs[i] + "/" + qtys[i]).ToArray();
+		}
+
+		/// <summary>Double-clicks a row of the list.</summary>
+		private static void DoubleClick(BaseForm list, int row)
+		{
+			Screen.Do(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(list.getControl("grdList"), new object[] { new DataGridViewCellEventArgs(0, row) }));
+		}
+
+		/// <summary>In the next BASV022B: types the quantity, saves (OK to the message) and closes it without a question.</summary>
+		private static void SaveEntry(string suryo, Action<BaseForm> before = null)
+		{
+			When("BASV022B", entry =>
+			{
+				if (before != null) { before(entry); }
+				Screen.Type(entry, "suryo", suryo);
+				Screen.Answer("OK");
+				Screen.Key(entry, Keys.F1);
+				Screen.Key(entry, Keys.F12);
+				Assert.False(entry.Visible);
+			});
+		}
+
+		[Fact]
+		public void Job11_BreakdownOfASavedSlipFromSF3()
+		{
+			Screen.Setting("sir-sohin", "1");
+			failure = null;
+			try
+			{
+				BaseForm slip = Screen.Open();
+				Screen.Type(slip, "sir_cd", "1001");
+				Screen.Cell(slip, "grdList", 0, "hin_cd", "B0001");
+				Screen.Cell(slip, "grdList", 0, "suryo", "25");
+				Screen.Cell(slip, "grdList", 1, "hin_cd", "A0001");
+				Screen.Cell(slip, "grdList", 1, "suryo", "5");
+				Screen.Answer("OK");
+				Screen.Key(slip, Keys.F1);
+				string den = Screen.Field(slip, "den_no");
+				string sid = Val("select s_id from w_sir_head where den_no = '" + den + "'");
+
+				string[] listed = null, changed = null, remaining = null;
+				string proposed = null, newSeq = null;
+				When("BASV022A", list =>
+				{
+					listed = Breakdown(list);
+					// a new line of the first slip line: the quantity not yet split is proposed, the date from the calendar
+					Select(list, "grdList", 0);
+					SaveEntry("10", entry =>
+					{
+						proposed = FieldValue(entry, "suryo") + " " + FieldValue(entry, "hin_nm");
+						PickDate("20240410");
+						Screen.Do(() => ((Button)entry.getControl("calendarButton2")).PerformClick());
+					});
+					Screen.Key(list, Keys.F9);
+					Select(list, "grdList", 2);
+					SaveEntry("2");
+					Screen.Key(list, Keys.F9);
+					newSeq = Breakdown(list)[3];
+					// the first new line changed to the whole 25, the second deleted
+					SaveEntry("25");
+					DoubleClick(list, 1);
+					When("BASV022B", entry => { Screen.Answer("Yes"); Screen.Key(entry, Keys.F10 | Keys.Shift); });
+					DoubleClick(list, 3);
+					changed = Breakdown(list);
+					Screen.Do(() => ((RadioButton)list.getControl("rdo_zan")).PerformClick());
+					remaining = Breakdown(list);
+					Screen.Key(list, Keys.F12);
+				});
+				Screen.Key(slip, Keys.F3 | Keys.Shift);
+				if (failure != null) { throw failure; }
+				Assert.Equal(new[] { "0/0/25", "1/0/5" }, listed);
+				Assert.Equal("25 鋼板 SS400 t3.2", proposed);
+				Assert.Equal("1/1/2", newSeq);
+				Assert.Equal(new[] { "0/0/25", "0/1/25", "1/0/5" }, changed);
+				Assert.Equal(new[] { "1/0/5" }, remaining);
+				Assert.Equal("0/1/25/20240410", Val("select string_agg(link_no || '/' || uchi_seq || '/' || cast(suryo as int) || '/' || coalesce(nyuka_yotei_ymd, ''), ',') from w_sir_uchi where uchi_seq > 0 and parent_s_id = " + sid));
+
+				// saving the slip stores its breakdown
+				Screen.Answer("OK");
+				Screen.Key(slip, Keys.F1);
+				Assert.Equal("0/0/25,0/1/25,1/0/5", Val("select string_agg(link_no || '/' || uchi_seq || '/' || cast(suryo as int), ',' order by link_no, uchi_seq) from t_sir_uchi where den_no = '" + den + "'"));
+			}
+			finally
+			{
+				Screen.CloseAll();
+			}
+		}
+
+		[Fact]
+		public void SubScreen_OriginalBreakdownLineIsNotDeletableAndALockedLineIsReadOnly()
+		{
+			string sid = Slip(new object[] { 1, "B0001", "002", 25 });
+			Exec("update w_sir_meisai set link_no = 0 where s_id = " + sid);
+			Exec("insert into w_sir_uchi (parent_s_id, link_no, uchi_seq, hin_nm, suryo) values (" + sid + ", 0, 0, 'a', 25), (" + sid + ", 0, 1, 'a', 10)");
+			try
+			{
+				BaseForm original = Screen.Open("BASV022B", "parent_s_id=" + sid, "link_no=0", "uchi_seq=0", "lock_flg=0");
+				Assert.Equal("25", FieldValue(original, "suryo"));
+				Assert.False(Screen.Get<Button>(original, "btnSF10").Enabled);
+				Assert.False(Screen.Get<BaseTextBox>(original, "suryo").Enabled);
+				Assert.True(Screen.Get<Button>(original, "btnF01").Enabled);
+				Screen.Do(() => original.Close());
+
+				BaseForm locked = Screen.Open("BASV022B", "parent_s_id=" + sid, "link_no=0", "uchi_seq=1", "lock_flg=1");
+				Assert.Equal("10", FieldValue(locked, "suryo"));
+				Assert.True(Screen.Get<BaseTextBox>(locked, "suryo").ReadOnly);
+				Assert.False(Screen.Get<Button>(locked, "btnSF10").Enabled);
+				Assert.False(Screen.Get<Button>(locked, "btnF01").Enabled);
+			}
+			finally
+			{
+				Screen.CloseAll();
+			}
+		}
+
 		[Fact]
 		public void SubScreen_BreakdownListOpensEntryAndReloads()
 		{
@@ -249,7 +415,7 @@ namespace BASV0220.Tests
 		public void SubScreen_SupplyQuantitiesSetToTheOrderQuantityAndToZero()
 		{
 			string isid = Val("select nextval('seq_s_id')");
-			string den = "9" + isid.PadLeft(7, '0');
+			string den = "8" + isid.PadLeft(7, '0');
 			Exec("insert into t_sir_meisai (den_no, seq_no, hin_cd, hin_nm, hacyu_su, suryo) values ('" + den + "', 1, 'B0001', '鋼板', 30, 25), ('" + den + "', 2, 'A0001', 'ボルト', 8, 8)");
 			BaseForm form = Screen.Open("BASV0221", "den_no=" + den, "i_s_id=" + isid);
 			string stored = "select string_agg(coalesce(cast(suryo as int)::text, '-'), ',' order by seq_no) from w_sir_shikyu where i_s_id = " + isid;
@@ -271,6 +437,7 @@ namespace BASV0220.Tests
 			finally
 			{
 				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
+				Exec("delete from t_sir_meisai where den_no = '" + den + "'");
 			}
 		}
 	}

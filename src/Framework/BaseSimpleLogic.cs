@@ -23,8 +23,6 @@ namespace torrelio
 		private Hashtable session = new Hashtable();
 		/// <summary>変更フラグ</summary>
 		private bool changed = false;
-		/// <summary>項目の変更前の値</summary>
-		private string enterValue;
 		#endregion
 
 		#region - コンストラクタ -
@@ -51,8 +49,18 @@ namespace torrelio
 				{
 					BaseTextBox text = (BaseTextBox)ctl;
 					text.setValue(text.DefaultValue);
-					text.Enter += delegate { enterValue = text.getValue(); };
-					text.Validated += delegate { fieldChanged(text, enterValue, text.getValue()); };
+					// 変更前の値は項目ごと、入力してから離れるまで（閉じるときの全項目の検証では変更としない）
+					string enterValue = null;
+					bool leaving = false;
+					text.Enter += delegate { enterValue = text.getValue(); leaving = false; };
+					text.Leave += delegate { leaving = true; };
+					text.Validated += delegate
+					{
+						if (enterValue == null) { return; }
+						string before = enterValue;
+						enterValue = leaving ? null : text.getValue();
+						fieldChanged(text, before, text.getValue());
+					};
 				}
 				else if (ctl is BaseComboBox)
 				{

@@ -52,7 +52,7 @@ namespace torrelio
 		protected virtual bool isNeedExclusive() { return false; }
 
 		/// <summary>参照のみにしたコントロール</summary>
-		private List<Control> lockedControls = new List<Control>();
+		protected List<Control> lockedControls = new List<Control>();
 
 		/// <summary>
 		/// キー項目を入力したら読み込む。
@@ -117,7 +117,7 @@ namespace torrelio
 				{
 					saveGrid(grid);
 				}
-				updateScriptCommit("regist");
+				writeRecord();
 				commitTran();
 			}
 			catch
@@ -135,6 +135,14 @@ namespace torrelio
 			if (isNewContinue()) { clearToNew(); }
 			else if (reloadFlg) { search(); }
 			return true;
+		}
+
+		/// <summary>
+		/// 画面定義のregistで保存テーブルへ書く。
+		/// </summary>
+		protected virtual void writeRecord()
+		{
+			updateScriptCommit("regist");
 		}
 
 		/// <summary>
@@ -375,5 +383,43 @@ namespace torrelio
 
 		protected virtual bool useStoredProc() { return false; }
 		protected virtual bool needKeyInput() { return true; }
+
+		/// <summary>
+		/// 呼出元から渡されたキー（項目）で1レコードを読み込む（キー項目と参照のみはそのまま）。
+		/// </summary>
+		public override void search()
+		{
+			bool locked = lockedControls.Count > 0;
+			syncSession();
+			ArrayList rows = selectScriptList("header");
+			if (rows.Count == 0)
+			{
+				MessageUtil.showMessage("FW_NODATA");
+				return;
+			}
+			writeValues((Hashtable)rows[0], null, -1);
+			thisForm.entryMode = EntryInf.MODE.UPDATE;
+			settingForm(true);
+			if (locked) { lockUpdateProc(); }
+			setChangeFlg(false);
+		}
+
+		/// <summary>
+		/// 1レコードを書く（ストアド記載ならregistのストアドが新規か修正かを決め、そうでなければ新規はinsert、修正はupdate）。
+		/// </summary>
+		protected override void writeRecord()
+		{
+			updateScriptCommit(useStoredProc() ? "regist" : thisForm.entryMode == EntryInf.MODE.CREATE ? "insert" : "update");
+		}
+
+		/// <summary>
+		/// 削除キー：読み込んだレコードを削除したら、呼出元へ戻る。
+		/// </summary>
+		public override void delete()
+		{
+			bool loaded = thisForm.entryMode == EntryInf.MODE.UPDATE;
+			base.delete();
+			if (loaded && thisForm.entryMode == EntryInf.MODE.CREATE) { thisForm.Close(); }
+		}
 	}
 }
