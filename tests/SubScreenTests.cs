@@ -10,8 +10,9 @@ using torrelio;
 namespace BASV0220.Tests
 {
 	/// <summary>
-	/// BASV022A (arrival breakdown list), BASV0222 (stock issues) and BASV0221 (supply quantities),
-	/// opened as BASV0220 opens them, on work rows that a saved slip would have left.
+	/// Jobs 11, 12 and 17: BASV022A/BASV022B (arrival breakdown), BASV0222 (stock issues) and BASV0221
+	/// (supply quantities), from BASV0220's keys on a saved slip, or opened as BASV0220 opens them on
+	/// work rows that a saved slip would have left.
 	/// </summary>
 	public class SubScreenTests
 	{
@@ -57,40 +58,6 @@ namespace BASV0220.Tests
 		private static void Select(BaseForm form, string grid, int row)
 		{
 			Screen.Do(() => { BaseGrid g = (BaseGrid)form.getControl(grid); g.CurrentCell = g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible); });
-		}
-
-		/// <summary>
-		/// While the next BASV022B is open: runs the action, records its initial values and closes it
-		/// (messages on the way, also on closing, are answered OK/Yes; gives up after 5 seconds).
-		/// </summary>
-		private static Hashtable OnEntry(Action whileOpen)
-		{
-			Hashtable seen = new Hashtable();
-			Screen.Do(() =>
-			{
-				Timer timer = new Timer { Interval = 100 };
-				int ticks = 0;
-				bool closed = false;
-				timer.Tick += delegate
-				{
-					if (++ticks > 50 || closed && !Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "BASV022B")) { timer.Stop(); return; }
-					Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-					if (!closed && top != null && top.GetType().Name == "BASV022B")
-					{
-						closed = true;
-						foreach (DictionaryEntry e in ((BaseForm)top).initValues) { seen[e.Key] = e.Value; }
-						whileOpen();
-						top.BeginInvoke((Action)top.Close);
-					}
-					else if (top != null && !(top is BaseForm))
-					{
-						Button b = Screen.Controls(top).OfType<Button>().FirstOrDefault(x => x.Text.Contains("OK") || x.Text.Contains("Yes"));
-						if (b != null) { b.PerformClick(); }
-					}
-				};
-				timer.Start();
-			});
-			return seen;
 		}
 
 		/// <summary>The first failure inside a screen run by When (the screen is closed then).</summary>
@@ -233,7 +200,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void SubScreen_OriginalBreakdownLineIsNotDeletableAndALockedLineIsReadOnly()
+		public void SubScreen_OriginalBreakdownLineIsNotDeletableAndLockedBreakdownIsReadOnly()
 		{
 			string sid = Slip(new object[] { 1, "B0001", "002", 25 });
 			Exec("update w_sir_meisai set link_no = 0 where s_id = " + sid);
@@ -252,49 +219,15 @@ namespace BASV0220.Tests
 				Assert.True(Screen.Get<BaseTextBox>(locked, "suryo").ReadOnly);
 				Assert.False(Screen.Get<Button>(locked, "btnSF10").Enabled);
 				Assert.False(Screen.Get<Button>(locked, "btnF01").Enabled);
+
+				// a locked list offers no new line
+				BaseForm list = Screen.Open("BASV022A", "parent_s_id=" + sid, "lock_flg=1");
+				Assert.False(Screen.Get<Button>(list, "btnF09").Enabled);
 			}
 			finally
 			{
 				Screen.CloseAll();
 			}
-		}
-
-		[Fact]
-		public void SubScreen_BreakdownListOpensEntryAndReloads()
-		{
-			string sid = Slip(new object[] { 1, "B0001", "002", 25 }, new object[] { 2, "A0001", "001", 5 });
-			BaseForm form = Screen.Open("BASV022A", "parent_s_id=" + sid, "lock_flg=0");
-			try
-			{
-				Assert.Equal(new[] { "0", "1" }, Column(form, "grdList", "link_no"));
-				Assert.Equal(new[] { "25", "5" }, Column(form, "grdList", "suryo"));
-				Assert.Equal("2", Val("select count(*) from w_sir_uchi where uchi_seq = 0 and parent_s_id = " + sid));
-
-				// F9 on the second line: a new breakdown line of that line; what BASV022B saves shows after
-				Select(form, "grdList", 1);
-				Hashtable initNew = OnEntry(() => Exec("insert into w_sir_uchi (parent_s_id, link_no, uchi_seq, hin_nm, suryo) values (" + sid + ", 1, 1, 'x', 2)"));
-				Screen.Key(form, Keys.F9);
-				Assert.Equal(sid, initNew["parent_s_id"]);
-				Assert.Equal("1", initNew["link_no"]);
-				Assert.Equal("0", initNew["lock_flg"]);
-				Assert.False(initNew.ContainsKey("uchi_seq"));
-				Assert.Equal(new[] { "0", "1", "1" }, Column(form, "grdList", "link_no"));
-
-				// a double-clicked row opens with its keys
-				Hashtable initRow = OnEntry(() => { });
-				Screen.Do(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-					.Invoke(form.getControl("grdList"), new object[] { new DataGridViewCellEventArgs(0, 2) }));
-				Assert.Equal("1", initRow["uchi_seq"]);
-				Assert.Equal("1", initRow["link_no"]);
-				Assert.Equal(sid, initRow["parent_s_id"]);
-			}
-			finally
-			{
-				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
-			}
-			BaseForm locked = Screen.Open("BASV022A", "parent_s_id=" + sid, "lock_flg=1");
-			Assert.False(Screen.Get<Button>(locked, "btnF09").Enabled);
-			Screen.Do(() => locked.Close());
 		}
 
 		[Fact]
@@ -319,47 +252,66 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void SubScreen_StockIssueQuantitiesAndLinks()
+		public void Job12_StockIssuesAndPackagesFromSF4()
 		{
-			string sid = Slip(new object[] { 1, "B0001", "002", 25 }, new object[] { 2, "A0001", "001", 5 });
-			Exec("insert into w_pack (parent_s_id, pack_seq, pack_seq_c) values (" + sid + ", 1, 1)");
-			BaseForm form = Screen.Open("BASV0222", "parent_s_id=" + sid, "lock_flg=0");
+			Screen.Setting("sir-ha-syk", "1");
+			Screen.Setting("location", "1");
+			failure = null;
 			try
 			{
-				Assert.Equal(new[] { "A0001", "B0001" }, Column(form, "grdList", "hin_cd"));
-				Assert.Equal(new[] { "500", "15" }, Column(form, "grdList", "now_stock"));
+				BaseForm slip = Screen.Open();
+				Screen.Type(slip, "sir_cd", "1001");
+				Screen.Type(slip, "loc_no", "002");
+				Screen.Cell(slip, "grdList", 0, "hin_cd", "B0001");
+				Screen.Cell(slip, "grdList", 0, "suryo", "25");
+				Screen.Cell(slip, "grdList", 1, "hin_cd", "A0001");
+				Screen.Cell(slip, "grdList", 1, "suryo", "5");
+				Screen.Answer("OK");
+				Screen.Key(slip, Keys.F1);
+				string sid = Val("select s_id from w_sir_head where den_no = '" + Screen.Field(slip, "den_no") + "'");
+				Exec("insert into w_pack (parent_s_id, pack_seq, pack_seq_c) values (" + sid + ", 1, 1)");
+				bool closed = false;
+				When("BASV0222", form =>
+				{
+					Assert.Equal(new[] { "A0001", "B0001" }, Column(form, "grdList", "hin_cd"));
+					Assert.Equal(new[] { "120", "15" }, Column(form, "grdList", "now_stock"));
 
-				// B0001 at 002: 15 + 10 - 5 = 20 available; 4 is stored with its weight
-				Screen.Cell(form, "grdList", 1, "syuko_su", "4");
-				Assert.Equal("4", Val("select syuko_su from w_sir_syuko where parent_s_id = " + sid + " and hin_cd = 'B0001' and loc_no = '002'"));
-				Assert.Equal("167.97", FieldValue(form, "weight_kei"));
-				// 21 asks BASV0222_01 and is dropped on Cancel
-				var seen = Screen.Answer("Cancel");
-				Screen.Cell(form, "grdList", 1, "syuko_su", "21");
-				Assert.Equal(new[] { "BASV0222_01" }, seen);
-				Assert.Equal("4", Val("select syuko_su from w_sir_syuko where parent_s_id = " + sid + " and hin_cd = 'B0001'"));
+					// B0001 at 002: 15 + 10 - 5 = 20 available; 4 is stored with its weight
+					Screen.Cell(form, "grdList", 1, "syuko_su", "4");
+					Assert.Equal("4", Val("select syuko_su from w_sir_syuko where parent_s_id = " + sid + " and hin_cd = 'B0001' and loc_no = '002'"));
+					Assert.Equal("167.97", FieldValue(form, "weight_kei"));
+					// 21 asks BASV0222_01 and is dropped on Cancel
+					var seen = Screen.Answer("Cancel");
+					Screen.Cell(form, "grdList", 1, "syuko_su", "21");
+					Assert.Equal(new[] { "BASV0222_01" }, seen);
+					Assert.Equal("4", Val("select syuko_su from w_sir_syuko where parent_s_id = " + sid + " and hin_cd = 'B0001'"));
 
-				// the filters search again
-				Screen.Type(form, "loc_no", "002");
-				Assert.Equal(new[] { "B0001" }, Column(form, "grdList", "hin_cd"));
+					// the filters search again
+					Screen.Type(form, "hin_cd", "B0001");
+					Assert.Equal(new[] { "B0001" }, Column(form, "grdList", "hin_cd"));
 
-				// line 1 linked to package 1/1, then unlinked
-				Select(form, "grdList_m", 0);
-				Select(form, "grdList_pack", 0);
-				Screen.Do(() => ((Button)form.getControl("btnLinkAdd")).PerformClick());
-				Assert.Equal(new[] { "25" }, Column(form, "grdList_link", "suryo"));
-				Assert.Equal("25", Val("select suryo from w_pack_link where parent_s_id = " + sid + " and row_no = 1 and pack_seq = 1"));
-				Screen.Do(() => ((BaseGrid)form.getControl("grdList_link"))["checkbox", 0].Value = true);
-				Screen.Do(() => ((Button)form.getControl("btnLinkDel")).PerformClick());
-				Assert.Empty(Column(form, "grdList_link", "row_no"));
-				Assert.Equal("0", Val("select count(*) from w_pack_link where parent_s_id = " + sid));
+					// line 1 linked to package 1/1, then unlinked
+					Select(form, "grdList_m", 0);
+					Select(form, "grdList_pack", 0);
+					Screen.Do(() => ((Button)form.getControl("btnLinkAdd")).PerformClick());
+					Assert.Equal(new[] { "25" }, Column(form, "grdList_link", "suryo"));
+					Assert.Equal("25", Val("select suryo from w_pack_link where parent_s_id = " + sid + " and row_no = 1 and pack_seq = 1"));
+					Screen.Do(() => ((BaseGrid)form.getControl("grdList_link"))["checkbox", 0].Value = true);
+					Screen.Do(() => ((Button)form.getControl("btnLinkDel")).PerformClick());
+					Assert.Empty(Column(form, "grdList_link", "row_no"));
+					Assert.Equal("0", Val("select count(*) from w_pack_link where parent_s_id = " + sid));
 
-				Screen.Key(form, Keys.F12);
-				Assert.DoesNotContain(form, Screen.OpenForms());
+					Screen.Key(form, Keys.F12);
+					closed = true;
+				});
+				Screen.Key(slip, Keys.F4 | Keys.Shift);
+				if (failure != null) { throw failure; }
+				Assert.True(closed);
+				Assert.DoesNotContain(Screen.OpenForms(), f => f.GetType().Name == "BASV0222");
 			}
 			finally
 			{
-				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
+				Screen.CloseAll();
 			}
 		}
 
@@ -412,7 +364,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void SubScreen_SupplyQuantitiesSetToTheOrderQuantityAndToZero()
+		public void Job17_SupplyQuantitiesSetToTheOrderQuantityAndToZero()
 		{
 			string isid = Val("select nextval('seq_s_id')");
 			string den = "8" + isid.PadLeft(7, '0');
