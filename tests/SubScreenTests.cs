@@ -10,8 +10,9 @@ using torrelio;
 namespace BASV0220.Tests
 {
 	/// <summary>
-	/// BASV022A (arrival breakdown list), BASV0222 (stock issues) and BASV0221 (supply quantities),
-	/// opened as BASV0220 opens them, on work rows that a saved slip would have left.
+	/// Jobs 11, 12 and 17: BASV022A/BASV022B (arrival breakdown), BASV0222 (stock issues) and BASV0221
+	/// (supply quantities), from BASV0220's keys on a saved slip, or opened as BASV0220 opens them on
+	/// work rows that a saved slip would have left.
 	/// </summary>
 	public class SubScreenTests
 	{
@@ -59,76 +60,174 @@ namespace BASV0220.Tests
 			Screen.Do(() => { BaseGrid g = (BaseGrid)form.getControl(grid); g.CurrentCell = g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible); });
 		}
 
+		/// <summary>The first failure inside a screen run by When (the screen is closed then).</summary>
+		private static Exception failure;
+
 		/// <summary>
-		/// While the next BASV022B is open: runs the action, records its initial values and closes it
-		/// (messages on the way, also on closing, are answered OK/Yes; gives up after 5 seconds).
+		/// Runs the action on the UI thread once the screen is the top modal form, as the user who
+		/// works in it (the action may open further screens; a failure closes the screen and is kept).
 		/// </summary>
-		private static Hashtable OnEntry(Action whileOpen)
+		private static void When(string screen, Action<BaseForm> action)
 		{
-			Hashtable seen = new Hashtable();
 			Screen.Do(() =>
 			{
 				Timer timer = new Timer { Interval = 100 };
 				int ticks = 0;
-				bool closed = false;
 				timer.Tick += delegate
 				{
-					if (++ticks > 50 || closed && !Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "BASV022B")) { timer.Stop(); return; }
 					Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-					if (!closed && top != null && top.GetType().Name == "BASV022B")
-					{
-						closed = true;
-						foreach (DictionaryEntry e in ((BaseForm)top).initValues) { seen[e.Key] = e.Value; }
-						whileOpen();
-						top.BeginInvoke((Action)top.Close);
-					}
-					else if (top != null && !(top is BaseForm))
-					{
-						Button b = Screen.Controls(top).OfType<Button>().FirstOrDefault(x => x.Text.Contains("OK") || x.Text.Contains("Yes"));
-						if (b != null) { b.PerformClick(); }
-					}
+					if (++ticks > 100) { timer.Stop(); }
+					if (top == null || top.GetType().Name != screen) { return; }
+					timer.Stop();
+					try { action((BaseForm)top); }
+					catch (Exception ex) { failure = failure ?? ex; Screen.Answer("Yes"); top.Close(); }
 				};
 				timer.Start();
 			});
-			return seen;
+		}
+
+		/// <summary>Picks the date in the next calendar, then OK.</summary>
+		private static void PickDate(string ymd)
+		{
+			Screen.Do(() =>
+			{
+				Timer timer = new Timer { Interval = 100 };
+				timer.Tick += delegate
+				{
+					Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+					MonthCalendar calendar = top == null ? null : Screen.Controls(top).OfType<MonthCalendar>().FirstOrDefault();
+					if (calendar == null) { return; }
+					timer.Stop();
+					calendar.SetDate(DateTime.ParseExact(ymd, "yyyyMMdd", null));
+					Screen.Controls(top).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+				};
+				timer.Start();
+			});
+		}
+
+		/// <summary>The list's rows as link_no/uchi_seq/suryo.</summary>
+		private static string[] Breakdown(BaseForm list)
+		{
+			string[] links = Column(list, "grdList", "link_no"), seqs = Column(list, "grdList", "uchi_seq"), qtys = Column(list, "grdList", "suryo");
+			return links.Select((l, i) => l + "/" + seqs[i] + "/" + qtys[i]).ToArray();
+		}
+
+		/// <summary>Double-clicks a row of the list.</summary>
+		private static void DoubleClick(BaseForm list, int row)
+		{
+			Screen.Do(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(list.getControl("grdList"), new object[] { new DataGridViewCellEventArgs(0, row) }));
+		}
+
+		/// <summary>In the next BASV022B: types the quantity, saves (OK to the message) and closes it without a question.</summary>
+		private static void SaveEntry(string suryo, Action<BaseForm> before = null)
+		{
+			When("BASV022B", entry =>
+			{
+				if (before != null) { before(entry); }
+				Screen.Type(entry, "suryo", suryo);
+				Screen.Answer("OK");
+				Screen.Key(entry, Keys.F1);
+				Screen.Key(entry, Keys.F12);
+				Assert.False(entry.Visible);
+			});
 		}
 
 		[Fact]
-		public void SubScreen_BreakdownListOpensEntryAndReloads()
+		public void Job11_BreakdownOfASavedSlipFromSF3()
 		{
-			string sid = Slip(new object[] { 1, "B0001", "002", 25 }, new object[] { 2, "A0001", "001", 5 });
-			BaseForm form = Screen.Open("BASV022A", "parent_s_id=" + sid, "lock_flg=0");
+			Screen.Setting("sir-sohin", "1");
+			failure = null;
 			try
 			{
-				Assert.Equal(new[] { "0", "1" }, Column(form, "grdList", "link_no"));
-				Assert.Equal(new[] { "25", "5" }, Column(form, "grdList", "suryo"));
-				Assert.Equal("2", Val("select count(*) from w_sir_uchi where uchi_seq = 0 and parent_s_id = " + sid));
+				BaseForm slip = Screen.Open();
+				Screen.Type(slip, "sir_cd", "1001");
+				Screen.Cell(slip, "grdList", 0, "hin_cd", "B0001");
+				Screen.Cell(slip, "grdList", 0, "suryo", "25");
+				Screen.Cell(slip, "grdList", 1, "hin_cd", "A0001");
+				Screen.Cell(slip, "grdList", 1, "suryo", "5");
+				Screen.Answer("OK");
+				Screen.Key(slip, Keys.F1);
+				string den = Screen.Field(slip, "den_no");
+				string sid = Val("select s_id from w_sir_head where den_no = '" + den + "'");
 
-				// F9 on the second line: a new breakdown line of that line; what BASV022B saves shows after
-				Select(form, "grdList", 1);
-				Hashtable initNew = OnEntry(() => Exec("insert into w_sir_uchi (parent_s_id, link_no, uchi_seq, hin_nm, suryo) values (" + sid + ", 1, 1, 'x', 2)"));
-				Screen.Key(form, Keys.F9);
-				Assert.Equal(sid, initNew["parent_s_id"]);
-				Assert.Equal("1", initNew["link_no"]);
-				Assert.Equal("0", initNew["lock_flg"]);
-				Assert.False(initNew.ContainsKey("uchi_seq"));
-				Assert.Equal(new[] { "0", "1", "1" }, Column(form, "grdList", "link_no"));
+				string[] listed = null, changed = null, remaining = null;
+				string proposed = null, newSeq = null;
+				When("BASV022A", list =>
+				{
+					listed = Breakdown(list);
+					// a new line of the first slip line: the quantity not yet split is proposed, the date from the calendar
+					Select(list, "grdList", 0);
+					SaveEntry("10", entry =>
+					{
+						proposed = FieldValue(entry, "suryo") + " " + FieldValue(entry, "hin_nm");
+						PickDate("20240410");
+						Screen.Do(() => ((Button)entry.getControl("calendarButton2")).PerformClick());
+					});
+					Screen.Key(list, Keys.F9);
+					Select(list, "grdList", 2);
+					SaveEntry("2");
+					Screen.Key(list, Keys.F9);
+					newSeq = Breakdown(list)[3];
+					// the first new line changed to the whole 25, the second deleted
+					SaveEntry("25");
+					DoubleClick(list, 1);
+					When("BASV022B", entry => { Screen.Answer("Yes"); Screen.Key(entry, Keys.F10 | Keys.Shift); });
+					DoubleClick(list, 3);
+					changed = Breakdown(list);
+					Screen.Do(() => ((RadioButton)list.getControl("rdo_zan")).PerformClick());
+					remaining = Breakdown(list);
+					Screen.Key(list, Keys.F12);
+				});
+				Screen.Key(slip, Keys.F3 | Keys.Shift);
+				if (failure != null) { throw failure; }
+				Assert.Equal(new[] { "0/0/25", "1/0/5" }, listed);
+				Assert.Equal("25 鋼板 SS400 t3.2", proposed);
+				Assert.Equal("1/1/2", newSeq);
+				Assert.Equal(new[] { "0/0/25", "0/1/25", "1/0/5" }, changed);
+				Assert.Equal(new[] { "1/0/5" }, remaining);
+				Assert.Equal("0/1/25/20240410", Val("select string_agg(link_no || '/' || uchi_seq || '/' || cast(suryo as int) || '/' || coalesce(nyuka_yotei_ymd, ''), ',') from w_sir_uchi where uchi_seq > 0 and parent_s_id = " + sid));
 
-				// a double-clicked row opens with its keys
-				Hashtable initRow = OnEntry(() => { });
-				Screen.Do(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-					.Invoke(form.getControl("grdList"), new object[] { new DataGridViewCellEventArgs(0, 2) }));
-				Assert.Equal("1", initRow["uchi_seq"]);
-				Assert.Equal("1", initRow["link_no"]);
-				Assert.Equal(sid, initRow["parent_s_id"]);
+				// saving the slip stores its breakdown
+				Screen.Answer("OK");
+				Screen.Key(slip, Keys.F1);
+				Assert.Equal("0/0/25,0/1/25,1/0/5", Val("select string_agg(link_no || '/' || uchi_seq || '/' || cast(suryo as int), ',' order by link_no, uchi_seq) from t_sir_uchi where den_no = '" + den + "'"));
 			}
 			finally
 			{
-				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
+				Screen.CloseAll();
 			}
-			BaseForm locked = Screen.Open("BASV022A", "parent_s_id=" + sid, "lock_flg=1");
-			Assert.False(Screen.Get<Button>(locked, "btnF09").Enabled);
-			Screen.Do(() => locked.Close());
+		}
+
+		[Fact]
+		public void SubScreen_OriginalBreakdownLineIsNotDeletableAndLockedBreakdownIsReadOnly()
+		{
+			string sid = Slip(new object[] { 1, "B0001", "002", 25 });
+			Exec("update w_sir_meisai set link_no = 0 where s_id = " + sid);
+			Exec("insert into w_sir_uchi (parent_s_id, link_no, uchi_seq, hin_nm, suryo) values (" + sid + ", 0, 0, 'a', 25), (" + sid + ", 0, 1, 'a', 10)");
+			try
+			{
+				BaseForm original = Screen.Open("BASV022B", "parent_s_id=" + sid, "link_no=0", "uchi_seq=0", "lock_flg=0");
+				Assert.Equal("25", FieldValue(original, "suryo"));
+				Assert.False(Screen.Get<Button>(original, "btnSF10").Enabled);
+				Assert.False(Screen.Get<BaseTextBox>(original, "suryo").Enabled);
+				Assert.True(Screen.Get<Button>(original, "btnF01").Enabled);
+				Screen.Do(() => original.Close());
+
+				BaseForm locked = Screen.Open("BASV022B", "parent_s_id=" + sid, "link_no=0", "uchi_seq=1", "lock_flg=1");
+				Assert.Equal("10", FieldValue(locked, "suryo"));
+				Assert.True(Screen.Get<BaseTextBox>(locked, "suryo").ReadOnly);
+				Assert.False(Screen.Get<Button>(locked, "btnSF10").Enabled);
+				Assert.False(Screen.Get<Button>(locked, "btnF01").Enabled);
+
+				// a locked list offers no new line
+				BaseForm list = Screen.Open("BASV022A", "parent_s_id=" + sid, "lock_flg=1");
+				Assert.False(Screen.Get<Button>(list, "btnF09").Enabled);
+			}
+			finally
+			{
+				Screen.CloseAll();
+			}
 		}
 
 		[Fact]
@@ -153,47 +252,66 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void SubScreen_StockIssueQuantitiesAndLinks()
+		public void Job12_StockIssuesAndPackagesFromSF4()
 		{
-			string sid = Slip(new object[] { 1, "B0001", "002", 25 }, new object[] { 2, "A0001", "001", 5 });
-			Exec("insert into w_pack (parent_s_id, pack_seq, pack_seq_c) values (" + sid + ", 1, 1)");
-			BaseForm form = Screen.Open("BASV0222", "parent_s_id=" + sid, "lock_flg=0");
+			Screen.Setting("sir-ha-syk", "1");
+			Screen.Setting("location", "1");
+			failure = null;
 			try
 			{
-				Assert.Equal(new[] { "A0001", "B0001" }, Column(form, "grdList", "hin_cd"));
-				Assert.Equal(new[] { "500", "15" }, Column(form, "grdList", "now_stock"));
+				BaseForm slip = Screen.Open();
+				Screen.Type(slip, "sir_cd", "1001");
+				Screen.Type(slip, "loc_no", "002");
+				Screen.Cell(slip, "grdList", 0, "hin_cd", "B0001");
+				Screen.Cell(slip, "grdList", 0, "suryo", "25");
+				Screen.Cell(slip, "grdList", 1, "hin_cd", "A0001");
+				Screen.Cell(slip, "grdList", 1, "suryo", "5");
+				Screen.Answer("OK");
+				Screen.Key(slip, Keys.F1);
+				string sid = Val("select s_id from w_sir_head where den_no = '" + Screen.Field(slip, "den_no") + "'");
+				Exec("insert into w_pack (parent_s_id, pack_seq, pack_seq_c) values (" + sid + ", 1, 1)");
+				bool closed = false;
+				When("BASV0222", form =>
+				{
+					Assert.Equal(new[] { "A0001", "B0001" }, Column(form, "grdList", "hin_cd"));
+					Assert.Equal(new[] { "120", "15" }, Column(form, "grdList", "now_stock"));
 
-				// B0001 at 002: 15 + 10 - 5 = 20 available; 4 is stored with its weight
-				Screen.Cell(form, "grdList", 1, "syuko_su", "4");
-				Assert.Equal("4", Val("select syuko_su from w_sir_syuko where parent_s_id = " + sid + " and hin_cd = 'B0001' and loc_no = '002'"));
-				Assert.Equal("167.97", FieldValue(form, "weight_kei"));
-				// 21 asks BASV0222_01 and is dropped on Cancel
-				var seen = Screen.Answer("Cancel");
-				Screen.Cell(form, "grdList", 1, "syuko_su", "21");
-				Assert.Equal(new[] { "BASV0222_01" }, seen);
-				Assert.Equal("4", Val("select syuko_su from w_sir_syuko where parent_s_id = " + sid + " and hin_cd = 'B0001'"));
+					// B0001 at 002: 15 + 10 - 5 = 20 available; 4 is stored with its weight
+					Screen.Cell(form, "grdList", 1, "syuko_su", "4");
+					Assert.Equal("4", Val("select syuko_su from w_sir_syuko where parent_s_id = " + sid + " and hin_cd = 'B0001' and loc_no = '002'"));
+					Assert.Equal("167.97", FieldValue(form, "weight_kei"));
+					// 21 asks BASV0222_01 and is dropped on Cancel
+					var seen = Screen.Answer("Cancel");
+					Screen.Cell(form, "grdList", 1, "syuko_su", "21");
+					Assert.Equal(new[] { "BASV0222_01" }, seen);
+					Assert.Equal("4", Val("select syuko_su from w_sir_syuko where parent_s_id = " + sid + " and hin_cd = 'B0001'"));
 
-				// the filters search again
-				Screen.Type(form, "loc_no", "002");
-				Assert.Equal(new[] { "B0001" }, Column(form, "grdList", "hin_cd"));
+					// the filters search again
+					Screen.Type(form, "hin_cd", "B0001");
+					Assert.Equal(new[] { "B0001" }, Column(form, "grdList", "hin_cd"));
 
-				// line 1 linked to package 1/1, then unlinked
-				Select(form, "grdList_m", 0);
-				Select(form, "grdList_pack", 0);
-				Screen.Do(() => ((Button)form.getControl("btnLinkAdd")).PerformClick());
-				Assert.Equal(new[] { "25" }, Column(form, "grdList_link", "suryo"));
-				Assert.Equal("25", Val("select suryo from w_pack_link where parent_s_id = " + sid + " and row_no = 1 and pack_seq = 1"));
-				Screen.Do(() => ((BaseGrid)form.getControl("grdList_link"))["checkbox", 0].Value = true);
-				Screen.Do(() => ((Button)form.getControl("btnLinkDel")).PerformClick());
-				Assert.Empty(Column(form, "grdList_link", "row_no"));
-				Assert.Equal("0", Val("select count(*) from w_pack_link where parent_s_id = " + sid));
+					// line 1 linked to package 1/1, then unlinked
+					Select(form, "grdList_m", 0);
+					Select(form, "grdList_pack", 0);
+					Screen.Do(() => ((Button)form.getControl("btnLinkAdd")).PerformClick());
+					Assert.Equal(new[] { "25" }, Column(form, "grdList_link", "suryo"));
+					Assert.Equal("25", Val("select suryo from w_pack_link where parent_s_id = " + sid + " and row_no = 1 and pack_seq = 1"));
+					Screen.Do(() => ((BaseGrid)form.getControl("grdList_link"))["checkbox", 0].Value = true);
+					Screen.Do(() => ((Button)form.getControl("btnLinkDel")).PerformClick());
+					Assert.Empty(Column(form, "grdList_link", "row_no"));
+					Assert.Equal("0", Val("select count(*) from w_pack_link where parent_s_id = " + sid));
 
-				Screen.Key(form, Keys.F12);
-				Assert.DoesNotContain(form, Screen.OpenForms());
+					Screen.Key(form, Keys.F12);
+					closed = true;
+				});
+				Screen.Key(slip, Keys.F4 | Keys.Shift);
+				if (failure != null) { throw failure; }
+				Assert.True(closed);
+				Assert.DoesNotContain(Screen.OpenForms(), f => f.GetType().Name == "BASV0222");
 			}
 			finally
 			{
-				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
+				Screen.CloseAll();
 			}
 		}
 
@@ -246,10 +364,10 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void SubScreen_SupplyQuantitiesSetToTheOrderQuantityAndToZero()
+		public void Job17_SupplyQuantitiesSetToTheOrderQuantityAndToZero()
 		{
 			string isid = Val("select nextval('seq_s_id')");
-			string den = "9" + isid.PadLeft(7, '0');
+			string den = "8" + isid.PadLeft(7, '0');
 			Exec("insert into t_sir_meisai (den_no, seq_no, hin_cd, hin_nm, hacyu_su, suryo) values ('" + den + "', 1, 'B0001', '鋼板', 30, 25), ('" + den + "', 2, 'A0001', 'ボルト', 8, 8)");
 			BaseForm form = Screen.Open("BASV0221", "den_no=" + den, "i_s_id=" + isid);
 			string stored = "select string_agg(coalesce(cast(suryo as int)::text, '-'), ',' order by seq_no) from w_sir_shikyu where i_s_id = " + isid;
@@ -271,6 +389,7 @@ namespace BASV0220.Tests
 			finally
 			{
 				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
+				Exec("delete from t_sir_meisai where den_no = '" + den + "'");
 			}
 		}
 	}
