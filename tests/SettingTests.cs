@@ -24,6 +24,23 @@ namespace BASV0220.Tests
 			return Screen.Do(() => ((BaseGrid)form.getControl("grdList")).readCellString(row, column));
 		}
 
+		/// <summary>A stored slip 90000001 of supplier 1001 with one line (A0001, order quantity 10); hacyu_flg "1" marks an order.</summary>
+		private static void StoredSlip(string hacyuFlg)
+		{
+			Screen.Sql("insert into t_sir_head (den_no, syori_ymd, input_ymd, tan_cd, sir_cd, sir_nm, hacyu_flg, zei_hasu_kbn) values ('90000001', '20260105', '20260105', '001', '1001', '株式会社東京資材', '" + hacyuFlg + "', '0');"
+				+ "insert into t_sir_meisai (den_no, seq_no, link_no, hin_cd, hin_nm, hacyu_su, tanka, zei_kbn) values ('90000001', 1, 0, 'A0001', '六角ボルト M8×30', 10, 12.5, '0')",
+				"delete from t_sir_uchi where den_no = '90000001'; delete from t_sir_meisai where den_no = '90000001'; delete from t_sir_head where den_no = '90000001'");
+		}
+
+		/// <summary>The stored order opened and copied as a new slip (Copy key).</summary>
+		private void CopyOfStoredOrder()
+		{
+			Screen.Setting("sir-hcopy", "1");
+			StoredSlip("1");
+			form = Screen.Open("den_no=90000001");
+			Screen.Do(() => ((Button)form.getControl("btnCopy")).PerformClick());
+		}
+
 		[Fact]
 		public void PackCountTimesPackSizeGivesTheOrderQuantityAndAmount()
 		{
@@ -75,6 +92,74 @@ namespace BASV0220.Tests
 			Screen.Cell(form, "grdList", 0, "suryo", "1.25");
 			Assert.Equal("15.63", Cell(0, "kingaku"));
 			Assert.Empty(Screen.Unanswered);
+		}
+
+		[Fact]
+		public void FirstQuantityOnACopiedOrderSetsTheProcessingDateToTheDeliveryDate()
+		{
+			Screen.Setting("hacyu", "1");
+			Screen.Setting("sp-v0220-1", "1", "nonyu_ymd");
+			CopyOfStoredOrder();
+			Screen.Type(form, "nyuka_yotei_ymd", "2026/12/20");
+			var seen = Screen.Answer("OK");
+			Screen.Cell(form, "grdList", 0, "suryo", "5");
+			Assert.Equal(new[] { "BASV0220_08" }, seen);
+			Assert.Equal("20261220", Screen.Field(form, "syori_ymd"));
+
+			Screen.Cell(form, "grdList", 0, "suryo", "6");
+			Assert.Empty(Screen.Unanswered);
+		}
+
+		[Fact]
+		public void ProcessingDateTypedByHandIsKept()
+		{
+			Screen.Setting("sp-v0220-1", "1");
+			CopyOfStoredOrder();
+			Screen.Type(form, "syori_ymd", "2026/11/30");
+			Screen.Cell(form, "grdList", 0, "suryo", "5");
+			Assert.Equal("20261130", Screen.Field(form, "syori_ymd"));
+			Assert.Empty(Screen.Unanswered);
+		}
+
+		[Fact]
+		public void HeaderDatesGoToTheArrivalBreakdown()
+		{
+			Screen.Setting("hacyu", "1");
+			Screen.Setting("sir-kb-ymd", "1");
+			Screen.Setting("sir-sohin", "1");
+			StoredSlip("0");
+			Screen.Sql("insert into t_sir_uchi (den_no, link_no, uchi_seq, hin_nm, suryo) values ('90000001', 0, 0, 'x', 10), ('90000001', 0, 1, 'x', 4)");
+			form = Screen.Open("den_no=90000001");
+			Screen.Type(form, "nyuka_yotei_ymd", "2026/12/24");
+			Screen.Type(form, "ans_nyotei_ymd", "2026/12/25");
+			Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal("20261224/20261225,20261224/20261225", Screen.Db("select string_agg(nyuka_yotei_ymd || '/' || ans_nyotei_ymd, ',' order by uchi_seq) from t_sir_uchi where den_no = '90000001'"));
+		}
+
+		[Fact]
+		public void RequiredItemsFollowWhetherTheSlipComesFromAnOrder()
+		{
+			Screen.Setting("sp-v0220-7", "1");
+			form = Screen.Open();
+			Screen.Type(form, "sir_cd", "1001");
+			Screen.Cell(form, "grdList", 0, "hin_cd", "A0001");
+			Screen.Cell(form, "grdList", 0, "suryo", "5");
+			Screen.Type(form, "syori_ymd", "");
+			var seen = Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal(new[] { "FW_REQUIRED" }, seen);
+			Assert.True(Screen.Do(() => form.getControl("syori_ymd").Focused));
+			Assert.Equal("", Screen.Field(form, "den_no"));
+			Screen.CloseAll();
+
+			Screen.Setting("sp-v0220-7", "1");
+			CopyOfStoredOrder();
+			Screen.Type(form, "syori_ymd", "");
+			seen = Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal(new[] { "FW_SAVED" }, seen);
+			Assert.NotEqual("", Screen.Field(form, "den_no"));
 		}
 	}
 }
