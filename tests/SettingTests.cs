@@ -66,6 +66,11 @@ namespace BASV0220.Tests
 			Assert.Equal(new[] { "QUE_0011" }, seen);
 			Assert.Equal("", Cell(0, "hacyu_su"));
 
+			seen = Screen.Answer("OK");
+			Screen.Cell(form, "grdList", 0, "hacyu_su", "12");
+			Assert.Equal(new[] { "QUE_0011" }, seen);
+			Assert.Equal("12", Cell(0, "hacyu_su"));
+
 			Screen.Cell(form, "grdList", 0, "hacyu_su", "10");
 			Assert.Equal("10", Cell(0, "hacyu_su"));
 			Assert.Empty(Screen.Unanswered);
