@@ -266,3 +266,13 @@ insert into t_jucyu_meisai (den_no, seq_no, hin_cd, hin_nm, suryo, tanka, sir_cd
 ('J4000001', 1, 'A0001', '六角ボルト M8×30', 200, 18.0000, '1001', '001', now());
 insert into t_uri_meisai (den_no, seq_no, jucyu_no, hin_cd, hin_nm, suryo, tanka, cre_id, cre_time) values
 ('U4000001', 1, 'J4000001', 'A0001', '六角ボルト M8×30 特注', 200, 18.0000, '001', now());
+
+------------------------------------------------------------------------------------------
+-- Job 16 (and 10): setting-driven rules. The reduced rate as its own kind-93 code (zei-multi:
+-- the header's zei_rate_cd, a number field; lines at its rate use the "2" columns). Supplier
+-- discount per product category (msir-disc): supplier 1001 gives 15 % off category C01.
+------------------------------------------------------------------------------------------
+insert into m_code (kbn, han_cd, han_name, koumoku1, koumoku2, koumoku5, koumoku6, sort_no) values
+('93', '8', '軽減税率8%', '20191001', '99991231', '8', '8', 0);
+insert into m_sir_disc (sir_cd, cat_cd, disc_per, cre_id, cre_time) values
+('1001', 'C01', 15.00, '001', now());

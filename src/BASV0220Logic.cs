@@ -601,10 +601,10 @@ namespace torrelio
 				pnlSir.Location = new Point(603,100);
 				pnlSir.TabIndex = 200;
 				((BaseTextBox)getControl("nyuka_yotei_ymd")).TabIndex = 200;
-				((BaseLabel)getControl("baseLabel30")).Top = 157;
+				((BaseLabel)getControl("nyuka_yotei_ymd_label")).Top = 157;
 				((BaseTextBox)getControl("nyuka_yotei_ymd")).Top = 153;
 				((CalendarButton)getControl("btn_nyuka_yotei_ymd")).Top = 153;
-				((BaseLabel)getControl("baseLabel30")).Left += 575;
+				((BaseLabel)getControl("nyuka_yotei_ymd_label")).Left += 575;
 				((BaseTextBox)getControl("nyuka_yotei_ymd")).Left += 575;
 				((CalendarButton)getControl("btn_nyuka_yotei_ymd")).Left += 575;
 				((BaseTextBox)getControl("loc_no")).TabIndex = 111;
@@ -1240,7 +1240,7 @@ namespace torrelio
 		/// </summary>
 		private void searchTok()
 		{
-			string tktkCd = getFieldString("tk_cd");
+			string tktkCd = getFieldString("tok_cd");
 
 			BaseSearchForm form = (BaseSearchForm)AssemblyUtil.createInstance("BASV8020");
 			form.AutoSelectMode = false;
@@ -1248,7 +1248,7 @@ namespace torrelio
 
 			// A change of customer clears the delivery number, because it belongs to the previous
 			// customer.
-			if (tktkCd != getFieldString("tk_cd"))
+			if (tktkCd != getFieldString("tok_cd"))
 			{
 				setFieldString("nonyu_no", "");
 			}
