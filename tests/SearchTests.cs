@@ -303,5 +303,39 @@ namespace BASV0220.Tests
 			});
 			return seen;
 		}
+
+		[Fact]
+		public void Job10_F6OpensTheSalesOrderOfTheSlipThenReloads()
+		{
+			On("juha-sync");
+			Slip("90000005", "1", "'A0001', '六角ボルト M8×30', 10, 10, 12.5");
+			Exec("update t_sir_head set jucyu_no = 'J4000001' where den_no = '90000005'");
+			BaseForm form = Screen.Open("den_no=90000005");
+			List<string> order = new List<string>();
+			OnDialog(dialog =>
+			{
+				if (!(dialog is BaseForm)) { return false; }
+				order.AddRange(Rows(dialog));
+				Exec("update t_sir_meisai set hin_nm = '六角ボルト 受注で変更' where den_no = '90000005'");
+				dialog.Close();
+				return true;
+			});
+			Screen.Key(form, Keys.F6);
+			Assert.Contains("den_no=J4000001", order);
+			Assert.Contains("tok_cd=5001", order);
+			Assert.Equal("六角ボルト 受注で変更", Cell(form, 0, "hin_nm"));
+		}
+
+		[Fact]
+		public void Job10_F7SalesPriceHistoryOfTheCustomer()
+		{
+			On("juha-sync");
+			BaseForm form = Screen.Open();
+			Screen.Type(form, "tok_cd", "5001");
+			Screen.Cell(form, "grdList", 0, "hin_cd", "A0001");
+			Pick("U4000001");
+			Screen.Key(form, Keys.F7);
+			Assert.Equal(new[] { "18", "六角ボルト M8×30 特注" }, new[] { "tanka", "hin_nm" }.Select(c => Cell(form, 0, c)));
+		}
 	}
 }
