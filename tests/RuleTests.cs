@@ -92,12 +92,14 @@ namespace BASV0220.Tests
 		public void MultiRateLinesOfTheSecondRateGoToTheSecondColumns()
 		{
 			Screen.Setting("zei-multi", "1");
-			BaseForm form = NewSlip("A0001", "10", "A0002", "100");
+			BaseForm form = NewSlip("A0001", "10", "A0002", "100", "C0001", "1");
 			Assert.Equal(new[] { "8", "10", "8" }, Fields(form, "zei_rate_cd", "zei_rate", "zei_rate2"));
 			Screen.Cell(form, "grdList", 1, "zei_rate", "8");
+			Screen.Cell(form, "grdList", 2, "zei_rate", "8");
 			Assert.Equal(new[] { "125", "" }, Cells(form, 0, "kazei_gaku", "kazei_gaku2"));
 			Assert.Equal(new[] { "", "420" }, Cells(form, 1, "kazei_gaku", "kazei_gaku2"));
-			Assert.Equal(new[] { "125", "420", "45" }, Fields(form, "kazei_gaku", "kazei_gaku2", "zei_gaku"));
+			Assert.Equal(new[] { "24", "", "24" }, Cells(form, 2, "uchi_tanka", "uchi_gaku", "uchi_gaku2"));
+			Assert.Equal(new[] { "125", "420", "24", "69" }, Fields(form, "kazei_gaku", "kazei_gaku2", "uchi_gaku2", "zei_gaku"));
 		}
 
 		[Fact]
@@ -146,12 +148,15 @@ namespace BASV0220.Tests
 		{
 			Screen.Setting("ctan-v0220", "1");
 			Screen.Setting("hin-lwh", "1");
-			BaseForm form = NewSlip("B0001", "2");
+			Screen.Sql("insert into m_hin (hin_cd, hin_nm, cat_cd, stanka, zei_kbn, size_l, size_w, stanka_calc_kbn, density, hasu_point, hasu_point2, tanka_hasu_kbn, tanka_hasu_kbn2)"
+				+ " values ('T9001', '鋼板 試験', 'C02', 1200, '0', 2000, 1000, '2', 7.85, 2, 0, '1', '0')", "delete from m_hin where hin_cd = 'T9001'");
+			BaseForm form = NewSlip("B0001", "2", "T9001", "1");
 			Assert.Equal(new[] { "112", "224" }, Cells(form, 0, "tanka", "kingaku"));
 			Screen.Cell(form, "grdList", 0, "size_l", "1000");
 			Assert.Equal(new[] { "61", "122" }, Cells(form, 0, "tanka", "kingaku"));
 			Screen.Cell(form, "grdList", 0, "size_w", "");
 			Assert.Equal("67", Cell(form, 0, "tanka"));
+			Assert.Equal("24", Cell(form, 1, "tanka"));
 		}
 	}
 }
