@@ -11,11 +11,19 @@ namespace BASV0220.Tests
 	public class RuleTests : IDisposable
 	{
 		private string saved = "";
+		private static readonly System.Collections.Generic.List<Timer> timers = new System.Collections.Generic.List<Timer>();
 
 		public void Dispose()
 		{
-			Screen.CloseAll();
-			if (saved.Length > 0) { Screen.Sql("delete from t_sir_meisai where den_no = '" + saved + "'; delete from t_sir_head where den_no = '" + saved + "'"); }
+			Screen.Do(() => { timers.ForEach(t => t.Stop()); timers.Clear(); });
+			try
+			{
+				Screen.CloseAll();
+			}
+			finally
+			{
+				if (saved.Length > 0) { Screen.Sql("delete from t_sir_meisai where den_no = '" + saved + "'; delete from t_sir_head where den_no = '" + saved + "'"); }
+			}
 		}
 
 		private static string Cell(BaseForm form, int row, string column)
@@ -39,6 +47,7 @@ namespace BASV0220.Tests
 			Screen.Do(() =>
 			{
 				Timer timer = new Timer { Interval = 100 };
+				timers.Add(timer);
 				timer.Tick += delegate
 				{
 					Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
