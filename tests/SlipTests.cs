@@ -81,12 +81,16 @@ namespace BASV0220.Tests
 		public void SlipOpenedByNumberIsChangedAndDeleted()
 		{
 			string denNo = SaveNewSlip("A0001", "10", "A0002", "3");
-			Screen.CloseAll();
+			Screen.Key(form, Keys.F9);
 			form = Screen.Open("den_no=" + denNo);
 			BaseGrid grid = Screen.Get<BaseGrid>(form, "grdList");
 			Assert.Equal("A0002", Screen.Do(() => grid.readCellString(1, "hin_cd")));
 			Assert.Equal("138", Screen.Field(form, "zeinuki_gaku"));
 			Screen.Cell(form, "grdList", 1, "suryo", "5");
+			var seen = Screen.Answer("No");
+			Screen.Key(form, Keys.F9);
+			Assert.Equal(new[] { "FW_CHANGED" }, seen);
+			Assert.Equal(denNo, Screen.Field(form, "den_no"));
 			Screen.Answer("OK");
 			Screen.Key(form, Keys.F1);
 			Assert.Equal("21", Line(denNo, 2, "kingaku"));
@@ -95,6 +99,55 @@ namespace BASV0220.Tests
 			Screen.Key(form, Keys.F10);
 			Assert.Equal("0", Screen.Db("select count(*) from t_sir_meisai where den_no = '" + denNo + "'"));
 			Assert.Equal("", Screen.Db("select den_no from t_sir_head where den_no = '" + denNo + "'"));
+		}
+
+		[Fact]
+		public void BillingLockAsksBeforeSavingUpToTheClosingDateAndBeforeChangingABilledSlip()
+		{
+			Screen.Setting("kk-lock", "1");
+			Screen.Sql("update m_sir set seikyu_ymd = '99991231' where sir_cd = '1001'", "update m_sir set seikyu_ymd = '20240131' where sir_cd = '1001'");
+			form = Screen.Open();
+			Screen.Type(form, "sir_cd", "1001");
+			Screen.Cell(form, "grdList", 0, "hin_cd", "A0001");
+			Screen.Cell(form, "grdList", 0, "suryo", "1");
+			var seen = Screen.Answer("No");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal(new[] { "BASV0220_03" }, seen);
+			Assert.Equal("", Screen.Field(form, "den_no"));
+			Screen.Answer("Yes", "OK");
+			Screen.Key(form, Keys.F1);
+			string denNo = Screen.Field(form, "den_no");
+			Screen.Sql("update t_sir_head set seikyu_flg = '1' where den_no = '" + denNo + "'");
+			Screen.Do(() => form.Close());
+
+			seen = Screen.Answer("No");
+			form = Screen.Open("den_no=" + denNo);
+			Assert.Equal(new[] { "BASV0220_02" }, seen);
+			Assert.True(Screen.Get<BaseTextBox>(form, "sir_cd").ReadOnly);
+		}
+
+		[Fact]
+		public void ViaLockAsksForAnotherBranchAndOpensAViaSlipReadOnly()
+		{
+			Screen.Setting("uri-via", "1");
+			form = Screen.Open();
+			Screen.Type(form, "sir_cd", "1002");
+			Screen.Cell(form, "grdList", 0, "hin_cd", "A0001");
+			Screen.Cell(form, "grdList", 0, "suryo", "1");
+			var seen = Screen.Answer("Cancel");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal(new[] { "BASV0220_06" }, seen);
+			Assert.Equal("", Screen.Field(form, "den_no"));
+			Screen.Answer("OK", "OK");
+			Screen.Key(form, Keys.F1);
+			string denNo = Screen.Field(form, "den_no");
+			Screen.Sql("update t_sir_head set via_flg = '1', via_seq = 1 where den_no = '" + denNo + "'");
+			Screen.Do(() => form.Close());
+
+			seen = Screen.Answer("OK");
+			form = Screen.Open("den_no=" + denNo);
+			Assert.Equal(new[] { "BASV0220_04" }, seen);
+			Assert.True(Screen.Get<BaseTextBox>(form, "sir_cd").ReadOnly);
 		}
 
 		[Theory]
