@@ -709,3 +709,31 @@ create table w_sir_shikyu (
     upd_time           timestamp,
     primary key (i_s_id, den_no, seq_no)
 );
+
+------------------------------------------------------------------------------------------
+-- Jobs 14 and 15: saving the size matrix (sir-sizeg). Each size of the size-group product
+-- with a purchase or order quantity becomes a line of the slip's work table (price from the
+-- 単価 row, amounts from the 発注金額 / 仕入金額 rows, counted as taxable like the header's
+-- size totals); the matrix is then emptied. Called from the section "regist".
+------------------------------------------------------------------------------------------
+create function sir_size_lines(p_s_id bigint, p_login_id text) returns void language sql as $$
+    insert into w_sir_meisai (s_id, seq_no, rec_flg, chg_flg, sir_cd, hin_cd, hin_nm, color_cd, sunpo_kbn, size_l, size_w, size_h, iri_su, hacyu_lot,
+                              hacyu_su, suryo, tani, tanka, htanka, kingaku, hacyu_gaku, zei_kbn, kazei_tanka, nuki_tanka, kazei_gaku, zeinuki_gaku,
+                              hacyu_kazei_gaku, hacyu_zeinuki_gaku, cre_id, cre_time)
+    select p_s_id, coalesce((select max(seq_no) from w_sir_meisai where s_id = p_s_id), 0) + row_number() over (order by p.col),
+           '0', '1', h.sir_cd, h.hin_cd, h.hin_nm, h.color_cd, h.sunpo_kbn, h.size_l, h.size_w, h.size_h, h.iri_su, h.hacyu_lot,
+           p.hacyu_su, p.suryo, h.tani, p.tanka, p.tanka, p.kingaku, p.hacyu_gaku, '0', p.tanka, p.tanka, p.kingaku, p.kingaku,
+           p.hacyu_gaku, p.hacyu_gaku, p_login_id, now()
+    from (select c.key as col, max(s.dhin_cd) as dhin_cd,
+                 max(c.value::numeric) filter (where s.row_no = 0) as hacyu_su,
+                 max(c.value::numeric) filter (where s.row_no = 2) as suryo,
+                 max(c.value::numeric) filter (where s.row_no = 3) as tanka,
+                 max(c.value::numeric) filter (where s.row_no = 4) as hacyu_gaku,
+                 max(c.value::numeric) filter (where s.row_no = 5) as kingaku
+          from w_sir_size s cross join jsonb_each_text(to_jsonb(s)) c
+          where s.s_id = p_s_id and c.key ~ '^size[0-9]{2}$' and c.value is not null
+          group by c.key) p
+    join m_hin h on h.dhin_cd = p.dhin_cd and h.size_col_id = p.col
+    where coalesce(p.suryo, 0) <> 0 or coalesce(p.hacyu_su, 0) <> 0;
+    delete from w_sir_size where s_id = p_s_id;
+$$;

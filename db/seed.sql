@@ -266,3 +266,22 @@ insert into t_jucyu_meisai (den_no, seq_no, hin_cd, hin_nm, suryo, tanka, sir_cd
 ('J4000001', 1, 'A0001', '六角ボルト M8×30', 200, 18.0000, '1001', '001', now());
 insert into t_uri_meisai (den_no, seq_no, jucyu_no, hin_cd, hin_nm, suryo, tanka, cre_id, cre_time) values
 ('U4000001', 1, 'J4000001', 'A0001', '六角ボルト M8×30 特注', 200, 18.0000, '001', now());
+
+------------------------------------------------------------------------------------------
+-- Jobs 14 and 15: a size-group product with its sizes (sir-sizeg), a second line of sales
+-- order J4000001 from another supplier, and a detail set prepared under s_id 99999001 for
+-- load_s_id= (lines with and without supplier / location)
+------------------------------------------------------------------------------------------
+insert into m_hin (hin_cd, hin_nm, cat_cd, sir_cd, tani, iri_su, hacyu_lot, stanka, zei_kbn, dhin_cd, size_col_id, cre_id, cre_time) values
+('S0001',     '鋼管フランジ（サイズ別）', 'C02', '1002', '枚', 1, 1, 1000.0000, '0', null,    null,     '001', now()),
+('S0001-10A', '鋼管フランジ 10A',         'C02', '1002', '枚', 1, 1, 800.0000,  '0', 'S0001', 'size01', '001', now()),
+('S0001-15A', '鋼管フランジ 15A',         'C02', '1002', '枚', 1, 1, null,      '0', 'S0001', 'size02', '001', now()),
+('S0001-20A', '鋼管フランジ 20A',         'C02', '1002', '枚', 1, 1, 1200.0000, '0', 'S0001', 'size03', '001', now());
+
+insert into t_jucyu_meisai (den_no, seq_no, hin_cd, hin_nm, suryo, tanka, sir_cd, cre_id, cre_time) values
+('J4000001', 2, 'B0001', '鋼板 SS400 t3.2', 2, 9800.0000, '1002', '001', now());
+
+insert into w_sir_meisai (s_id, seq_no, rec_flg, chg_flg, sir_cd, hin_cd, hin_nm, loc_no, suryo, tani, tanka, htanka, zei_kbn, cre_id, cre_time) values
+(99999001, 1, '0', '1', '1001', 'A0001', '六角ボルト M8×30', '001', 50, '個', 12.5000, 12.5000, '0', '001', now()),
+(99999001, 2, '0', '1', '1001', 'A0002', '六角ナット M8',     null,  30, '個', 4.2000,  4.2000,  '0', '001', now()),
+(99999001, 3, '0', '1', null,   'C0001', '作業用手袋',         null,  4,  '双', 330.0000, 330.0000, '1', '001', now());

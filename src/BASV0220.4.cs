@@ -429,15 +429,22 @@ namespace torrelio
             this.grdList_s.ColumnHeadersHeight = 25;
             this.grdList_s.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.grdList_s.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.Column1,
-            this.Column2,
-            this.Column3,
-            this.Column4,
-            this.Column8,
-            this.Column5,            
-            this.Column7,
-            this.Column9,    
-            this.Column6});
+            this.col_s_seq_no,
+            this.col_s_rec_flg,
+            this.col_s_chg_flg,
+            this.col_s_row_label,
+            this.col_s_size01,
+            this.col_s_size02,
+            this.col_s_size03,
+            this.col_s_size04,
+            this.col_s_size05,
+            this.col_s_size06,
+            this.col_s_size07,
+            this.col_s_size08,
+            this.col_s_size09,
+            this.col_s_size10,
+            this.col_s_size11,
+            this.col_s_size_total});
             this.grdList_s.ConfigFormId = "";
             this.grdList_s.CountObject = null;
             this.grdList_s.DeleteInsertMode = true;
@@ -478,56 +485,122 @@ namespace torrelio
             this.grdList_s.TabIndex = 10343;
             this.grdList_s.Title = "";
             // 
-            // Column1
+            // col_s_seq_no
             // 
-            this.Column1.HeaderText = "材質";
-            this.Column1.Name = "Column1";
-            this.Column1.Width = 50;
+            this.col_s_seq_no.HeaderText = "行";
+            this.col_s_seq_no.Name = "seq_no";
+            this.col_s_seq_no.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_seq_no.Visible = false;
+            this.col_s_seq_no.Width = 40;
             // 
-            // Column2
+            // col_s_rec_flg
             // 
-            this.Column2.HeaderText = "圧力";
-            this.Column2.Name = "Column2";
-            this.Column2.Width = 50;
+            this.col_s_rec_flg.HeaderText = "登録区分";
+            this.col_s_rec_flg.Name = "rec_flg";
+            this.col_s_rec_flg.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_rec_flg.Visible = false;
+            this.col_s_rec_flg.Width = 30;
             // 
-            // Column3
+            // col_s_chg_flg
             // 
-            this.Column3.HeaderText = "形状";
-            this.Column3.Name = "Column3";
-            this.Column3.Width = 60;
+            this.col_s_chg_flg.HeaderText = "変更区分";
+            this.col_s_chg_flg.Name = "chg_flg";
+            this.col_s_chg_flg.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_chg_flg.Visible = false;
+            this.col_s_chg_flg.Width = 30;
             // 
-            // Column4
+            // col_s_row_label
             // 
-            this.Column4.HeaderText = "寸法";
-            this.Column4.Name = "Column4";
+            this.col_s_row_label.HeaderText = "";
+            this.col_s_row_label.Name = "row_label";
+            this.col_s_row_label.ReadOnly = true;
+            this.col_s_row_label.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_row_label.Width = 80;
             // 
-            // Column8
+            // col_s_size01
             // 
-            this.Column8.HeaderText = "";
-            this.Column8.Name = "Column8";
-            this.Column8.Width = 20;
+            this.col_s_size01.HeaderText = "サイズ01";
+            this.col_s_size01.Name = "size01";
+            this.col_s_size01.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_size01.Width = 85;
             // 
-            // Column5
+            // col_s_size02
             // 
-            this.Column5.HeaderText = "数量";
-            this.Column5.Name = "Column5";
-            this.Column5.Width = 50;
+            this.col_s_size02.HeaderText = "サイズ02";
+            this.col_s_size02.Name = "size02";
+            this.col_s_size02.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_size02.Width = 85;
             // 
-            // Column7
+            // col_s_size03
             // 
-            this.Column7.HeaderText = "重量";
-            this.Column7.Name = "Column7";
-            this.Column7.Width = 50;
+            this.col_s_size03.HeaderText = "サイズ03";
+            this.col_s_size03.Name = "size03";
+            this.col_s_size03.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_size03.Width = 85;
             // 
-            // Column9
+            // col_s_size04
             // 
-            this.Column9.HeaderText = "指値（キロ）";
-            this.Column9.Name = "Column9";
+            this.col_s_size04.HeaderText = "サイズ04";
+            this.col_s_size04.Name = "size04";
+            this.col_s_size04.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_size04.Width = 85;
             // 
-            // Column6
+            // col_s_size05
             // 
-            this.Column6.HeaderText = "金額合計";
-            this.Column6.Name = "Column6";
+            this.col_s_size05.HeaderText = "サイズ05";
+            this.col_s_size05.Name = "size05";
+            this.col_s_size05.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_size05.Width = 85;
+            // 
+            // col_s_size06
+            // 
+            this.col_s_size06.HeaderText = "サイズ06";
+            this.col_s_size06.Name = "size06";
+            this.col_s_size06.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_size06.Width = 85;
+            // 
+            // col_s_size07
+            // 
+            this.col_s_size07.HeaderText = "サイズ07";
+            this.col_s_size07.Name = "size07";
+            this.col_s_size07.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_size07.Width = 85;
+            // 
+            // col_s_size08
+            // 
+            this.col_s_size08.HeaderText = "サイズ08";
+            this.col_s_size08.Name = "size08";
+            this.col_s_size08.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_size08.Width = 85;
+            // 
+            // col_s_size09
+            // 
+            this.col_s_size09.HeaderText = "サイズ09";
+            this.col_s_size09.Name = "size09";
+            this.col_s_size09.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_size09.Width = 85;
+            // 
+            // col_s_size10
+            // 
+            this.col_s_size10.HeaderText = "サイズ10";
+            this.col_s_size10.Name = "size10";
+            this.col_s_size10.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_size10.Width = 85;
+            // 
+            // col_s_size11
+            // 
+            this.col_s_size11.HeaderText = "サイズ11";
+            this.col_s_size11.Name = "size11";
+            this.col_s_size11.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_size11.Width = 85;
+            // 
+            // col_s_size_total
+            // 
+            this.col_s_size_total.HeaderText = "合計";
+            this.col_s_size_total.Name = "size_total";
+            this.col_s_size_total.ReadOnly = true;
+            this.col_s_size_total.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.col_s_size_total.Width = 100;
             // 
             // searchButton2
             // 

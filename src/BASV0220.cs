@@ -190,15 +190,22 @@ namespace torrelio
         /// it to private would hide it from those subclasses.
         /// </summary>
         protected BaseGrid grdList_s;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column2;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column8;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column5;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column7;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column9;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column6;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_seq_no;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_rec_flg;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_chg_flg;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_row_label;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_size01;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_size02;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_size03;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_size04;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_size05;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_size06;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_size07;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_size08;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_size09;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_size10;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_size11;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_s_size_total;
         /// <summary>
         /// From here on, totals are declared as a plain field plus matching _s and _n fields, for
         /// example suryo_kei with suryo_kei_s and suryo_kei_n. When adding or renaming one member

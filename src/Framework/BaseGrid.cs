@@ -247,7 +247,8 @@ namespace torrelio
 
 		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
 		{
-			if (suppressEvents == 0) { editCell = new Point(e.ColumnIndex, e.RowIndex); }
+			// 読込中・イベント処理中に始まる編集（Monoが行の追加で始める）は取り消す
+			if (suppressEvents == 0) { editCell = new Point(e.ColumnIndex, e.RowIndex); } else { e.Cancel = true; }
 			base.OnCellBeginEdit(e);
 		}
 

@@ -455,7 +455,11 @@ namespace torrelio
 					baseForm.raiseDispatch(prms.ToArray());
 					break;
 				case "event":
-					runEvent(action.GetAttribute("id"), target);
+					if ("all".Equals(action.GetAttribute("rows")) && target != null) { target.raiseAllRowsEvent(action.GetAttribute("id")); }
+					else { runEvent(action.GetAttribute("id"), target); }
+					break;
+				case "search":
+					searchGrid(action.GetAttribute("grid"), false, false);
 					break;
 				case "sum":
 					BaseGrid sumGrid = (BaseGrid)getControl(action.GetAttribute("grid"));
@@ -575,6 +579,8 @@ namespace torrelio
 			grid.suppressEvents++;
 			try
 			{
+				// 編集中のセル（表示時に新規行で始まる）を取り消してから行を入れる
+				if (grid.IsCurrentCellInEditMode) { grid.CancelEdit(); grid.CurrentCell = null; }
 				if (!appendFlg) { grid.Rows.Clear(); }
 				foreach (Hashtable row in rows)
 				{
