@@ -95,6 +95,17 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
+		public void SizeGroupProductPassedWithADetailSetOpensTheSizeMatrix()
+		{
+			Screen.Setting("sir-sizeg", "1");
+			form = Screen.Open("load_s_id=99999001", "dhin_cd=S0001");
+			Assert.True(Screen.Do(() => form.getControl("pnl_sizeg").Visible));
+			Assert.Equal("鋼管フランジ（サイズ別）", Screen.Field(form, "dhin_nm"));
+			Assert.Equal("1200", SizeCell(3, "size03"));
+			Assert.Equal("", Lines("hin_cd"));
+		}
+
+		[Fact]
 		public void UnknownSizeGroupProductIsRefused()
 		{
 			Screen.Setting("sir-sizeg", "1");
