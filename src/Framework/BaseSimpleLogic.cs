@@ -463,7 +463,11 @@ namespace torrelio
 					baseForm.raiseDispatch(prms.ToArray());
 					break;
 				case "event":
-					runEvent(action.GetAttribute("id"), target);
+					if ("all".Equals(action.GetAttribute("rows")) && target != null) { target.raiseAllRowsEvent(action.GetAttribute("id")); }
+					else { runEvent(action.GetAttribute("id"), target); }
+					break;
+				case "search":
+					searchGrid(action.GetAttribute("grid"), false, false);
 					break;
 				case "sum":
 					BaseGrid sumGrid = (BaseGrid)getControl(action.GetAttribute("grid"));
@@ -583,8 +587,8 @@ namespace torrelio
 			grid.suppressEvents++;
 			try
 			{
-				// 表示前に始まった空の編集は、読み込んだ値を上書きしないよう先に終える
-				grid.EndEdit();
+				// 編集中のセル（表示時に新規行で始まる）を取り消してから行を入れる
+				if (grid.IsCurrentCellInEditMode) { grid.CancelEdit(); grid.CurrentCell = null; }
 				if (!appendFlg) { grid.Rows.Clear(); }
 				foreach (Hashtable row in rows)
 				{
@@ -594,8 +598,6 @@ namespace torrelio
 						if (row.ContainsKey(col.Name) && !(col is DataGridViewButtonColumn)) { grid[col.Index, rowNo].Value = row[col.Name]; }
 					}
 				}
-				// 行の追加で始まった編集は、読み込んだ値で始め直す
-				grid.CancelEdit();
 			}
 			finally
 			{
