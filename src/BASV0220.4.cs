@@ -290,19 +290,22 @@ namespace torrelio
             // 
             this.dataGridViewTextBoxColumn13.HeaderText = "コードdd";
             this.dataGridViewTextBoxColumn13.Name = "dataGridViewTextBoxColumn13";
+            this.dataGridViewTextBoxColumn13.Visible = false;
             // 
             // dataGridViewTextBoxColumn14
             // 
             this.dataGridViewTextBoxColumn14.FillWeight = 280F;
-            this.dataGridViewTextBoxColumn14.HeaderText = "名称(区分)";
-            this.dataGridViewTextBoxColumn14.Name = "dataGridViewTextBoxColumn14";
-            this.dataGridViewTextBoxColumn14.Width = 150;
+            this.dataGridViewTextBoxColumn14.HeaderText = "ファイル名";
+            this.dataGridViewTextBoxColumn14.Name = "file_name";
+            this.dataGridViewTextBoxColumn14.ReadOnly = true;
+            this.dataGridViewTextBoxColumn14.Width = 500;
             // 
             // dataGridViewTextBoxColumn15
             // 
             this.dataGridViewTextBoxColumn15.FillWeight = 500F;
             this.dataGridViewTextBoxColumn15.HeaderText = "完了";
             this.dataGridViewTextBoxColumn15.Name = "dataGridViewTextBoxColumn15";
+            this.dataGridViewTextBoxColumn15.Visible = false;
             this.dataGridViewTextBoxColumn15.Width = 250;
             // 
             // btnAddDoc

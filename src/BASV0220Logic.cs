@@ -3127,13 +3127,14 @@ namespace torrelio
 		public void deleteDoc()
 		{
 			BaseGrid grid = (BaseGrid)getControl("grdList_doc");
+			// The row number handed to "deleteDocRow" is that of the selected row, read before
+			// deleteSelectedRow removes it.
+			int rIdx = grid.CurrentRow == null ? -1 : grid.CurrentRow.Index;
 			bool answer = deleteSelectedRow("grdList_doc", true);
 
 			if (answer)
 			{
-				// The row number handed to "deleteDocRow" is the current index minus one. It is
-				// read after deleteSelectedRow has already removed the row.
-				setSessionLocalString("d_row_no", (grid.CurrentRow.Index - 1).ToString());
+				setSessionLocalString("d_row_no", rIdx.ToString());
 				updateScriptCommit("deleteDocRow");
 
 				focusField("grdList_doc");

@@ -227,6 +227,29 @@ namespace BASV0220.Tests
 			Unanswered.Clear();
 		}
 
+		/// <summary>Answers the next file dialog by typing the file's path into it and clicking its Open button.</summary>
+		public static void ChooseFile(string path)
+		{
+			pending++;
+			Do(() =>
+			{
+				System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+				answering.Add(timer);
+				timer.Tick += delegate
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+					ComboBox name = dialog == null ? null : Controls(dialog).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+					Button open = dialog == null ? null : Controls(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Contains("Open"));
+					if (name == null || open == null) { return; }
+					timer.Stop();
+					pending--;
+					name.Text = path;
+					open.PerformClick();
+				};
+				timer.Start();
+			});
+		}
+
 		/// <summary>The forms open besides the host.</summary>
 		public static Form[] OpenForms()
 		{

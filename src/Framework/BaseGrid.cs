@@ -154,7 +154,7 @@ namespace torrelio
 		/// </summary>
 		public void removeRow(int rowNo)
 		{
-			if ("1".Equals(readCellString(rowNo, RecFlgId))) { deletedRows.Add(readCellString(rowNo, SeqFlgId)); }
+			if (Columns.Contains(RecFlgId) && "1".Equals(readCellString(rowNo, RecFlgId))) { deletedRows.Add(readCellString(rowNo, SeqFlgId)); }
 			Rows.RemoveAt(rowNo);
 		}
 

@@ -626,6 +626,8 @@ namespace torrelio
 		internal void saveGrid(BaseGrid grid)
 		{
 			grid.EndEdit();
+			// 行の状態列のないグリッド（添付資料など）は、画面の制御部が作業テーブルへ直接書く
+			if (!grid.Columns.Contains(grid.RecFlgId)) { return; }
 			foreach (string seqNo in grid.deletedRows)
 			{
 				session[grid.SeqFlgId] = seqNo;
@@ -665,6 +667,7 @@ namespace torrelio
 		/// </summary>
 		internal void markSaved(BaseGrid grid)
 		{
+			if (!grid.Columns.Contains(grid.RecFlgId)) { return; }
 			foreach (DataGridViewRow row in grid.Rows)
 			{
 				if (row.IsNewRow) { continue; }

@@ -317,7 +317,41 @@ namespace torrelio
 		/// </summary>
 		protected void importStd()
 		{
-			throw new NotImplementedException("job 9: importing lines from an Excel sheet");
+			OpenFileDialog dialog = new OpenFileDialog();
+			dialog.Filter = "Excelファイル(*.xlsx)|*.xlsx|全てのファイル(*.*)|*.*";
+			dialog.Title = "取込ファイル選択";
+			if (dialog.ShowDialog() != DialogResult.OK) { return; }
+			// 画面の明細を作業テーブルへ写してから、1行目（見出し）の下の行を明細の番号の続きで加える
+			BaseGrid grid = (BaseGrid)getControl("grdList");
+			syncSession();
+			saveGrid(grid);
+			int seqNo = 0;
+			foreach (DataGridViewRow row in grid.Rows)
+			{
+				int seq;
+				if (!row.IsNewRow && int.TryParse(grid.readCellString(row.Index, grid.SeqFlgId), out seq)) { seqNo = Math.Max(seqNo, seq); }
+			}
+			int first = seqNo + 1;
+			using (XLWorkbook book = new XLWorkbook(dialog.FileName))
+			{
+				IXLWorksheet sheet = book.Worksheet(1);
+				IXLRow last = sheet.LastRowUsed();
+				for (int rowNo = 2; last != null && rowNo <= last.RowNumber(); rowNo++)
+				{
+					if (parseImportLine(sheet, seqNo + 1, rowNo))
+					{
+						updateScriptCommit("import");
+						seqNo++;
+					}
+				}
+			}
+			// 読み直して、加えた行ごとに画面定義のイベント「import」を実行する
+			searchGrid("grdList", false, false);
+			foreach (DataGridViewRow row in grid.Rows)
+			{
+				int seq;
+				if (!row.IsNewRow && int.TryParse(grid.readCellString(row.Index, grid.SeqFlgId), out seq) && seq >= first) { grid.raiseRowEvent(row.Index, "import"); }
+			}
 		}
 
 		/// <summary>
