@@ -45,7 +45,7 @@ namespace BASV0220.Tests
 		/// <summary>Loads the slip again by typing its number.</summary>
 		private void Reload(string denNo)
 		{
-			Screen.Type(form, "den_no", "");
+			Screen.Do(() => { form.getControl("biko1").Focus(); ((BaseTextBox)form.getControl("den_no")).setValue(""); });
 			Screen.Type(form, "den_no", denNo);
 		}
 
@@ -119,6 +119,8 @@ namespace BASV0220.Tests
 			Reload(denNo);
 			Assert.Equal(new[] { "BASV0220_05" }, seen);
 			Assert.True(Screen.Get<BaseTextBox>(form, "sir_cd").ReadOnly);
+			// The number field keeps the focus on a locked slip, and leaving it when the screen closes loads the slip once more.
+			Screen.Answer("OK");
 		}
 
 		[Fact]
@@ -126,7 +128,7 @@ namespace BASV0220.Tests
 		{
 			Screen.Setting("sir-prtmng", "1");
 			string denNo = OrderSlip();
-			Screen.Type(form, "report_kind", "");
+			Screen.Do(() => ((BaseComboBox)form.getControl("report_kind")).setValue(""));
 			Screen.Answer("OK");
 			Screen.Key(form, Keys.F2);
 			Assert.True(Screen.Do(() => form.getControl("report_kind").Focused));
