@@ -2988,6 +2988,8 @@ namespace torrelio
 					byte[] byteData = new byte[fs.Length];
 					fs.Read(byteData, 0, byteData.Length);
 
+					// The grid's new row keeps no value under Mono, so it becomes a row first.
+					if (gridCurRow.IsNewRow) { gridDtl.Rows.Add(); gridCurRow = gridDtl.Rows[rIdx]; }
 					gridCurRow.Cells["file_name"].Value = Path.GetFileName(fileName);
 
 					// The row's previous attachment is deleted and the new one inserted in one
@@ -3161,6 +3163,7 @@ namespace torrelio
 			    string fileName = s[i];
 
 				// ドキュメント行の場合
+				if (grid.Rows[dIdx].IsNewRow) { grid.Rows.Add(); }
 				grid.Rows[dIdx].Cells["file_name"].Value = fileName;
 				doDocument(dIdx,true);
 				dIdx ++;
