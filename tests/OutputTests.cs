@@ -175,6 +175,7 @@ namespace BASV0220.Tests
 			string denNo = Screen.Field(form, "den_no");
 			Reload(denNo);
 			Assert.Equal(new[] { "a.txt", "b.txt" }, Column("grdList_doc", "file_name"));
+			Screen.Do(() => ((TabControl)form.getControl("tabControl1")).SelectedTab = (TabPage)form.getControl("tab_atch"));
 			Screen.Do(() => { BaseGrid g = (BaseGrid)form.getControl("grdList_doc"); g.CurrentCell = g["file_name", 0]; });
 			Screen.Answer("Yes");
 			Screen.Do(() => ((Button)form.getControl("btnDelDoc")).PerformClick());
