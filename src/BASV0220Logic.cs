@@ -3748,13 +3748,13 @@ namespace torrelio
 			int rIdx = grid.CurrentCell.RowIndex;
 			string colName = grid.Columns[grid.CurrentCell.ColumnIndex].Name;
 			setListFieldFocus("grdList",rIdx,"seq_no");
-			int gridRows = grid.RowCount;
+			int gridRows = grid.RowCount - (grid.AllowUserToAddRows ? 1 : 0);
 			int i = 0;
 			foreach (string text in csvData)
 			{
 				// Rows are inserted once, on the second line. Only enough are added to bring the
-				// grid's total row count up to the number of pasted lines; it is not measured from
-				// the current row.
+				// grid's total row count (the new-row slot not counted) up to the number of pasted
+				// lines; it is not measured from the current row.
 				if(i == 1)
 				{
 					if(gridRows < csvData.Count)

@@ -186,6 +186,23 @@ namespace BASV0220.Tests
 			Assert.Equal("6200", Screen.Db("select encode(file_image, 'hex') from t_den_atch where den_no = '" + denNo + "'"));
 		}
 
+		[Fact]
+		public void OpeningAnAttachmentGivesBackTheSameBytes()
+		{
+			Screen.Setting("sir-atch", "1");
+			form = Screen.Open();
+			string name = "open-" + Guid.NewGuid().ToString("N") + ".bin";
+			string file = File(name, 0x00, 0x7F, 0x80, 0xFF, 0x30, 0x0A);
+			Screen.ChooseFile(file);
+			DoubleClick("grdList_doc", -1);
+			string opened = Path.Combine(Path.GetTempPath(), name);
+			// A machine without a program for the file shows that error after writing the file.
+			Screen.Answer("OK");
+			DoubleClick("grdList_doc", 0);
+			Assert.Equal(System.IO.File.ReadAllBytes(file), System.IO.File.ReadAllBytes(opened));
+			System.IO.File.Delete(opened);
+		}
+
 		/// <summary>An Excel sheet: a heading row, then rows of (product code in column 2, quantity in column 7).</summary>
 		private string Sheet(params string[] rows)
 		{
@@ -231,6 +248,23 @@ namespace BASV0220.Tests
 			Screen.ChooseFile(Sheet("", "5", "A0001", "", "A0002", "3"));
 			Screen.Key(form, Keys.F8);
 			Assert.Equal(new[] { "A0002" }, Column("grdList", "hin_cd").Where(c => c.Length > 0));
+		}
+
+		[Fact]
+		public void F8PastesProductCodesFromTheClipboardDownTheColumn()
+		{
+			Screen.Setting("imp-v0220", "2");
+			form = Screen.Open();
+			Assert.Equal("F8:貼り付け", Screen.Do(() => form.getControl("btnF08").Text));
+			Screen.Type(form, "sir_cd", "1001");
+			Screen.Do(() =>
+			{
+				Clipboard.SetText("A0001\r\nA0002\r\n");
+				BaseGrid g = (BaseGrid)form.getControl("grdList");
+				g.CurrentCell = g["hin_cd", 0];
+			});
+			Screen.Key(form, Keys.F8);
+			Assert.Equal(new[] { "六角ボルト M8×30", "六角ナット M8" }, Column("grdList", "hin_nm"));
 		}
 	}
 }
