@@ -265,6 +265,9 @@ namespace BASV0220.Tests
 			});
 			Screen.Key(form, Keys.F8);
 			Assert.Equal(new[] { "六角ボルト M8×30", "六角ナット M8" }, Column("grdList", "hin_nm"));
+			Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal("A0001,A0002", Screen.Db("select string_agg(hin_cd, ',' order by seq_no) from t_sir_meisai where den_no = '" + Screen.Field(form, "den_no") + "'"));
 		}
 	}
 }
