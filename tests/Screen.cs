@@ -227,6 +227,12 @@ namespace BASV0220.Tests
 			Unanswered.Clear();
 		}
 
+		/// <summary>The forms open besides the host.</summary>
+		public static Form[] OpenForms()
+		{
+			return Do(() => Application.OpenForms.Cast<Form>().Where(f => f != host).ToArray());
+		}
+
 		/// <summary>Answers the next file dialog by typing the file's path into it and clicking its Open button.</summary>
 		public static void ChooseFile(string path)
 		{
@@ -248,12 +254,6 @@ namespace BASV0220.Tests
 				};
 				timer.Start();
 			});
-		}
-
-		/// <summary>The forms open besides the host.</summary>
-		public static Form[] OpenForms()
-		{
-			return Do(() => Application.OpenForms.Cast<Form>().Where(f => f != host).ToArray());
 		}
 	}
 }
