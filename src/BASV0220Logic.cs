@@ -2988,6 +2988,8 @@ namespace torrelio
 					byte[] byteData = new byte[fs.Length];
 					fs.Read(byteData, 0, byteData.Length);
 
+					// The grid's new row keeps no value under Mono, so it becomes a row first.
+					if (gridCurRow.IsNewRow) { gridDtl.Rows.Add(); gridCurRow = gridDtl.Rows[rIdx]; }
 					gridCurRow.Cells["file_name"].Value = Path.GetFileName(fileName);
 
 					// The row's previous attachment is deleted and the new one inserted in one
@@ -3127,13 +3129,14 @@ namespace torrelio
 		public void deleteDoc()
 		{
 			BaseGrid grid = (BaseGrid)getControl("grdList_doc");
+			// The row number handed to "deleteDocRow" is that of the selected row, read before
+			// deleteSelectedRow removes it.
+			int rIdx = grid.CurrentRow == null ? -1 : grid.CurrentRow.Index;
 			bool answer = deleteSelectedRow("grdList_doc", true);
 
 			if (answer)
 			{
-				// The row number handed to "deleteDocRow" is the current index minus one. It is
-				// read after deleteSelectedRow has already removed the row.
-				setSessionLocalString("d_row_no", (grid.CurrentRow.Index - 1).ToString());
+				setSessionLocalString("d_row_no", rIdx.ToString());
 				updateScriptCommit("deleteDocRow");
 
 				focusField("grdList_doc");
@@ -3160,6 +3163,7 @@ namespace torrelio
 			    string fileName = s[i];
 
 				// ドキュメント行の場合
+				if (grid.Rows[dIdx].IsNewRow) { grid.Rows.Add(); }
 				grid.Rows[dIdx].Cells["file_name"].Value = fileName;
 				doDocument(dIdx,true);
 				dIdx ++;
@@ -3744,13 +3748,13 @@ namespace torrelio
 			int rIdx = grid.CurrentCell.RowIndex;
 			string colName = grid.Columns[grid.CurrentCell.ColumnIndex].Name;
 			setListFieldFocus("grdList",rIdx,"seq_no");
-			int gridRows = grid.RowCount;
+			int gridRows = grid.RowCount - (grid.AllowUserToAddRows ? 1 : 0);
 			int i = 0;
 			foreach (string text in csvData)
 			{
 				// Rows are inserted once, on the second line. Only enough are added to bring the
-				// grid's total row count up to the number of pasted lines; it is not measured from
-				// the current row.
+				// grid's total row count (the new-row slot not counted) up to the number of pasted
+				// lines; it is not measured from the current row.
 				if(i == 1)
 				{
 					if(gridRows < csvData.Count)
