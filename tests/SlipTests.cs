@@ -102,6 +102,15 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
+		public void UntouchedNewSlipIsLeftWithoutAsking()
+		{
+			form = Screen.Open();
+			var seen = Screen.Answer("No");
+			Screen.Key(form, Keys.F9);
+			Assert.Empty(seen);
+		}
+
+		[Fact]
 		public void BillingLockAsksBeforeSavingUpToTheClosingDateAndBeforeChangingABilledSlip()
 		{
 			Screen.Setting("kk-lock", "1");

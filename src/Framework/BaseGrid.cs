@@ -49,6 +49,8 @@ namespace torrelio
 
 		/// <summary>0より大きい間は、値の変更を入力のイベントにしない（読込中・イベント処理中）</summary>
 		public int suppressEvents = 0;
+		/// <summary>入力で変わったセルのイベント中はtrue（プログラムが発生させた列のイベントは変更としない）</summary>
+		public bool userChange = false;
 
 		public bool AllowBlank { get; set; }
 		public bool AlwaysEntryMode { get; set; }
@@ -271,7 +273,15 @@ namespace torrelio
 		private void cellChanged(int rowNo, int colNo)
 		{
 			markRow(rowNo, null);
-			if (ChangedEventMode) { raiseRowEvent(rowNo, Columns[colNo].Name); }
+			userChange = true;
+			try
+			{
+				if (ChangedEventMode) { raiseRowEvent(rowNo, Columns[colNo].Name); }
+			}
+			finally
+			{
+				userChange = false;
+			}
 		}
 
 		protected override void OnCellContentClick(DataGridViewCellEventArgs e)

@@ -71,7 +71,7 @@ namespace torrelio
 				else if (ctl is BaseGrid)
 				{
 					BaseGrid grid = (BaseGrid)ctl;
-					grid.CellChanged += delegate (int rowNo, string colId) { guard(() => { setChangeFlg(true); runEvent(colId, grid); }); };
+					grid.CellChanged += delegate (int rowNo, string colId) { guard(() => { if (grid.userChange) { setChangeFlg(true); } runEvent(colId, grid); }); };
 				}
 				else if (ctl is Button)
 				{
