@@ -27,21 +27,6 @@ namespace BASV0220.Tests
 			Directory.Delete(dir, true);
 		}
 
-		/// <summary>A new slip for supplier 1001 with lines (product, quantity), saved; returns its number.</summary>
-		private string SaveNewSlip(params string[] lines)
-		{
-			form = Screen.Open();
-			Screen.Type(form, "sir_cd", "1001");
-			for (int i = 0; i < lines.Length; i += 2)
-			{
-				Screen.Cell(form, "grdList", i / 2, "hin_cd", lines[i]);
-				Screen.Cell(form, "grdList", i / 2, "suryo", lines[i + 1]);
-			}
-			Screen.Answer("OK");
-			Screen.Key(form, Keys.F1);
-			return Screen.Field(form, "den_no");
-		}
-
 		/// <summary>Loads the slip again by typing its number.</summary>
 		private void Reload(string denNo)
 		{
@@ -52,7 +37,7 @@ namespace BASV0220.Tests
 		/// <summary>A saved slip that came from an order (F2 is enabled for it), loaded.</summary>
 		private string OrderSlip()
 		{
-			string denNo = SaveNewSlip("A0001", "10", "A0002", "3");
+			string denNo = Screen.SaveNewSlip(out form, "A0001", "10", "A0002", "3");
 			Screen.Sql("update t_sir_head set hacyu_flg = '1' where den_no = '" + denNo + "'");
 			Reload(denNo);
 			return denNo;
@@ -145,7 +130,7 @@ namespace BASV0220.Tests
 			free.Stop();
 			PutServer.start("http://localhost:" + port + "/", "pdfuser", "pdfpass", dir);
 			Screen.Setting("sir-pdf", "1", "http://localhost:" + port + "/");
-			string denNo = SaveNewSlip("A0001", "1");
+			string denNo = Screen.SaveNewSlip(out form, "A0001", "1");
 			string pdf = File("見積.pdf", 0x25, 0x50, 0x44, 0x46, 0x00, 0xFF, 0x0D, 0x0A);
 			Screen.ChooseFile(pdf);
 			var seen = Screen.Answer("OK");

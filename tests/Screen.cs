@@ -123,6 +123,21 @@ namespace BASV0220.Tests
 			}
 		}
 
+		/// <summary>A new slip for supplier 1001 with lines (product, quantity), saved; returns its number.</summary>
+		public static string SaveNewSlip(out BaseForm form, params string[] lines)
+		{
+			form = Open();
+			Type(form, "sir_cd", "1001");
+			for (int i = 0; i < lines.Length; i += 2)
+			{
+				Cell(form, "grdList", i / 2, "hin_cd", lines[i]);
+				Cell(form, "grdList", i / 2, "suryo", lines[i + 1]);
+			}
+			Answer("OK");
+			Key(form, Keys.F1);
+			return Field(form, "den_no");
+		}
+
 		/// <summary>Types into a header field and leaves it, as a user does.</summary>
 		public static void Type(BaseForm form, string field, string text)
 		{

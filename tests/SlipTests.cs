@@ -16,21 +16,6 @@ namespace BASV0220.Tests
 			Screen.CloseAll();
 		}
 
-		/// <summary>A new slip for supplier 1001 with lines (product, quantity), saved; returns its number.</summary>
-		private string SaveNewSlip(params string[] lines)
-		{
-			form = Screen.Open();
-			Screen.Type(form, "sir_cd", "1001");
-			for (int i = 0; i < lines.Length; i += 2)
-			{
-				Screen.Cell(form, "grdList", i / 2, "hin_cd", lines[i]);
-				Screen.Cell(form, "grdList", i / 2, "suryo", lines[i + 1]);
-			}
-			Screen.Answer("OK");
-			Screen.Key(form, Keys.F1);
-			return Screen.Field(form, "den_no");
-		}
-
 		private static string Line(string denNo, int seqNo, string column)
 		{
 			return Screen.Db("select " + column + " from t_sir_meisai where den_no = '" + denNo + "' and seq_no = " + seqNo);
@@ -39,7 +24,7 @@ namespace BASV0220.Tests
 		[Fact]
 		public void NewSlipSavesUnderANewNumberWithItsLinesAndTotals()
 		{
-			string denNo = SaveNewSlip("A0001", "10", "A0002", "3");
+			string denNo = Screen.SaveNewSlip(out form, "A0001", "10", "A0002", "3");
 			Assert.Matches("^1[0-9]{7}$", denNo);
 			Assert.Equal("株式会社東京資材", Screen.Field(form, "sir_nm"));
 			Assert.Equal("125", Line(denNo, 1, "kingaku"));
@@ -54,7 +39,7 @@ namespace BASV0220.Tests
 		public void CopyKeyMakesASecondSlipWithTheSameLines()
 		{
 			Screen.Setting("sir-hcopy", "1");
-			string denNo = SaveNewSlip("A0001", "10", "A0002", "3");
+			string denNo = Screen.SaveNewSlip(out form, "A0001", "10", "A0002", "3");
 			Screen.Do(() => ((Button)form.getControl("btnCopy")).PerformClick());
 			Assert.Equal("", Screen.Field(form, "den_no"));
 			Screen.Answer("OK");
@@ -68,7 +53,7 @@ namespace BASV0220.Tests
 		[Fact]
 		public void SecondWindowOnAnOpenSlipIsReadOnly()
 		{
-			string denNo = SaveNewSlip("A0001", "10");
+			string denNo = Screen.SaveNewSlip(out form, "A0001", "10");
 			var seen = Screen.Answer("OK");
 			BaseForm second = Screen.Open("den_no=" + denNo);
 			Assert.Contains("FW_LOCKED", seen);
@@ -80,7 +65,7 @@ namespace BASV0220.Tests
 		[Fact]
 		public void SlipOpenedByNumberIsChangedAndDeleted()
 		{
-			string denNo = SaveNewSlip("A0001", "10", "A0002", "3");
+			string denNo = Screen.SaveNewSlip(out form, "A0001", "10", "A0002", "3");
 			Screen.Key(form, Keys.F9);
 			form = Screen.Open("den_no=" + denNo);
 			BaseGrid grid = Screen.Get<BaseGrid>(form, "grdList");
@@ -127,7 +112,7 @@ namespace BASV0220.Tests
 			Screen.Key(form, Keys.F1);
 			string denNo = Screen.Field(form, "den_no");
 			Screen.Sql("update t_sir_head set seikyu_flg = '1' where den_no = '" + denNo + "'");
-			Screen.Do(() => form.Close());
+			Screen.Key(form, Keys.F9);
 
 			seen = Screen.Answer("No");
 			form = Screen.Open("den_no=" + denNo);
@@ -151,7 +136,7 @@ namespace BASV0220.Tests
 			Screen.Key(form, Keys.F1);
 			string denNo = Screen.Field(form, "den_no");
 			Screen.Sql("update t_sir_head set via_flg = '1', via_seq = 1 where den_no = '" + denNo + "'");
-			Screen.Do(() => form.Close());
+			Screen.Key(form, Keys.F9);
 
 			seen = Screen.Answer("OK");
 			form = Screen.Open("den_no=" + denNo);
