@@ -61,19 +61,6 @@ namespace BASV0220.Tests
 			});
 		}
 
-		/// <summary>A new slip of supplier 1001 with lines (product, quantity).</summary>
-		private static BaseForm NewSlip(params string[] lines)
-		{
-			BaseForm form = Screen.Open();
-			Screen.Type(form, "sir_cd", "1001");
-			for (int i = 0; i < lines.Length; i += 2)
-			{
-				Screen.Cell(form, "grdList", i / 2, "hin_cd", lines[i]);
-				Screen.Cell(form, "grdList", i / 2, "suryo", lines[i + 1]);
-			}
-			return form;
-		}
-
 		[Fact]
 		public void OrderSyncLayoutSearchesTheCustomerAndSavesBeforeIssue()
 		{
@@ -101,7 +88,7 @@ namespace BASV0220.Tests
 		public void MultiRateLinesOfTheSecondRateGoToTheSecondColumns()
 		{
 			Screen.Setting("zei-multi", "1");
-			BaseForm form = NewSlip("A0001", "10", "A0002", "100", "C0001", "1");
+			BaseForm form = Screen.NewSlip("A0001", "10", "A0002", "100", "C0001", "1");
 			Assert.Equal(new[] { "8", "10", "8" }, Fields(form, "zei_rate_cd", "zei_rate", "zei_rate2"));
 			Screen.Cell(form, "grdList", 1, "zei_rate", "8");
 			Screen.Cell(form, "grdList", 2, "zei_rate", "8");
@@ -114,7 +101,7 @@ namespace BASV0220.Tests
 		[Fact]
 		public void ForeignRateGivesYenPricesAndTotal()
 		{
-			BaseForm form = NewSlip("A0001", "10");
+			BaseForm form = Screen.NewSlip("A0001", "10");
 			Screen.Type(form, "gaika_rate", "150");
 			Assert.Equal("1875", Cell(form, 0, "tanka_jpn"));
 			Assert.Equal("18750.00", Screen.Field(form, "dtl_jpn"));
@@ -128,7 +115,7 @@ namespace BASV0220.Tests
 		public void LandedCostSpreadsFreightAndFeesOverTheQuantity()
 		{
 			Screen.Setting("zaiko-zk", "1");
-			BaseForm form = NewSlip("A0001", "10", "A0002", "20");
+			BaseForm form = Screen.NewSlip("A0001", "10", "A0002", "20");
 			Screen.Type(form, "unchin", "1000");
 			Screen.Type(form, "tesuryo1", "100");
 			Assert.Equal(new[] { "34", "4", "38" }, Fields(form, "tanka_cyosei_1", "tanka_cyosei_2", "tanka_cyosei"));
@@ -143,7 +130,7 @@ namespace BASV0220.Tests
 		public void SupplierDiscountOfTheCategorySetsThePrice()
 		{
 			Screen.Setting("msir-disc", "1");
-			BaseForm form = NewSlip("A0001", "10", "B0001", "1");
+			BaseForm form = Screen.NewSlip("A0001", "10", "B0001", "1");
 			Assert.Equal(new[] { "12.5", "15", "10.63", "106" }, Cells(form, 0, "htanka", "disc_per", "tanka", "kingaku"));
 			Assert.Equal(new[] { "", "8500" }, Cells(form, 1, "disc_per", "tanka"));
 			Screen.Cell(form, "grdList", 0, "disc_per", "20");
@@ -159,7 +146,7 @@ namespace BASV0220.Tests
 			Screen.Setting("hin-lwh", "1");
 			Screen.Sql("insert into m_hin (hin_cd, hin_nm, cat_cd, stanka, zei_kbn, size_l, size_w, stanka_calc_kbn, density, hasu_point, hasu_point2, tanka_hasu_kbn, tanka_hasu_kbn2)"
 				+ " values ('T9001', '鋼板 試験', 'C02', 1200, '0', 2000, 1000, '2', 7.85, 2, 0, '1', '0')", "delete from m_hin where hin_cd = 'T9001'");
-			BaseForm form = NewSlip("B0001", "2", "T9001", "1");
+			BaseForm form = Screen.NewSlip("B0001", "2", "T9001", "1");
 			Assert.Equal(new[] { "112", "224" }, Cells(form, 0, "tanka", "kingaku"));
 			Screen.Cell(form, "grdList", 0, "size_l", "1000");
 			Assert.Equal(new[] { "61", "122" }, Cells(form, 0, "tanka", "kingaku"));

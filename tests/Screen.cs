@@ -123,16 +123,23 @@ namespace BASV0220.Tests
 			}
 		}
 
-		/// <summary>A new slip for supplier 1001 with lines (product, quantity), saved; returns its number.</summary>
-		public static string SaveNewSlip(out BaseForm form, params string[] lines)
+		/// <summary>A new slip of supplier 1001 with lines (product, quantity).</summary>
+		public static BaseForm NewSlip(params string[] lines)
 		{
-			form = Open();
+			BaseForm form = Open();
 			Type(form, "sir_cd", "1001");
 			for (int i = 0; i < lines.Length; i += 2)
 			{
 				Cell(form, "grdList", i / 2, "hin_cd", lines[i]);
 				Cell(form, "grdList", i / 2, "suryo", lines[i + 1]);
 			}
+			return form;
+		}
+
+		/// <summary>A new slip for supplier 1001 with lines (product, quantity), saved; returns its number.</summary>
+		public static string SaveNewSlip(out BaseForm form, params string[] lines)
+		{
+			form = NewSlip(lines);
 			Answer("OK");
 			Key(form, Keys.F1);
 			return Field(form, "den_no");

@@ -146,10 +146,7 @@ namespace BASV0220.Tests
 		public void RequiredItemsFollowWhetherTheSlipComesFromAnOrder()
 		{
 			Screen.Setting("sp-v0220-7", "1");
-			form = Screen.Open();
-			Screen.Type(form, "sir_cd", "1001");
-			Screen.Cell(form, "grdList", 0, "hin_cd", "A0001");
-			Screen.Cell(form, "grdList", 0, "suryo", "5");
+			form = Screen.NewSlip("A0001", "5");
 			Screen.Type(form, "syori_ymd", "");
 			var seen = Screen.Answer("OK");
 			Screen.Key(form, Keys.F1);

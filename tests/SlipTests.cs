@@ -100,10 +100,7 @@ namespace BASV0220.Tests
 		{
 			Screen.Setting("kk-lock", "1");
 			Screen.Sql("update m_sir set seikyu_ymd = '99991231' where sir_cd = '1001'", "update m_sir set seikyu_ymd = '20240131' where sir_cd = '1001'");
-			form = Screen.Open();
-			Screen.Type(form, "sir_cd", "1001");
-			Screen.Cell(form, "grdList", 0, "hin_cd", "A0001");
-			Screen.Cell(form, "grdList", 0, "suryo", "1");
+			form = Screen.NewSlip("A0001", "1");
 			var seen = Screen.Answer("No");
 			Screen.Key(form, Keys.F1);
 			Assert.Equal(new[] { "BASV0220_03" }, seen);

@@ -140,15 +140,8 @@ namespace BASV0220.Tests
 			failure = null;
 			try
 			{
-				BaseForm slip = Screen.Open();
-				Screen.Type(slip, "sir_cd", "1001");
-				Screen.Cell(slip, "grdList", 0, "hin_cd", "B0001");
-				Screen.Cell(slip, "grdList", 0, "suryo", "25");
-				Screen.Cell(slip, "grdList", 1, "hin_cd", "A0001");
-				Screen.Cell(slip, "grdList", 1, "suryo", "5");
-				Screen.Answer("OK");
-				Screen.Key(slip, Keys.F1);
-				string den = Screen.Field(slip, "den_no");
+				BaseForm slip;
+				string den = Screen.SaveNewSlip(out slip, "B0001", "25", "A0001", "5");
 				string sid = Val("select s_id from w_sir_head where den_no = '" + den + "'");
 
 				string[] listed = null, changed = null, remaining = null;
