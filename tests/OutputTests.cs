@@ -114,6 +114,7 @@ namespace BASV0220.Tests
 			Screen.Setting("sir-prtmng", "1");
 			string denNo = OrderSlip();
 			Screen.Do(() => ((BaseComboBox)form.getControl("report_kind")).setValue(""));
+			foreach (string old in ReportFiles(denNo)) { System.IO.File.Delete(old); }
 			Screen.Answer("OK");
 			Screen.Key(form, Keys.F2);
 			Assert.True(Screen.Do(() => form.getControl("report_kind").Focused));
