@@ -89,8 +89,8 @@ namespace BASV0220.Tests
 			Screen.Answer("OK");
 			Screen.Key(form, Keys.F1);
 			string denNo = Screen.Field(form, "den_no");
-			Assert.Equal("S0001-10A:3:800:2400,S0001-20A:2:1200:2400",
-				Screen.Db("select string_agg(hin_cd || ':' || suryo::int || ':' || tanka::int || ':' || kingaku::int, ',' order by seq_no) from t_sir_meisai where den_no = '" + denNo + "'"));
+			Assert.Equal("1:S0001-10A:3:800:2400,2:S0001-20A:2:1200:2400",
+				Screen.Db("select string_agg(seq_no || ':' || coalesce(hin_cd, '') || ':' || coalesce(suryo, 0)::int || ':' || coalesce(tanka, 0)::int || ':' || coalesce(kingaku, 0)::int, ',' order by seq_no) from t_sir_meisai where den_no = '" + denNo + "'"));
 			Assert.Equal("4800", Screen.Db("select zeinuki_gaku::int from t_sir_head where den_no = '" + denNo + "'"));
 		}
 
@@ -152,6 +152,19 @@ namespace BASV0220.Tests
 			Assert.Equal("5001", Screen.Field(form, "c_tok_cd"));
 			Assert.Equal("大和建設 品川現場", Screen.Field(form, "c_tok_nm"));
 			Assert.Equal("001", Screen.Field(form, "loc_no"));
+		}
+
+		[Theory]
+		[InlineData("jucyu_no=J4000001", "A0001,B0001")]
+		[InlineData("uri_no=U4000001", "A0001")]
+		[InlineData("load_s_id=99999001 sir_cd=1001 loc_no=-", "A0002")]
+		public void ABuiltSlipIsSavedWithItsLines(string args, string lines)
+		{
+			form = Screen.Open(args.Split(' '));
+			if (Screen.Field(form, "sir_cd").Length == 0) { Screen.Type(form, "sir_cd", "1001"); }
+			Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal(lines, Screen.Db("select string_agg(hin_cd, ',' order by seq_no) from t_sir_meisai where den_no = '" + Screen.Field(form, "den_no") + "'"));
 		}
 
 		[Fact]

@@ -116,6 +116,23 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
+		public void PriceFromF7AndQuantitiesFromSF1AreSavedWithALoadedSlip()
+		{
+			On("sir-mcopy", "sp-v0220-5");
+			Slip("90000006", "0", "'A0001', '六角ボルト 旧', 20, 0, 11.5");
+			Slip("90000007", "1", "'A0001', '六角ボルト M8×30', 10, 4, 12.5");
+			Exec("insert into t_sir_meisai (den_no, seq_no, hin_cd, hin_nm, hacyu_su, hacyu_zan, tanka) values ('90000007', 2, 'A0002', '六角ナット M8', 5, 3, 4.2)");
+			BaseForm form = Screen.Open("den_no=90000007");
+			Focus(form, 0, "hin_cd");
+			Pick("90000006");
+			Screen.Key(form, Keys.F7);
+			Screen.Key(form, Keys.F1 | Keys.Shift);
+			Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal("11.5:六角ボルト 旧:4,4.2:六角ナット M8:3", Screen.Db("select string_agg(tanka::float8 || ':' || hin_nm || ':' || suryo::float8, ',' order by seq_no) from t_sir_meisai where den_no = '90000007'"));
+		}
+
+		[Fact]
 		public void Job13_DirectDeliveryPlaces()
 		{
 			On("sir-cyokus", "uri-sohin", "location");
@@ -136,6 +153,23 @@ namespace BASV0220.Tests
 
 			Screen.Type(form, "loc_no", "003");
 			Assert.Equal(new[] { "有限会社北陸工業", "920-0001", "石川県金沢市本町3-3", "076-555-6666", "外注 三郎" }, Cyokuso(form));
+		}
+
+		[Fact]
+		public void DirectDeliveryPlaceAndShipToNumbersAreSaved()
+		{
+			On("sir-cyokus", "uri-sohin");
+			BaseForm form = Screen.NewSlip("A0001", "1");
+			Screen.Do(() => ((TabControl)form.getControl("tabControl1")).SelectedTab = (TabPage)form.getControl("tab_cyokuso"));
+			Pick("5001");
+			Click(form, "btn_c_tok_cd");
+			Pick("大和建設 川崎現場");
+			Click(form, "btn_c_nonyu");
+			Pick("大和建設 資材センター");
+			Click(form, "btn_c_sohin");
+			Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal("5001/2/1", Screen.Db("select c_tok_cd || '/' || c_nonyu_no || '/' || c_sohin_no from t_sir_head where den_no = '" + Screen.Field(form, "den_no") + "'"));
 		}
 
 		[Fact]

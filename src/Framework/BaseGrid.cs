@@ -45,6 +45,7 @@ namespace torrelio
 		/// <summary>削除した保存済みの行の番号（SeqFlgId）</summary>
 		public System.Collections.Generic.List<string> deletedRows = new System.Collections.Generic.List<string>();
 		private Point editCell = new Point(-1, -1);
+		private string editText;
 		private Point addedCell = new Point(-1, -1);
 
 		/// <summary>0より大きい間は、値の変更を入力のイベントにしない（読込中・イベント処理中）</summary>
@@ -98,13 +99,14 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// セルに値を書く。
+		/// セルに値を書き、行を変更ありにする（プログラムが書いた値も入力した値と同じく保存する）。
 		/// </summary>
 		public void writeCellString(int rowNo, string colName, string value)
 		{
 			// 編集中のセルは、編集を終えたときに編集中の文字で上書きされないよう、編集中の文字も書き換える
 			if (IsCurrentCellInEditMode && CurrentCell.RowIndex == rowNo && Columns[colName].Index == CurrentCell.ColumnIndex) { EditingControl.Text = value; }
 			this[colName, rowNo].Value = value;
+			if (colName != ChgFlgId) { markRow(rowNo, null); }
 		}
 
 		/// <summary>
@@ -249,10 +251,17 @@ namespace torrelio
 			}
 		}
 
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			// ハンドルの作成でMonoが新規行の空の編集を確定しても、入力ではないので後の行の追加でイベントにしない
+			addedCell = new Point(-1, -1);
+		}
+
 		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
 		{
 			// 読込中・イベント処理中に始まる編集（Monoが行の追加で始める）は取り消す
-			if (suppressEvents == 0) { editCell = new Point(e.ColumnIndex, e.RowIndex); } else { e.Cancel = true; }
+			if (suppressEvents == 0) { editCell = new Point(e.ColumnIndex, e.RowIndex); editText = readCellString(e.RowIndex, Columns[e.ColumnIndex].Name); } else { e.Cancel = true; }
 			base.OnCellBeginEdit(e);
 		}
 
@@ -264,6 +273,8 @@ namespace torrelio
 			editCell = new Point(-1, -1);
 			// 新しい行への入力は、行が追加されてからイベントにする
 			if (Rows[e.RowIndex].IsNewRow) { addedCell = new Point(e.ColumnIndex, e.RowIndex); return; }
+			// 編集を始めた時と同じ値の確定（セルに入って離れただけ）は変更としない
+			if (readCellString(e.RowIndex, Columns[e.ColumnIndex].Name) == editText) { return; }
 			cellChanged(e.RowIndex, e.ColumnIndex);
 		}
 

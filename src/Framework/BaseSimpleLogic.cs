@@ -309,11 +309,12 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// 画面のセッションに値を設定する。
+		/// 画面のセッションに値を設定する（同名の入力項目があれば、syncSessionで戻らないよう項目にも設定する）。
 		/// </summary>
 		protected void setSessionLocalString(string key, string value)
 		{
 			session[key] = value;
+			if (isInputField(getControl(key))) { setFieldString(key, value); }
 		}
 
 		/// <summary>
@@ -452,7 +453,7 @@ namespace torrelio
 				case "select":
 					ArrayList rows = DbUtil.select(screenDef.getSection(action.GetAttribute("section")), this, target, rowNo);
 					if (rows.Count > 0) { writeValues((Hashtable)rows[0], target, rowNo); }
-					if (action.HasAttribute("check") && !checkFound(action, target, rowNo)) { return; }
+					if (action.HasAttribute("check") && !checkFound(action, target, rowNo, rows)) { return; }
 					break;
 				case "update":
 					DbUtil.execute(screenDef.getSection(action.GetAttribute("section")), this, target, rowNo);
@@ -485,21 +486,21 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// 存在チェック：checkの列が空ならメッセージを表示する（コードの項目・セルが空なら対象外）。
+		/// 存在チェック：結果のcheckの列が空ならメッセージを表示する（コードの項目・セルが空なら対象外）。
 		/// </summary>
-		private bool checkFound(XmlElement action, BaseGrid grid, int rowNo)
+		private bool checkFound(XmlElement action, BaseGrid grid, int rowNo, ArrayList rows)
 		{
 			XmlElement ev = (XmlElement)action.ParentNode;
 			string codeId = action.HasAttribute("code") ? action.GetAttribute("code") : ev.HasAttribute("field") ? ev.GetAttribute("field") : ev.GetAttribute("id");
 			string code = grid == null ? getFieldString(codeId) : grid.readCellString(rowNo, codeId);
-			string found = grid == null ? getSessionString(action.GetAttribute("check")) : grid.readCellString(rowNo, action.GetAttribute("check"));
+			string found = rows.Count == 0 ? "" : DbUtil.getDbString(((Hashtable)rows[0])[action.GetAttribute("check")]);
 			if (code.Length == 0 || found.Length > 0) { return true; }
 			MessageUtil.showMessage("FW_NOTFOUND", new string[] { grid == null ? getFieldTitle(codeId) : grid.Columns[codeId].HeaderText });
 			return false;
 		}
 
 		/// <summary>
-		/// 存在チェックのあるイベントを全項目・全行で確認する。
+		/// 存在チェックのあるイベントを全項目・全行で確認する（項目・セルの値は変えない）。
 		/// </summary>
 		protected bool checkCodes()
 		{
@@ -512,9 +513,7 @@ namespace torrelio
 				for (int rowNo = (grid == null ? -1 : 0); rowNo < (grid == null ? 0 : grid.Rows.Count); rowNo++)
 				{
 					if (grid != null && grid.Rows[rowNo].IsNewRow) { continue; }
-					ArrayList rows = DbUtil.select(section, this, grid, rowNo);
-					if (rows.Count > 0) { writeValues((Hashtable)rows[0], grid, rowNo); }
-					if (!checkFound(action, grid, rowNo))
+					if (!checkFound(action, grid, rowNo, DbUtil.select(section, this, grid, rowNo)))
 					{
 						if (grid == null) { focusField(ev.HasAttribute("field") ? ev.GetAttribute("field") : ev.GetAttribute("id")); }
 						else { grid.CurrentCell = grid[action.GetAttribute("code"), rowNo]; }
@@ -532,12 +531,20 @@ namespace torrelio
 		{
 			foreach (Control ctl in allControls(baseForm))
 			{
-				if (ctl is BaseTextBox || ctl is BaseComboBox || ctl is CheckBox || ctl is RadioButton)
+				if (isInputField(ctl))
 				{
 					string value = getFieldString(ctl.Name);
 					session[ctl.Name] = value.Length == 0 ? null : value;
 				}
 			}
+		}
+
+		/// <summary>
+		/// セッションに写す入力項目かを判定する。
+		/// </summary>
+		private static bool isInputField(Control ctl)
+		{
+			return ctl is BaseTextBox || ctl is BaseComboBox || ctl is CheckBox || ctl is RadioButton;
 		}
 
 		/// <summary>
@@ -668,8 +675,15 @@ namespace torrelio
 				}
 				else
 				{
-					// 新しい行は、番号がないか他の行と重なるときに末尾の番号にする
-					if (seqNo.Length == 0 || seqs.Contains(seqNo)) { grid[grid.SeqFlgId, row.Index].Value = (++maxSeq).ToString(); }
+					// 新しい行は、番号がないか他の行と重なるときに行の位置の番号（他の行が使っていれば末尾の番号）にする
+					if (seqNo.Length == 0 || seqs.Contains(seqNo))
+					{
+						int pos = row.Index + 1;
+						bool used = false;
+						foreach (DataGridViewRow other in grid.Rows) { used |= other != row && !other.IsNewRow && grid.readCellString(other.Index, grid.SeqFlgId) == pos.ToString(); }
+						grid[grid.SeqFlgId, row.Index].Value = (used ? ++maxSeq : pos).ToString();
+						maxSeq = Math.Max(maxSeq, pos);
+					}
 					DbUtil.execute(screenDef.getSection(grid.Name + ".insert"), this, grid, row.Index);
 				}
 				seqs.Add(grid.readCellString(row.Index, grid.SeqFlgId));
