@@ -50,7 +50,8 @@ namespace torrelio
 		public BaseForm()
 		{
 			KeyPreview = true;
-			Font = new Font("ＭＳ ゴシック", 9F);
+			// 画面のAutoScaleDimensions（7, 13）の寸法になるフォント（等幅のＭＳ ゴシックは6, 13で、画面が横に縮む）
+			Font = new Font("ＭＳ Ｐゴシック", 9F);
 		}
 
 		/// <summary>
