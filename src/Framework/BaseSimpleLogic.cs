@@ -199,7 +199,7 @@ namespace torrelio
 		/// <summary>
 		/// コントロール自身の表示設定を取得する。
 		/// </summary>
-		private static bool ownVisible(Control ctl)
+		internal static bool ownVisible(Control ctl)
 		{
 			FieldInfo field = typeof(Control).GetField("is_visible", BindingFlags.NonPublic | BindingFlags.Instance);
 			if (field != null) { return (bool)field.GetValue(ctl); }

@@ -120,6 +120,32 @@ namespace torrelio
 		}
 
 		/// <summary>
+		/// 非表示の項目も、下・右端への固定のとおり親の大きさに合わせる（Monoは非表示の項目を置き直さず、
+		/// のちにその位置を固定の基準に取り直すため、表示したときデザインの位置・大きさにならない）。
+		/// </summary>
+		protected static void anchorHidden(Control parent)
+		{
+			Size last = parent.ClientSize;
+			Hashtable laid = new Hashtable();
+			parent.Resize += delegate
+			{
+				foreach (Control ctl in parent.Controls)
+				{
+					AnchorStyles a = ctl.Anchor;
+					if (BaseSimpleLogic.ownVisible(ctl) || (a & (AnchorStyles.Bottom | AnchorStyles.Right)) == 0) { laid.Remove(ctl); continue; }
+					if (!laid.ContainsKey(ctl)) { laid[ctl] = new object[] { ctl.Bounds, last }; }
+					Rectangle b = (Rectangle)((object[])laid[ctl])[0];
+					Size from = (Size)((object[])laid[ctl])[1];
+					int dw = (a & AnchorStyles.Right) == 0 ? 0 : parent.ClientSize.Width - from.Width;
+					int dh = (a & AnchorStyles.Bottom) == 0 ? 0 : parent.ClientSize.Height - from.Height;
+					bool left = (a & AnchorStyles.Left) != 0, top = (a & AnchorStyles.Top) != 0;
+					ctl.SetBounds(left ? b.X : b.X + dw, top ? b.Y : b.Y + dh, left ? b.Width + dw : b.Width, top ? b.Height + dh : b.Height);
+				}
+				last = parent.ClientSize;
+			};
+		}
+
+		/// <summary>
 		/// キーの処理を実行し、例外を表示する。
 		/// </summary>
 		protected EventHandler keyHandler(Action action)
@@ -185,6 +211,9 @@ namespace torrelio
 			listCount = new BaseLabel();
 			((System.ComponentModel.ISupportInitialize)(grdList)).BeginInit();
 			SuspendLayout();
+			// 先にフォームに載せる（載せるときのフォントの変更で、Monoは明細部の高さを崩すため）
+			Controls.Add(splitContainer1);
+			Controls.Add(pnlfooter);
 
 			pnlfooter.Dock = DockStyle.Bottom;
 			pnlfooter.Height = 30;
@@ -202,21 +231,25 @@ namespace torrelio
 			btnCopy.Name = "btnCopy";
 			btnCopy.Text = "複写";
 			btnCopy.Size = new Size(60, 24);
-			btnCopy.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			btnCopy.Location = new Point(1110, 2);
+			btnCopy.Location = new Point(150, 2);
 			btnCopy.Click += keyHandler(() => logic.copy());
 
 			splitContainer1.Dock = DockStyle.Fill;
 			splitContainer1.Orientation = Orientation.Horizontal;
 			splitContainer1.Name = "splitContainer1";
+			// 画面をデザインした大きさ（ヘッダ185、明細124、合計315）：画面の下・右端に固定した項目はこの大きさで置かれている
 			splitContainer1.Size = new Size(1184, 632);
+			splitContainer1.SplitterDistance = 185;
 			splitContainer1.FixedPanel = FixedPanel.Panel1;
 			splitContainer1.Panel1.Controls.Add(btnCopy);
 			splitContainer1.Panel2.Controls.Add(splitContainer2);
 			splitContainer2.Dock = DockStyle.Fill;
 			splitContainer2.Orientation = Orientation.Horizontal;
 			splitContainer2.Name = "splitContainer2";
-			splitContainer2.Size = new Size(1184, 440);
+			splitContainer2.Size = new Size(1184, 443);
+			splitContainer2.SplitterDistance = 124;
+			// 合計部は、表示する行（下端100）の下に伝票種別（高さ41、下の余白1）が入る高さより小さくしない
+			splitContainer2.Panel2MinSize = 142;
 			splitContainer2.FixedPanel = FixedPanel.Panel2;
 			grdList.Name = "grdList";
 			grdList.Dock = DockStyle.Fill;
@@ -227,8 +260,7 @@ namespace torrelio
 			listCount.Name = "listCount";
 			listCount.TextAlign = ContentAlignment.TopRight;
 			splitContainer2.Panel1.Controls.Add(listCount);
-			Controls.Add(splitContainer1);
-			Controls.Add(pnlfooter);
+			foreach (Control panel in new Control[] { splitContainer1.Panel1, splitContainer2.Panel1, splitContainer2.Panel2 }) { anchorHidden(panel); }
 			((System.ComponentModel.ISupportInitialize)(grdList)).EndInit();
 			ResumeLayout(false);
 			Load += delegate { try { logic.init(); } catch (Exception ex) { parseError(ex); } };
