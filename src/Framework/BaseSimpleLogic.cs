@@ -265,20 +265,22 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// 項目の見出し（ラベル）を取得する。
+		/// 項目の見出し（左にある表示中のラベルのうち最も近いもの）を取得する。
 		/// </summary>
 		protected string getFieldTitle(string fieldId)
 		{
 			Control ctl = getControl(fieldId);
 			if (ctl is MultilineText && ((MultilineText)ctl).FieldTitle.Length > 0) { return ((MultilineText)ctl).FieldTitle; }
+			Control title = null;
 			foreach (Control label in ctl.Parent.Controls)
 			{
-				if (label is Label && label.Top <= ctl.Top + 6 && label.Bottom >= ctl.Top && label.Right <= ctl.Left + 4 && label.Text.Length > 0)
+				if (label is Label && ownVisible(label) && label.Top <= ctl.Top + 6 && label.Bottom >= ctl.Top && label.Right <= ctl.Left + 4 && label.Text.Length > 0
+					&& (title == null || label.Right > title.Right))
 				{
-					return label.Text;
+					title = label;
 				}
 			}
-			return fieldId;
+			return title == null ? fieldId : title.Text;
 		}
 
 		/// <summary>
