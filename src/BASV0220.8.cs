@@ -278,8 +278,8 @@ namespace torrelio
             this.col_hin_nm.HeaderText = "商品名";
             this.col_hin_nm.Name = "hin_nm";
             this.col_hin_nm.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            // initCustom can subtract up to 1415 from this width (every optional column shown, sir-hincd+ at 50), so 1435 keeps the worst case at 20.
-            this.col_hin_nm.Width = 1435;
+            // initCustom adds to and takes from this width as columns hide and show: at 350 the default lines (and the order lines) end at 1165, inside the 1184-px grid with room for its scroll bar.
+            this.col_hin_nm.Width = 350;
             // 
             // col_cat_cd
             // 

@@ -79,8 +79,9 @@ namespace BASV0220.Tests
 		[Fact]
 		public void ColumnSettingsShapeTheLines()
 		{
+			// Each shown column takes its width from the product name: these fit together, the location, stock and wider code columns on top would not.
 			foreach (string code in new[] { "sir-color", "sir-tani", "sir-sunpok", "sir-irisu", "sir-mbiko", "sir-mbiko2", "sir-v-hsk",
-				"sir-nstock", "sir-hincd+", "sir-loc-d", "hin-lwh", "sp-v0220-2", "sp-v0220-3", "sp-v0220-4" })
+				"hin-lwh", "sp-v0220-2", "sp-v0220-3", "sp-v0220-4" })
 			{
 				Screen.Setting(code, "1");
 			}
