@@ -335,6 +335,24 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
+		public void SubScreen_ClearedSyukoSuIsStoredEmpty()
+		{
+			string sid = Slip(new object[] { 1, "B0001", "002", 25 });
+			Exec("insert into w_sir_syuko (parent_s_id, hin_cd, loc_no, syuko_su) values (" + sid + ", 'B0001', '002', 4)");
+			BaseForm form = Screen.Open("BASV0222", "parent_s_id=" + sid, "lock_flg=0");
+			try
+			{
+				Screen.Cell(form, "grdList", 0, "syuko_su", "");
+				Assert.False(Screen.Do(() => ((BaseGrid)form.getControl("grdList")).IsCurrentCellInEditMode));
+				Assert.Equal("-", Val("select coalesce(cast(syuko_su as text), '-') from w_sir_syuko where parent_s_id = " + sid));
+			}
+			finally
+			{
+				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
+			}
+		}
+
+		[Fact]
 		public void SubScreen_DivSuAboveTheLineQuantityIsRefused()
 		{
 			string sid = Slip(new object[] { 1, "B0001", "002", 25 });

@@ -595,7 +595,8 @@ namespace torrelio
 					int rowNo = grid.Rows.Add();
 					foreach (DataGridViewColumn col in grid.Columns)
 					{
-						if (row.ContainsKey(col.Name) && !(col is DataGridViewButtonColumn)) { grid[col.Index, rowNo].Value = row[col.Name]; }
+						// 入力した値と同じく文字列で入れる（数値のままでは表の桁のまま表示され、Monoは空にしたセルを数値に戻せず編集を終えない）
+						if (row.ContainsKey(col.Name) && !(col is DataGridViewButtonColumn)) { grid[col.Index, rowNo].Value = DbUtil.getDbString(row[col.Name]); }
 					}
 				}
 			}
