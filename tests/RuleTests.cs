@@ -112,6 +112,15 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
+		public void LineTaxKindShowsItsName()
+		{
+			Screen.Setting("sir-zeikbn", "1");
+			BaseForm form = Screen.NewSlip("A0001", "10");
+			Screen.Cell(form, "grdList", 0, "zei_kbn", "1");
+			Assert.Equal("内税", Cell(form, 0, "zei_kbn_nm"));
+		}
+
+		[Fact]
 		public void LandedCostSpreadsFreightAndFeesOverTheQuantity()
 		{
 			Screen.Setting("zaiko-zk", "1");
