@@ -269,7 +269,7 @@ insert into t_uri_meisai (den_no, seq_no, jucyu_no, hin_cd, hin_nm, suryo, tanka
 
 ------------------------------------------------------------------------------------------
 -- Job 16 (and 10): setting-driven rules. The reduced rate as its own kind-93 code (zei-multi:
--- the header's zei_rate_cd, a number field; lines at its rate use the "2" columns). Supplier
+-- the header's zei_rate_cd; lines at its rate use the "2" columns). Supplier
 -- discount per product category (msir-disc): supplier 1001 gives 15 % off category C01.
 ------------------------------------------------------------------------------------------
 insert into m_code (kbn, han_cd, han_name, koumoku1, koumoku2, koumoku5, koumoku6, sort_no) values

@@ -121,6 +121,19 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
+		public void MultiRateCodeKeepsItsLeadingZero()
+		{
+			Screen.Setting("zei-multi", "1");
+			BaseForm form = Screen.NewSlip("A0001", "10");
+			Screen.Type(form, "syori_ymd", "2019/09/01");
+			Assert.Equal("08", Screen.Field(form, "zei_rate_cd"));
+			Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			saved = Screen.Field(form, "den_no");
+			Assert.Equal("08", Screen.Db("select zei_rate_cd from t_sir_head where den_no = '" + saved + "'"));
+		}
+
+		[Fact]
 		public void LandedCostSpreadsFreightAndFeesOverTheQuantity()
 		{
 			Screen.Setting("zaiko-zk", "1");

@@ -42,7 +42,7 @@ namespace torrelio
 			case TextKinds.Kaigai_Kingaku:
 			case TextKinds.MONEY_POINT2:
 				return "#,##0.00";
-			case TextKinds.INT: case TextKinds.Num: case TextKinds.Numeric: case TextKinds.HAN_SUU: case TextKinds.HanNum:
+			case TextKinds.INT: case TextKinds.Num: case TextKinds.Numeric: case TextKinds.HAN_SUU:
 			case TextKinds.SEI_SU: case TextKinds.MonNum: case TextKinds.MonNumN: case TextKinds.Money: case TextKinds.MONEY:
 			case TextKinds.Kingaku: case TextKinds.Decimal999: case TextKinds.Decimal9999: case TextKinds.DecimalWithComma:
 				return "#,##0.####";
