@@ -134,6 +134,33 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
+		public void YenSubtotalAndTotalAddTheFeesBesideThem()
+		{
+			BaseForm form = Screen.NewSlip("A0001", "10");
+			Screen.Type(form, "gaika_rate", "150");
+			Screen.Type(form, "tesuryo2", "100");
+			Screen.Type(form, "tesuryo3", "50");
+			Screen.Type(form, "unchin_g", "3.5");
+			Assert.Equal(new[] { "18750.00", "18850.00", "18900.00" }, Fields(form, "dtl_jpn", "subtotal_jpn", "total_jpn"));
+			Assert.Equal(new[] { "137", "140.5" }, Fields(form, "zeikomi_gaku", "total_g"));
+		}
+
+		[Fact]
+		public void ReopenedSlipShowsItsValuesAsTyped()
+		{
+			BaseForm form = Screen.NewSlip("A0001", "10");
+			Screen.Type(form, "gaika_rate", "150");
+			Screen.Type(form, "tesuryo2", "100");
+			Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			saved = Screen.Field(form, "den_no");
+			Screen.Key(form, Keys.F9);
+			Screen.Type(form, "den_no", saved);
+			Assert.Equal("12.5", Screen.Do(() => ((BaseGrid)form.getControl("grdList"))["tanka", 0].FormattedValue));
+			Assert.Equal(new[] { "18750.00", "10.00", "18850.00" }, Fields(form, "dtl_jpn", "tanka_cyosei_3", "subtotal_jpn"));
+		}
+
+		[Fact]
 		public void LandedCostSpreadsFreightAndFeesOverTheQuantity()
 		{
 			Screen.Setting("zaiko-zk", "1");

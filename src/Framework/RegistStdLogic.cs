@@ -92,6 +92,8 @@ namespace torrelio
 			bool locked = isNeedExclusive() && !acquireLock(key);
 			settingPreUpdate();
 			settingForm(true);
+			// 保存しない表示の値（円換算・小計など）は画面定義の loaded で出す
+			checkFormEvent("loaded");
 			if (locked)
 			{
 				lockUpdateProc();
