@@ -173,6 +173,37 @@ namespace BASV0220.Tests
 			});
 		}
 
+		/// <summary>
+		/// Presses a key on the keyboard after what the screen has queued is done (as for a key typed a moment later):
+		/// Mono hands it to the window with the keyboard focus (none when the focus is lost), through that control's
+		/// PreProcessMessage to the form's ProcessCmdKey. False when no window took it.
+		/// </summary>
+		public static bool Press(Keys key)
+		{
+			Do(() => Application.DoEvents());
+			return Do(() =>
+			{
+				IntPtr focus = (IntPtr)typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("GetFocus", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null);
+				Message keyDown = Message.Create(focus, 0x100, (IntPtr)(int)key, IntPtr.Zero);
+				bool taken = Control.FromHandle(focus) != null && Control.FromHandle(focus).PreProcessMessage(ref keyDown);
+				Application.DoEvents();
+				return taken;
+			});
+		}
+
+		/// <summary>Clicks a cell of a grid: the grid takes the focus and, as its cells are edited on entering, starts editing the cell.</summary>
+		public static void Click(BaseForm form, string grid, int row, string column)
+		{
+			Do(() =>
+			{
+				BaseGrid g = (BaseGrid)form.getControl(grid);
+				g.Focus();
+				g.CurrentCell = g[column, row];
+				g.BeginEdit(true);
+				Application.DoEvents();
+			});
+		}
+
 		/// <summary>Types into a cell of a grid and leaves it, as a user does.</summary>
 		public static void Cell(BaseForm form, string grid, int row, string column, string text)
 		{

@@ -45,9 +45,9 @@ namespace BASV0220.Tests
 			Assert.Equal(new[] { "1002", "大阪金物株式会社", "20240315", "002", "大阪倉庫" },
 				new[] { "sir_cd", "sir_nm", "syori_ymd", "loc_no", "loc_no_nm" }.Select(f => Screen.Field(form, f)));
 
-			Focus(form, 0, "hin_cd");
+			Screen.Click(form, "grdList", 0, "hin_cd");
 			Pick("B0001");
-			Screen.Key(form, Keys.F3);
+			Assert.True(Screen.Press(Keys.F3));
 			Pick("箱");
 			ClickCell(form, 0, "tani_btn");
 			Assert.Equal(new[] { "B0001", "鋼板 SS400 t3.2", "8500", "箱" }, new[] { "hin_cd", "hin_nm", "tanka", "tani" }.Select(c => Cell(form, 0, c)));

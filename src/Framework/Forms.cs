@@ -92,9 +92,11 @@ namespace torrelio
 			{
 				string prefix = (keyData & Keys.Shift) == Keys.Shift ? "btnSF" : "btnF";
 				Button button = getControl(prefix + (key - Keys.F1 + 1).ToString("00")) as Button;
-				if (button != null && button.Visible && button.Enabled)
+				// フォーカスは移さずに、編集中のセルを確定し入力中の項目を検証してからクリックする
+				// （Monoではボタンへ移すと編集中のセルが外れ、フォーカスが別の項目へ移るか失われる）
+				IDataGridViewEditingControl editing = Control.FromHandle(msg.HWnd) as IDataGridViewEditingControl;
+				if (button != null && button.Visible && button.Enabled && (editing == null || editing.EditingControlDataGridView.EndEdit()) && ValidateChildren())
 				{
-					button.Focus();
 					button.PerformClick();
 				}
 				return true;
