@@ -105,6 +105,25 @@ namespace torrelio
 		}
 
 		/// <summary>
+		/// モーダル画面が閉じて再び使えるようになったら、手が空いたときにフォーカスのあった項目へキーの入力を戻す
+		/// （Monoはウィンドウマネージャのない画面ではどこにも戻さず、次のキーが失われる）。
+		/// </summary>
+		protected override void OnEnabledChanged(EventArgs e)
+		{
+			base.OnEnabledChanged(e);
+			if (!Enabled || !IsHandleCreated) { return; }
+			EventHandler restore = null;
+			restore = delegate
+			{
+				Application.Idle -= restore;
+				Control focus = ActiveControl;
+				while (focus is ContainerControl && ((ContainerControl)focus).ActiveControl != null) { focus = ((ContainerControl)focus).ActiveControl; }
+				if (focus != null) { focus.Focus(); }
+			};
+			Application.Idle += restore;
+		}
+
+		/// <summary>
 		/// フッターのキーを作成する。
 		/// </summary>
 		protected static BaseButton createKey(Control footer, string name, string text, int left, EventHandler click)
