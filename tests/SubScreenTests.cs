@@ -193,6 +193,47 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
+		public void Job11_TenRoundsOfBreakdownLinesAddedAndDeletedLeaveTheProgramRunning()
+		{
+			Screen.Setting("sir-sohin", "1");
+			failure = null;
+			try
+			{
+				BaseForm slip;
+				string den = Screen.SaveNewSlip(out slip, "B0001", "25");
+				System.Collections.Generic.List<Form> closed = new System.Collections.Generic.List<Form>();
+				for (int round = 0; round < 10; round++)
+				{
+					When("BASV022A", list =>
+					{
+						closed.Add(list);
+						Select(list, "grdList", 0);
+						SaveEntry("1", closed.Add);
+						Screen.Key(list, Keys.F9);
+						When("BASV022B", entry => { closed.Add(entry); Screen.Answer("Yes"); Screen.Key(entry, Keys.F10 | Keys.Shift); });
+						DoubleClick(list, 1);
+						Screen.Key(list, Keys.F12);
+					});
+					Screen.Key(slip, Keys.F3 | Keys.Shift);
+					// Closed screens are disposed at once: the finalizer would dispose them on its own thread, where Mono lays out
+					// the owner of each (a screen owns its message boxes) with fonts already finalized, and GDI+ kills the program.
+					Assert.Equal(3, closed.Count(f => f.IsDisposed));
+					closed.Clear();
+					GC.Collect();
+					GC.WaitForPendingFinalizers();
+				}
+				if (failure != null) { throw failure; }
+				Screen.Answer("OK");
+				Screen.Key(slip, Keys.F1);
+				Assert.Equal("0/0/25", Val("select string_agg(link_no || '/' || uchi_seq || '/' || cast(suryo as int), ',') from t_sir_uchi where den_no = '" + den + "'"));
+			}
+			finally
+			{
+				Screen.CloseAll();
+			}
+		}
+
+		[Fact]
 		public void SubScreen_OriginalBreakdownLineIsNotDeletableAndLockedBreakdownIsReadOnly()
 		{
 			string sid = Slip(new object[] { 1, "B0001", "002", 25 });

@@ -771,11 +771,14 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// 画面をモーダルで表示する。
+		/// 画面をモーダルで表示し、閉じたら破棄する。
 		/// </summary>
 		protected void showModal(BaseForm form)
 		{
-			form.ShowDialog(baseForm);
+			using (form)
+			{
+				form.ShowDialog(baseForm);
+			}
 		}
 
 		/// <summary>

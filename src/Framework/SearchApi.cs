@@ -49,14 +49,17 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// 検索画面を開き、選ばれたキーを取得する（キャンセル、または画面がなければ空文字）。
+		/// 検索画面を開き、選ばれたキーを取得する（キャンセル、または画面がなければ空文字）。閉じた画面は破棄する（選ばれた行selectedRowは破棄後も読める）。
 		/// </summary>
 		protected string getSearchValue(ISearchForm searchForm)
 		{
 			BaseSearchForm form = searchForm as BaseSearchForm;
 			if (form == null) { return ""; }
 			form.selectedValue = null;
-			return form.ShowDialog(baseForm) == DialogResult.OK && form.selectedValue != null ? form.selectedValue : "";
+			using (form)
+			{
+				return form.ShowDialog(baseForm) == DialogResult.OK && form.selectedValue != null ? form.selectedValue : "";
+			}
 		}
 
 		/// <summary>
