@@ -207,5 +207,14 @@ namespace BASV0220.Tests
 			Assert.False(Screen.Do(() => form.Visible));
 		}
 
+		[Fact]
+		public void EnteringTheNewRowSlotLeavesTheLineAboveAsTyped()
+		{
+			form = Screen.NewSlip("A0001", "10");
+			Screen.Cell(form, "grdList", 0, "tanka", "9");
+			Screen.Click(form, "grdList", 1, "hin_cd");
+			Assert.Equal("9", Screen.Do(() => ((BaseGrid)form.getControl("grdList")).readCellString(0, "tanka")));
+		}
+
 	}
 }

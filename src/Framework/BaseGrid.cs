@@ -251,6 +251,8 @@ namespace torrelio
 
 		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
 		{
+			// 新しい行への入力が行の追加を待つのは次の編集が始まるまで（Monoは新しい行に入っただけでも行の追加を知らせる）
+			addedCell = new Point(-1, -1);
 			// 読込中・イベント処理中に始まる編集（Monoが行の追加で始める）は取り消す
 			if (suppressEvents == 0) { editCell = new Point(e.ColumnIndex, e.RowIndex); } else { e.Cancel = true; }
 			base.OnCellBeginEdit(e);
