@@ -93,14 +93,35 @@ namespace torrelio
 			{
 				string prefix = (keyData & Keys.Shift) == Keys.Shift ? "btnSF" : "btnF";
 				Button button = getControl(prefix + (key - Keys.F1 + 1).ToString("00")) as Button;
-				if (button != null && button.Visible && button.Enabled)
+				// フォーカスは移さずに、編集中のセルを確定し入力中の項目を検証してからクリックする
+				// （Monoではボタンへ移すと編集中のセルが外れ、フォーカスが別の項目へ移るか失われる）
+				IDataGridViewEditingControl editing = Control.FromHandle(msg.HWnd) as IDataGridViewEditingControl;
+				if (button != null && button.Visible && button.Enabled && (editing == null || editing.EditingControlDataGridView.EndEdit()) && ValidateChildren())
 				{
-					button.Focus();
 					button.PerformClick();
 				}
 				return true;
 			}
 			return base.ProcessCmdKey(ref msg, keyData);
+		}
+
+		/// <summary>
+		/// モーダル画面が閉じて再び使えるようになったら、手が空いたときにフォーカスのあった項目へキーの入力を戻す
+		/// （Monoはウィンドウマネージャのない画面ではどこにも戻さず、次のキーが失われる）。
+		/// </summary>
+		protected override void OnEnabledChanged(EventArgs e)
+		{
+			base.OnEnabledChanged(e);
+			if (!Enabled || !IsHandleCreated) { return; }
+			EventHandler restore = null;
+			restore = delegate
+			{
+				Application.Idle -= restore;
+				Control focus = ActiveControl;
+				while (focus is ContainerControl && ((ContainerControl)focus).ActiveControl != null) { focus = ((ContainerControl)focus).ActiveControl; }
+				if (focus != null) { focus.Focus(); }
+			};
+			Application.Idle += restore;
 		}
 
 		/// <summary>
