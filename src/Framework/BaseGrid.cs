@@ -251,13 +251,6 @@ namespace torrelio
 			}
 		}
 
-		protected override void OnHandleCreated(EventArgs e)
-		{
-			base.OnHandleCreated(e);
-			// ハンドルの作成でMonoが新規行の空の編集を確定しても、入力ではないので後の行の追加でイベントにしない
-			addedCell = new Point(-1, -1);
-		}
-
 		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
 		{
 			// 新しい行への入力が行の追加を待つのは次の編集が始まるまで（Monoは新しい行に入っただけでも行の追加を知らせる）
