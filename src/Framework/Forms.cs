@@ -47,6 +47,9 @@ namespace torrelio
 		/// <summary>呼出元から渡された初期値（同名の項目へ設定）</summary>
 		public Hashtable initValues;
 
+		/// <summary>モーダル画面を開いたときにフォーカスがあった（閉じたら戻す）</summary>
+		private bool focusBack;
+
 		public BaseForm()
 		{
 			KeyPreview = true;
@@ -105,17 +108,20 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// モーダル画面が閉じて再び使えるようになったら、手が空いたときにフォーカスのあった項目へキーの入力を戻す
-		/// （Monoはウィンドウマネージャのない画面ではどこにも戻さず、次のキーが失われる）。
+		/// モーダル画面を開いたときにフォーカスのあった画面は、閉じて再び使えるようになったら、手が空いたときにフォーカスのあった項目へ
+		/// キーの入力を戻す（Monoはウィンドウマネージャのない画面ではどこにも戻さず、次のキーが失われる）。
 		/// </summary>
 		protected override void OnEnabledChanged(EventArgs e)
 		{
 			base.OnEnabledChanged(e);
-			if (!Enabled || !IsHandleCreated) { return; }
+			if (!Enabled) { focusBack |= ContainsFocus; }
+			if (!Enabled || !focusBack) { return; }
 			EventHandler restore = null;
 			restore = delegate
 			{
 				Application.Idle -= restore;
+				if (!Enabled) { return; }
+				focusBack = false;
 				Control focus = ActiveControl;
 				while (focus is ContainerControl && ((ContainerControl)focus).ActiveControl != null) { focus = ((ContainerControl)focus).ActiveControl; }
 				if (focus != null) { focus.Focus(); }
