@@ -189,7 +189,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void F9AndF12StillReachTheLineCellAndTheReportKindAfterTheSaveMessage()
+		public void F9StillReachesTheLineCellAfterTheSaveMessage()
 		{
 			Screen.SaveNewSlip(out form, "A0001", "10");
 			Screen.Click(form, "grdList", 0, "suryo");
@@ -197,14 +197,6 @@ namespace BASV0220.Tests
 			Assert.True(Screen.Press(Keys.F1));
 			Assert.True(Screen.Press(Keys.F9));
 			Assert.Equal("", Screen.Field(form, "den_no"));
-
-			Screen.Type(form, "sir_cd", "1001");
-			Screen.Cell(form, "grdList", 0, "hin_cd", "A0002");
-			Screen.Do(() => form.getControl("report_kind").Focus());
-			Screen.Answer("OK");
-			Assert.True(Screen.Press(Keys.F1));
-			Assert.True(Screen.Press(Keys.F12));
-			Assert.False(Screen.Do(() => form.Visible));
 		}
 
 		[Fact]

@@ -219,8 +219,8 @@ namespace BASV0220.Tests
 					// the owner of each (a screen owns its message boxes) with fonts already finalized, and GDI+ kills the program.
 					Assert.Equal(3, closed.Count(f => f.IsDisposed));
 					closed.Clear();
-					GC.Collect();
-					GC.WaitForPendingFinalizers();
+					// (on the UI thread: finalizers of this harness's stopped timers, run beside it, lose its running ones)
+					Screen.Do(() => { GC.Collect(); GC.WaitForPendingFinalizers(); });
 				}
 				if (failure != null) { throw failure; }
 				Screen.Answer("OK");
