@@ -121,7 +121,6 @@ namespace torrelio
 			{
 				if (grid.Columns.Contains((string)entry.Key)) { grid.writeCellString(rowNo, (string)entry.Key, DbUtil.getDbString(entry.Value)); }
 			}
-			grid.markRow(rowNo, null);
 			setChangeFlg(true);
 			if (!string.IsNullOrEmpty(eventId)) { grid.raiseRowEvent(rowNo, eventId); }
 		}
