@@ -14,8 +14,6 @@ namespace BASV0220.Tests
 		public void Dispose()
 		{
 			Screen.CloseAll();
-			// A screen that Mono does not let close after a saved slip's message is disposed, so that no later test sees it.
-			if (form != null) { Screen.Do(() => { if (!form.IsDisposed) { form.Dispose(); } }); }
 		}
 
 		private string Lines(string denNo, string column)

@@ -270,7 +270,8 @@ namespace BASV0220.Tests
 			foreach (Form f in OpenForms())
 			{
 				Answer("Yes");
-				Do(() => f.Close());
+				// A screen that Mono does not let close under the test host (after a saved slip's message) is disposed, so that no later test sees it.
+				Do(() => { f.Close(); if (!f.IsDisposed && !f.Modal) { f.Dispose(); } });
 			}
 			Do(() => { answering.ForEach(t => t.Stop()); answering.Clear(); });
 			pending = 0;
