@@ -52,12 +52,14 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void SlipOpenedByNumberIsLeftWithoutAskingAfterTheCursorPassedALine()
+		public void SlipOpenedByNumberIsLeftWithoutAskingAfterTheCursorPassedALineAndAReportKindWasChosen()
 		{
 			string denNo = Screen.SaveNewSlip(out form, "A0001", "10");
 			Screen.Key(form, Keys.F9);
 			form = Screen.Open("den_no=" + denNo);
 			Screen.Do(() => { BaseGrid grid = (BaseGrid)form.getControl("grdList"); grid.Focus(); grid.CurrentCell = grid["hin_nm", 0]; });
+			// 発注書 clicked in the report kind's list
+			Screen.Do(() => { ComboBox kind = (ComboBox)form.getControl("report_kind"); kind.SelectedIndex = 1; typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(kind, new object[] { EventArgs.Empty }); });
 			var seen = Screen.Answer("No");
 			Screen.Do(() => { Button button = (Button)form.getControl("btnF09"); button.Focus(); button.PerformClick(); });
 			Assert.Empty(seen);

@@ -54,6 +54,21 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
+		public void Job5_F3InALineFillsThatLineAfterTheHeaderTaxKindChangedEveryLine()
+		{
+			On("sir-v-hzei");
+			BaseForm form = Screen.Open();
+			Screen.Type(form, "sir_cd", "1003");
+			Screen.Cell(form, "grdList", 0, "hin_cd", "A0001");
+			Screen.Cell(form, "grdList", 1, "hin_cd", "B0001");
+			Screen.Type(form, "zei_kbn", "1");
+			Screen.Click(form, "grdList", 0, "hin_cd");
+			Pick("C0001");
+			Assert.True(Screen.Press(Keys.F3));
+			Assert.Equal(new[] { "C0001", "B0001" }, new[] { 0, 1 }.Select(r => Cell(form, r, "hin_cd")));
+		}
+
+		[Fact]
 		public void Job5_SlipAndOrderSearchesLoadTheSlip()
 		{
 			On("sden-v0220", "hacyu");

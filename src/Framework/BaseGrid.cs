@@ -118,11 +118,21 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// イベント処理の対象行を設定する。
+		/// イベント処理の対象行を設定する（いまの入力の処理の間だけ：手が空いたらカーソルの行に戻す）。
 		/// </summary>
 		public void setEventRowNo(int rowNo)
 		{
 			eventRowNo = rowNo;
+			Application.Idle -= resetEventRow;
+			Application.Idle += resetEventRow;
+		}
+
+		private void resetEventRow(object sender, EventArgs e)
+		{
+			// 行のイベントの処理中（その中で開いた画面の待ち）は戻さない
+			if (suppressEvents > 0) { return; }
+			Application.Idle -= resetEventRow;
+			eventRowNo = -1;
 		}
 
 		/// <summary>

@@ -105,7 +105,8 @@ namespace torrelio
 					keyChanged();
 					return;
 				}
-				setChangeFlg(true);
+				// 変更の対象外の項目（ExceptChanged）は画面を変更ありにしない
+				if (!(ctl is BaseTextBox && ((BaseTextBox)ctl).ExceptChanged) && !(ctl is BaseComboBox && ((BaseComboBox)ctl).ExceptChanged)) { setChangeFlg(true); }
 				runActions(screenDef.getFieldEvent(ctl.Name), ctl.Name, null);
 			});
 		}
