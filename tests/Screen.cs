@@ -16,6 +16,8 @@ namespace BASV0220.Tests
 	{
 		private static Form host;
 		private static int pending;
+		/// <summary>When the test last did something on the UI thread.</summary>
+		private static int lastDo;
 		private static System.Collections.Generic.List<System.Windows.Forms.Timer> answering = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
 
 		/// <summary>Dialogs that no test answered (closed by the watchdog).</summary>
@@ -38,17 +40,15 @@ namespace BASV0220.Tests
 			host = form;
 			Do(() =>
 			{
-				// A dialog that no test answers is closed after a few seconds, so that a run never hangs.
+				// A dialog that no test answers is closed when the test has done nothing for a few seconds, so that a run never hangs
+				// (a dialog that a test is working in, however slowly, is left open).
 				System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = 1000 };
-				int ticks = 0;
 				watchdog.Tick += delegate
 				{
 					Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-					ticks = dialog == null || pending > 0 ? 0 : ticks + 1;
-					if (ticks < 5) { return; }
+					if (dialog == null || pending > 0 || Environment.TickCount - lastDo < 5000) { return; }
 					Unanswered.Add(dialog.Text);
 					dialog.Close();
-					ticks = 0;
 				};
 				watchdog.Start();
 			});
@@ -57,11 +57,13 @@ namespace BASV0220.Tests
 		/// <summary>Runs the action on the UI thread.</summary>
 		public static T Do<T>(Func<T> action)
 		{
+			lastDo = Environment.TickCount;
 			return (T)host.Invoke(action);
 		}
 
 		public static void Do(Action action)
 		{
+			lastDo = Environment.TickCount;
 			host.Invoke(action);
 		}
 
