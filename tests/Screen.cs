@@ -183,12 +183,19 @@ namespace BASV0220.Tests
 			Do(() => Application.DoEvents());
 			return Do(() =>
 			{
-				IntPtr focus = (IntPtr)typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("GetFocus", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null);
-				Message keyDown = Message.Create(focus, 0x100, (IntPtr)(int)key, IntPtr.Zero);
-				bool taken = Control.FromHandle(focus) != null && Control.FromHandle(focus).PreProcessMessage(ref keyDown);
+				Control focus = Focused();
+				Message keyDown = Message.Create(focus == null ? IntPtr.Zero : focus.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
+				bool taken = focus != null && focus.PreProcessMessage(ref keyDown);
 				Application.DoEvents();
 				return taken;
 			});
+		}
+
+		/// <summary>The control with the keyboard focus, where typed text goes (null: none), after what the screen has queued is done.</summary>
+		public static Control Focused()
+		{
+			Do(() => Application.DoEvents());
+			return Do(() => Control.FromHandle((IntPtr)typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("GetFocus", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null)));
 		}
 
 		/// <summary>Clicks a cell of a grid: the grid takes the focus and, as its cells are edited on entering, starts editing the cell.</summary>

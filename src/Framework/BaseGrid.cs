@@ -290,6 +290,16 @@ namespace torrelio
 			}
 		}
 
+		/// <summary>
+		/// 編集中のセルが外れてフォーカスがどこにもなくなったら（Monoはクリックされた項目へも移さない）、手が空いたときに画面のアクティブな項目へ移す。
+		/// </summary>
+		protected override void OnLeave(EventArgs e)
+		{
+			base.OnLeave(e);
+			BaseForm form = FindForm() as BaseForm;
+			if (form != null) { BeginInvoke((Action)delegate { if (form.Enabled && !BaseForm.hasFocus()) { form.restoreFocus(); } }); }
+		}
+
 		protected override void OnCellContentClick(DataGridViewCellEventArgs e)
 		{
 			base.OnCellContentClick(e);

@@ -109,13 +109,13 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// モーダル画面を開いたときにフォーカスのあった画面は、閉じて再び使えるようになったら、手が空いたときにフォーカスのあった項目へ
-		/// キーの入力を戻す（Monoはウィンドウマネージャのない画面ではどこにも戻さず、次のキーが失われる）。
+		/// モーダル画面を開いたときにフォーカスのあった画面（フォーカスがどこにもなければ開いた画面）は、閉じて再び使えるようになったら、
+		/// 手が空いたときにフォーカスのあった項目へキーの入力を戻す（Monoはウィンドウマネージャのない画面ではどこにも戻さず、次のキーが失われる）。
 		/// </summary>
 		protected override void OnEnabledChanged(EventArgs e)
 		{
 			base.OnEnabledChanged(e);
-			if (!Enabled) { focusBack |= ContainsFocus; }
+			if (!Enabled) { focusBack |= ContainsFocus || !hasFocus(); }
 			if (!Enabled || !focusBack) { return; }
 			EventHandler restore = null;
 			restore = delegate
@@ -123,11 +123,46 @@ namespace torrelio
 				Application.Idle -= restore;
 				if (!Enabled) { return; }
 				focusBack = false;
-				Control focus = ActiveControl;
-				while (focus is ContainerControl && ((ContainerControl)focus).ActiveControl != null) { focus = ((ContainerControl)focus).ActiveControl; }
-				if (focus != null) { focus.Focus(); }
+				restoreFocus();
 			};
 			Application.Idle += restore;
+		}
+
+		/// <summary>
+		/// 開いているいずれかの画面にフォーカスがあるか。
+		/// </summary>
+		public static bool hasFocus()
+		{
+			foreach (Form form in Application.OpenForms) { if (form.ContainsFocus) { return true; } }
+			return false;
+		}
+
+		/// <summary>
+		/// 画面のアクティブな項目（選ばれた項目のない枠ならタブ順の最初の項目）にフォーカスを移す
+		/// （Monoは編集中のセルが外れるとフォーカスを失い、クリックした項目にも移さない）。
+		/// </summary>
+		public void restoreFocus()
+		{
+			Control focus = this;
+			while (focus is ContainerControl && ((ContainerControl)focus).ActiveControl != null) { focus = ((ContainerControl)focus).ActiveControl; }
+			if (focus is ContainerControl && ((ContainerControl)focus).SelectNextControl(null, true, true, true, false)) { restoreFocus(); } else { focus.Focus(); }
+		}
+
+		/// <summary>
+		/// 表示したときは、タブ順の最初の項目にフォーカスを置く（Monoは明細の編集の終わりで、タブ順の次の項目へ移してしまう）。
+		/// </summary>
+		protected override void OnShown(EventArgs e)
+		{
+			base.OnShown(e);
+			selectFirst();
+		}
+
+		/// <summary>
+		/// タブ順の最初の項目を選ぶ。
+		/// </summary>
+		public void selectFirst()
+		{
+			SelectNextControl(null, true, true, true, false);
 		}
 
 		/// <summary>
@@ -278,6 +313,9 @@ namespace torrelio
 			// 合計部は、表示する行（下端100）の下に伝票種別（高さ41、下の余白1）が入る高さより小さくしない
 			splitContainer2.Panel2MinSize = 142;
 			splitContainer2.FixedPanel = FixedPanel.Panel2;
+			// タブ順は上の枠から（MonoのSplitContainerは下の枠を先に載せ、同じタブ順では下の枠が先になる）
+			splitContainer1.Panel1.TabIndex = splitContainer2.Panel1.TabIndex = 0;
+			splitContainer1.Panel2.TabIndex = splitContainer2.Panel2.TabIndex = 1;
 			grdList.Name = "grdList";
 			grdList.Dock = DockStyle.Fill;
 			grdList.RowHeadersVisible = false;

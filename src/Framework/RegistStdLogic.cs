@@ -156,7 +156,7 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// 新規入力にする。
+		/// 新規入力にする（カーソルはタブ順の最初の項目へ）。
 		/// </summary>
 		protected void clearToNew()
 		{
@@ -167,6 +167,7 @@ namespace torrelio
 			thisForm.entryMode = EntryInf.MODE.CREATE;
 			settingForm(false);
 			setChangeFlg(false);
+			thisForm.selectFirst();
 		}
 
 		/// <summary>
