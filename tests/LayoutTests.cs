@@ -85,5 +85,26 @@ namespace BASV0220.Tests
 			Screen.Do(() => ((Button)form.getControl("codeListButton9")).PerformClick());
 			Assert.Equal(new[] { "税区分", "税端" }, seen);
 		}
+
+		[Fact]
+		public void TheAllPurchaseKeyOfALoadedOrderSlipShowsItsText()
+		{
+			Screen.Setting("sp-v0220-5", "1");
+			string denNo = Screen.SaveNewSlip(out form, "A0001", "10");
+			Screen.Sql("update t_sir_head set hacyu_flg = '1' where den_no = '" + denNo + "'");
+			form = Screen.Open("den_no=" + denNo);
+			int dark = Screen.Do(() =>
+			{
+				Button key = (Button)form.getControl("btnSF01");
+				Assert.True(key.Visible && key.Text == "SF1:全仕入");
+				using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(key.Width, key.Height))
+				{
+					key.DrawToBitmap(shot, key.ClientRectangle);
+					// inside the button's edges
+					return Enumerable.Range(0, (key.Width - 8) * (key.Height - 8)).Count(i => shot.GetPixel(4 + i % (key.Width - 8), 4 + i / (key.Width - 8)).GetBrightness() < 0.3);
+				}
+			});
+			Assert.True(dark > 50, "SF1:全仕入 draws " + dark + " dark pixels");
+		}
 	}
 }

@@ -269,6 +269,15 @@ namespace torrelio
 	{
 		public string GroupId { get; set; } = "";
 		public bool NoCheckFlg { get; set; }
+
+		/// <summary>
+		/// Monoはボタンの文字を内側4ずつ狭めた範囲に描き、1行の高さ（ＭＳ ゴシック 9ポイントの代わりのIPAゴシックで13）が入らなければ何も描かないため、
+		/// 上下を1ずつ広げる（デザインの高さ20のボタンが空になる）。
+		/// </summary>
+		public BaseButton()
+		{
+			Padding = new Padding(0, -1, 0, -1);
+		}
 	}
 
 	/// <summary>
