@@ -3747,6 +3747,9 @@ namespace torrelio
 			BaseGrid grid = (BaseGrid)getControl("grdList");
 			int rIdx = grid.CurrentCell.RowIndex;
 			string colName = grid.Columns[grid.CurrentCell.ColumnIndex].Name;
+			// The new-row slot is no line (what is written there stays in the slot when rows are
+			// inserted), so a paste that starts on it makes it a line first.
+			if (grid.Rows[rIdx].IsNewRow) { grid.insertRow(rIdx, 1); }
 			setListFieldFocus("grdList",rIdx,"seq_no");
 			int gridRows = grid.RowCount - (grid.AllowUserToAddRows ? 1 : 0);
 			int i = 0;

@@ -227,6 +227,21 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
+		public void ANewSlipShowsOnlyTheNewRowAndNumbersItsTypedAndImportedLinesFromOne()
+		{
+			Screen.Setting("imp-v0220", "1");
+			form = Screen.Open();
+			Assert.Empty(Column("grdList", "hin_cd"));
+			Screen.Type(form, "sir_cd", "1001");
+			Screen.Cell(form, "grdList", 0, "hin_cd", "C0001");
+			Screen.ChooseFile(Sheet("A0001", "10", "A0002", "3", "B0002", "2", "A0001", "4", "A0002", "5"));
+			Screen.Key(form, Keys.F8);
+			Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal("1,2,3,4,5,6", Screen.Db("select string_agg(seq_no::text, ',' order by seq_no) from t_sir_meisai where den_no = '" + Screen.Field(form, "den_no") + "'"));
+		}
+
+		[Fact]
 		public void AnImportRowWithoutProductCodeOrQuantityIsSkipped()
 		{
 			Screen.Setting("imp-v0220", "1");

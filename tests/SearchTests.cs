@@ -54,7 +54,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job5_F3InALineFillsThatLineAfterTheHeaderTaxKindChangedEveryLine()
+		public void Job5_F3InALineOrTheNewRowFillsThatLineAfterTheHeaderTaxKindChangedEveryLine()
 		{
 			On("sir-v-hzei");
 			BaseForm form = Screen.Open();
@@ -65,7 +65,11 @@ namespace BASV0220.Tests
 			Screen.Click(form, "grdList", 0, "hin_cd");
 			Pick("C0001");
 			Assert.True(Screen.Press(Keys.F3));
-			Assert.Equal(new[] { "C0001", "B0001" }, new[] { 0, 1 }.Select(r => Cell(form, r, "hin_cd")));
+			// and F3 in the new-row slot below the lines
+			Screen.Click(form, "grdList", 2, "hin_cd");
+			Pick("A0002");
+			Assert.True(Screen.Press(Keys.F3));
+			Assert.Equal(new[] { "C0001", "B0001", "A0002", "" }, new[] { 0, 1, 2, 3 }.Select(r => Cell(form, r, "hin_cd")));
 		}
 
 		[Fact]

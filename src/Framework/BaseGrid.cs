@@ -47,6 +47,7 @@ namespace torrelio
 		private Point editCell = new Point(-1, -1);
 		private string editText;
 		private Point addedCell = new Point(-1, -1);
+		private Point endedNewCell = new Point(-1, -1);
 
 		/// <summary>0より大きい間は、値の変更を入力のイベントにしない（読込中・イベント処理中）</summary>
 		public int suppressEvents = 0;
@@ -230,17 +231,66 @@ namespace torrelio
 			logic.saveGrid(this);
 		}
 
+		/// <summary>
+		/// ハンドルの作成とバインドの変更では、Monoは新しい行のセルの編集を始めてから新しい行を作り直し、
+		/// その編集の終わりで元の新しい行を空の行として残すため、その間の編集は取り消す。
+		/// 現在のセルがなくなったら、Windowsと同じく最初のセルを現在のセルにする。
+		/// </summary>
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			suppressEvents++;
+			base.OnHandleCreated(e);
+			selectFirstCell();
+			suppressEvents--;
+		}
+
+		protected override void OnBindingContextChanged(EventArgs e)
+		{
+			suppressEvents++;
+			base.OnBindingContextChanged(e);
+			selectFirstCell();
+			suppressEvents--;
+		}
+
+		private void selectFirstCell()
+		{
+			if (CurrentCell != null || Rows.Count == 0) { return; }
+			foreach (DataGridViewColumn col in Columns)
+			{
+				if (col.Visible) { CurrentCell = this[col.Index, 0]; return; }
+			}
+		}
+
+		/// <summary>
+		/// 新しい行に入ったとき（Monoは新しい行の編集を終えると、その行を行にして次の新しい行へ移る）：前の行を新規の行にし、入力のイベントを発生させる。
+		/// </summary>
 		protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
 		{
 			base.OnUserAddedRow(e);
-			if (e.Row.Index < 1) { return; }
-			if (Columns.Contains(RecFlgId) && readCellString(e.Row.Index - 1, RecFlgId).Length == 0) { markRow(e.Row.Index - 1, "0"); }
-			if (addedCell.Y == e.Row.Index - 1)
+			Point ended = endedNewCell;
+			endedNewCell = new Point(-1, -1);
+			int rowNo = e.Row.Index - 1;
+			if (rowNo < 0) { return; }
+			if (Columns.Contains(RecFlgId) && readCellString(rowNo, RecFlgId).Length == 0) { markRow(rowNo, "0"); }
+			Point added = addedCell;
+			// 編集を終えた行のセルに戻る（Windowsと同じく、カーソルはその行に残る）
+			if (ended.Y == rowNo)
 			{
-				int colNo = addedCell.X;
-				addedCell = new Point(-1, -1);
-				cellChanged(e.Row.Index - 1, colNo);
+				suppressEvents++;
+				CurrentCell = this[ended.X, rowNo];
+				suppressEvents--;
 			}
+			if (added.Y == rowNo)
+			{
+				addedCell = new Point(-1, -1);
+				cellChanged(rowNo, added.X);
+			}
+		}
+
+		protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+		{
+			base.OnCellEndEdit(e);
+			endedNewCell = Rows[e.RowIndex].IsNewRow ? new Point(e.ColumnIndex, e.RowIndex) : new Point(-1, -1);
 		}
 
 		protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
@@ -276,8 +326,8 @@ namespace torrelio
 			// 入力で確定した値の変更だけを列のイベントにする
 			if (suppressEvents > 0 || editCell != new Point(e.ColumnIndex, e.RowIndex) || e.RowIndex < 0) { return; }
 			editCell = new Point(-1, -1);
-			// 新しい行への入力は、行が追加されてからイベントにする
-			if (Rows[e.RowIndex].IsNewRow) { addedCell = new Point(e.ColumnIndex, e.RowIndex); return; }
+			// 新しい行への入力は、行が追加されてからイベントにする（Monoはこの時点では新しい行の値を返さないため、編集中の文字で見る）
+			if (Rows[e.RowIndex].IsNewRow) { if (EditingControl != null && EditingControl.Text != editText) { addedCell = new Point(e.ColumnIndex, e.RowIndex); } return; }
 			// 編集を始めた時と同じ値の確定（セルに入って離れただけ）は変更としない
 			if (readCellString(e.RowIndex, Columns[e.ColumnIndex].Name) == editText) { return; }
 			cellChanged(e.RowIndex, e.ColumnIndex);
