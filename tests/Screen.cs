@@ -182,7 +182,6 @@ namespace BASV0220.Tests
 		/// </summary>
 		public static bool Press(Keys key)
 		{
-			Do(() => Application.DoEvents());
 			return Do(() =>
 			{
 				Control focus = Focused();
