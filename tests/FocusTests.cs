@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -6,7 +7,7 @@ using torrelio;
 
 namespace BASV0220.Tests
 {
-	/// <summary>Issue 17, items 3-5: the keys go where the user expects after dialogs, at the start and after clicks.</summary>
+	/// <summary>Issues 17 (items 3-5) and 20 (items 1-4): the keys go where the user expects after dialogs, at the start, after clicks and in the lines.</summary>
 	public class FocusTests : IDisposable
 	{
 		private BaseForm form;
@@ -68,6 +69,48 @@ namespace BASV0220.Tests
 				Mouse(field);
 				Assert.Equal(field, Focused());
 			}
+		}
+
+		/// <summary>Issue 20, item 4: the copy key shown ahead of the slip number does not take the cursor.</summary>
+		[Fact]
+		public void TheCursorStartsAtTheSlipNumberAlsoWithTheCopyKeyShown()
+		{
+			Screen.Setting("sir-hcopy", "1");
+			form = Screen.Open();
+			Assert.Equal("den_no", Focused());
+		}
+
+		/// <summary>Issue 20, items 1-2: Tab and shift+Tab pass a line's end into the next or previous line, and Escape leaves the keys in the grid.</summary>
+		[Fact]
+		public void TabPassesTheEndOfALineAndEscapeKeepsTheKeysInTheGrid()
+		{
+			form = Screen.NewSlip("A0001", "3");
+			BaseGrid grid = Screen.Get<BaseGrid>(form, "grdList");
+			Func<string> current = () => Screen.Do(() => grid.CurrentCell.RowIndex + ":" + grid.Columns[grid.CurrentCell.ColumnIndex].Name);
+			Screen.Click(form, "grdList", 0, "kingaku");
+			Assert.True(Screen.Press(Keys.Tab));
+			Assert.Equal("1:hin_cd", current());
+			Assert.True(Screen.Press(Keys.Shift | Keys.Tab));
+			Assert.Equal("0:kingaku", current());
+			Screen.Click(form, "grdList", 0, "suryo");
+			Screen.Do(() => { grid.EditingControl.Text = "5"; grid.NotifyCurrentCellDirty(true); });
+			Assert.True(Screen.Press(Keys.Escape));
+			Assert.Equal("grdList", Focused());
+			Assert.Equal("3", Screen.Do(() => grid.readCellString(0, "suryo")));
+		}
+
+		/// <summary>Issue 20, item 3: the keys come back to the purchase screen when a screen opened beside it is closed.</summary>
+		[Fact]
+		public void KeysReachTheScreenAfterAScreenOpenedBesideItIsClosed()
+		{
+			form = Screen.Open();
+			Screen.Type(form, "sir_cd", "1001");
+			Mouse("btnSirLink");
+			Form beside = Screen.OpenForms().Single(f => f != form);
+			Screen.Do(() => ((Button)beside.Controls.Find("btnF12", true)[0]).PerformClick());
+			Screen.Answer("Yes");
+			Assert.True(Screen.Press(Keys.F9));
+			Assert.Equal("", Screen.Field(form, "sir_cd"));
 		}
 	}
 }

@@ -360,6 +360,23 @@ namespace torrelio
 			if (form != null) { BeginInvoke((Action)delegate { if (form.Enabled && !BaseForm.hasFocus()) { form.restoreFocus(); } }); }
 		}
 
+		/// <summary>
+		/// Tabは表示された次（シフトで前）のセルへ移り、行の端では次（前）の行の最初（最後）の表示されたセルへ移る
+		/// （Monoは行の端のTabで非表示の列へ移ろうとして、現在のセルをなくす）。
+		/// </summary>
+		protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+		{
+			// Escで編集を取り消しても、キーの入力はそのセルに残す（Monoは編集中の項目を外し、フォーカスをなくす）
+			if (e.KeyData == Keys.Escape && IsCurrentCellInEditMode) { base.ProcessDataGridViewKey(e); Focus(); return true; }
+			if ((e.KeyData & ~Keys.Shift) != Keys.Tab || CurrentCell == null) { return base.ProcessDataGridViewKey(e); }
+			int step = e.Shift ? -1 : 1;
+			for (int i = CurrentCell.RowIndex * ColumnCount + CurrentCell.ColumnIndex + step; i >= 0 && i < RowCount * ColumnCount; i += step)
+			{
+				if (Columns[i % ColumnCount].Visible) { CurrentCell = this[i % ColumnCount, i / ColumnCount]; return true; }
+			}
+			return false;
+		}
+
 		protected override void OnCellContentClick(DataGridViewCellEventArgs e)
 		{
 			base.OnCellContentClick(e);

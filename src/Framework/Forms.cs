@@ -129,6 +129,16 @@ namespace torrelio
 		}
 
 		/// <summary>
+		/// 持ち主の画面の横に開いた画面（モードレス）を閉じたら、手が空いたときに持ち主の画面へキーの入力を戻す（モーダル画面はOnEnabledChangedで戻す）。
+		/// </summary>
+		protected override void OnFormClosed(FormClosedEventArgs e)
+		{
+			base.OnFormClosed(e);
+			BaseForm owner = Owner as BaseForm;
+			if (owner != null && !Modal) { owner.BeginInvoke((Action)owner.restoreFocus); }
+		}
+
+		/// <summary>
 		/// 開いているいずれかの画面にフォーカスがあるか。
 		/// </summary>
 		public static bool hasFocus()
@@ -294,6 +304,8 @@ namespace torrelio
 			btnCopy.Text = "複写";
 			btnCopy.Size = new Size(60, 24);
 			btnCopy.Location = new Point(150, 2);
+			// 伝票No.（タブ順0）の次（同じタブ順では、先に載せた複写が先になる）
+			btnCopy.TabIndex = 1;
 			btnCopy.Click += keyHandler(() => logic.copy());
 
 			splitContainer1.Dock = DockStyle.Fill;
