@@ -65,6 +65,29 @@ namespace BASV0220.Tests
 			Assert.Equal("4925", Screen.Field(form, "zeinuki_gaku"));
 		}
 
+		/// <summary>A quantity typed while the quantity left by Tab is being totalled goes into the cell Tab moved to.</summary>
+		[Fact]
+		public void SizeQuantityTypedWhileTheLastIsTotalledGoesIntoTheNextSize()
+		{
+			OpenSizeGroup();
+			Screen.Click(form, "grdList_s", 2, "size01");
+			System.Drawing.Point at = Screen.Do(() =>
+			{
+				BaseGrid grid = (BaseGrid)form.getControl("grdList_s");
+				System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns["size01"].Index, 2, true);
+				return grid.PointToScreen(new System.Drawing.Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+			});
+			Screen.TypeAt(at, "4");
+			Control suryoKei = Screen.Get<Control>(form, "suryo_kei");
+			EventHandler typed = null;
+			typed = delegate { suryoKei.TextChanged -= typed; Screen.TypeAt(at, "6"); };
+			Screen.Do(() => suryoKei.TextChanged += typed);
+			Screen.Press(Keys.Tab);
+			Screen.Press(Keys.Tab);
+			Assert.Equal("6", SizeCell(2, "size02"));
+			Assert.Equal("10", Screen.Field(form, "suryo_kei"));
+		}
+
 		[Fact]
 		public void SizeWithoutAProductIsClosedAndAPriceChangeRecalculatesItsAmount()
 		{

@@ -199,6 +199,36 @@ namespace BASV0220.Tests
 			return Do(() => Control.FromHandle((IntPtr)typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("GetFocus", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null)));
 		}
 
+		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 192)]
+		private struct XKeyEvent { public int type; public IntPtr serial; public int send_event; public IntPtr display, window, root, subwindow, time; public int x, y, x_root, y_root, state, keycode, same_screen; }
+		[System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr name);
+		[System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XDefaultRootWindow(IntPtr display);
+		[System.Runtime.InteropServices.DllImport("libX11")] private static extern int XWarpPointer(IntPtr display, IntPtr src, IntPtr dest, int srcX, int srcY, uint srcWidth, uint srcHeight, int destX, int destY);
+		[System.Runtime.InteropServices.DllImport("libX11")] private static extern bool XQueryPointer(IntPtr display, IntPtr window, out IntPtr root, out IntPtr child, out int rootX, out int rootY, out int winX, out int winY, out uint mask);
+		[System.Runtime.InteropServices.DllImport("libX11")] private static extern IntPtr XStringToKeysym(string name);
+		[System.Runtime.InteropServices.DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
+		[System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSendEvent(IntPtr display, IntPtr window, bool propagate, IntPtr mask, ref XKeyEvent e);
+		[System.Runtime.InteropServices.DllImport("libX11")] private static extern int XSync(IntPtr display, bool discard);
+		private static IntPtr x11;
+
+		/// <summary>
+		/// Types a key on the keyboard with the pointer resting on a point of the screen, at once (also while the screen is busy):
+		/// with no window manager the X server hands the key to the window under the pointer, and Mono gives it, when it reads it,
+		/// to the control with the focus, unless that window is gone by then.
+		/// </summary>
+		public static void TypeAt(System.Drawing.Point at, string key)
+		{
+			if (x11 == IntPtr.Zero) { x11 = XOpenDisplay(IntPtr.Zero); }
+			IntPtr root = XDefaultRootWindow(x11), window = root, child = root, r;
+			int rx, ry, wx, wy;
+			uint mask;
+			XWarpPointer(x11, IntPtr.Zero, root, 0, 0, 0, 0, at.X, at.Y);
+			while (child != IntPtr.Zero) { window = child; XQueryPointer(x11, window, out r, out child, out rx, out ry, out wx, out wy, out mask); }
+			XKeyEvent e = new XKeyEvent { type = 2, send_event = 1, display = x11, window = window, root = root, x_root = at.X, y_root = at.Y, keycode = XKeysymToKeycode(x11, XStringToKeysym(key)), same_screen = 1 };
+			XSendEvent(x11, window, true, (IntPtr)1, ref e);
+			XSync(x11, false);
+		}
+
 		/// <summary>Clicks a cell of a grid: the grid takes the focus and, as its cells are edited on entering, starts editing the cell.</summary>
 		public static void Click(BaseForm form, string grid, int row, string column)
 		{

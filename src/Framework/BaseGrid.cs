@@ -48,6 +48,7 @@ namespace torrelio
 		private string editText;
 		private Point addedCell = new Point(-1, -1);
 		private Point endedNewCell = new Point(-1, -1);
+		private Point changedCell = new Point(-1, -1);
 
 		/// <summary>0より大きい間は、値の変更を入力のイベントにしない（読込中・イベント処理中）</summary>
 		public int suppressEvents = 0;
@@ -291,6 +292,7 @@ namespace torrelio
 		{
 			base.OnCellEndEdit(e);
 			endedNewCell = Rows[e.RowIndex].IsNewRow ? new Point(e.ColumnIndex, e.RowIndex) : new Point(-1, -1);
+			if (changedCell.Y >= 0) { Point changed = changedCell; changedCell = new Point(-1, -1); cellChanged(changed.Y, changed.X); }
 		}
 
 		protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
@@ -330,6 +332,8 @@ namespace torrelio
 			if (Rows[e.RowIndex].IsNewRow) { if (EditingControl != null && EditingControl.Text != editText) { addedCell = new Point(e.ColumnIndex, e.RowIndex); } return; }
 			// 編集を始めた時と同じ値の確定（セルに入って離れただけ）は変更としない
 			if (readCellString(e.RowIndex, Columns[e.ColumnIndex].Name) == editText) { return; }
+			// 編集の確定は、編集を終えてからイベントにする（Monoは編集を終えるとき編集中のセルの窓を破棄し、イベントの処理中にその窓へ打たれたキーは失われる）
+			if (IsCurrentCellInEditMode) { changedCell = new Point(e.ColumnIndex, e.RowIndex); return; }
 			cellChanged(e.RowIndex, e.ColumnIndex);
 		}
 
