@@ -3755,14 +3755,13 @@ namespace torrelio
 			int i = 0;
 			foreach (string text in csvData)
 			{
-				// Rows are inserted once, on the second line. Only enough are added to bring the
-				// grid's total row count (the new-row slot not counted) up to the number of pasted
-				// lines; it is not measured from the current row.
+				// Rows are inserted once, on the second line: as many as the remaining lines need
+				// beyond the rows from the current row down (the new-row slot not counted).
 				if(i == 1)
 				{
-					if(gridRows < csvData.Count)
+					if(gridRows - rIdx < csvData.Count - i)
 					{
-						grid.insertRow(rIdx,csvData.Count - gridRows);
+						grid.insertRow(rIdx,csvData.Count - i - (gridRows - rIdx));
 					}
 				}
 				grid.setEventRowNo(rIdx);

@@ -270,5 +270,24 @@ namespace BASV0220.Tests
 			Screen.Key(form, Keys.F1);
 			Assert.Equal("A0001,A0002", Screen.Db("select string_agg(hin_cd, ',' order by seq_no) from t_sir_meisai where den_no = '" + Screen.Field(form, "den_no") + "'"));
 		}
+
+		[Fact]
+		public void F8OnTheNewRowSlotPastesEachLineIntoALineOfItsOwn()
+		{
+			Screen.Setting("imp-v0220", "2");
+			form = Screen.Open();
+			Screen.Type(form, "sir_cd", "1003");
+			Screen.Click(form, "grdList", 0, "hin_cd");
+			Screen.Do(() => Clipboard.SetText("C0001\nB0002\nA0001\n"));
+			Screen.Press(Keys.F8);
+			Assert.Equal(new[] { "330", "3200", "12.5" }, Column("grdList", "tanka"));
+			Screen.Click(form, "grdList", 3, "hin_cd");
+			Screen.Do(() => Clipboard.SetText("A0002\nZZ999\n"));
+			var seen = Screen.Answer("OK");
+			Screen.Press(Keys.F8);
+			Assert.Equal(new[] { "C0001", "B0002", "A0001", "A0002", "ZZ999" }, Column("grdList", "hin_cd"));
+			Assert.Equal(new[] { "作業用手袋", "ステンレス丸棒 φ20", "六角ボルト M8×30", "六角ナット M8", "" }, Column("grdList", "hin_nm"));
+			Assert.Equal(new[] { "FW_NOTFOUND" }, seen.Concat(Screen.Unanswered));
+		}
 	}
 }

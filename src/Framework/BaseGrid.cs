@@ -104,8 +104,8 @@ namespace torrelio
 		/// </summary>
 		public void writeCellString(int rowNo, string colName, string value)
 		{
-			// 編集中のセルは、編集を終えたときに編集中の文字で上書きされないよう、編集中の文字も書き換える
-			if (IsCurrentCellInEditMode && CurrentCell.RowIndex == rowNo && Columns[colName].Index == CurrentCell.ColumnIndex) { EditingControl.Text = value; }
+			// 編集中のセルは、編集を終えたときに編集中の文字で上書きされないよう、編集中の文字も書き換える（書いた値は入力としない）
+			if (IsCurrentCellInEditMode && CurrentCell.RowIndex == rowNo && Columns[colName].Index == CurrentCell.ColumnIndex) { EditingControl.Text = value; editText = value; }
 			this[colName, rowNo].Value = value;
 			if (colName != ChgFlgId) { markRow(rowNo, null); }
 		}
