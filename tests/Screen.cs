@@ -195,6 +195,7 @@ namespace BASV0220.Tests
 		/// <summary>The control with the keyboard focus, where typed text goes (null: none), after what the screen has queued is done.</summary>
 		public static Control Focused()
 		{
+			Do(() => Application.DoEvents());
 			// The screens give the keys back after a dialog when the UI thread is idle: wait until it has been.
 			ManualResetEvent idle = new ManualResetEvent(false);
 			Do(() => { EventHandler done = null; done = delegate { Application.Idle -= done; idle.Set(); }; Application.Idle += done; });
