@@ -222,15 +222,19 @@ namespace BASV0220.Tests
 		/// </summary>
 		public static void TypeAt(System.Drawing.Point at, string key)
 		{
-			if (x11 == IntPtr.Zero) { x11 = XOpenDisplay(IntPtr.Zero); }
-			IntPtr root = XDefaultRootWindow(x11), window = root, child = root, r;
-			int rx, ry, wx, wy;
-			uint mask;
-			XWarpPointer(x11, IntPtr.Zero, root, 0, 0, 0, 0, at.X, at.Y);
-			while (child != IntPtr.Zero) { window = child; XQueryPointer(x11, window, out r, out child, out rx, out ry, out wx, out wy, out mask); }
-			XKeyEvent e = new XKeyEvent { type = 2, send_event = 1, display = x11, window = window, root = root, x_root = at.X, y_root = at.Y, keycode = XKeysymToKeycode(x11, XStringToKeysym(key)), same_screen = 1 };
-			XSendEvent(x11, window, true, (IntPtr)1, ref e);
-			XSync(x11, false);
+			// On the UI thread, as Mono's own calls into libX11 (it is not made safe for threads)
+			Do(() =>
+			{
+				if (x11 == IntPtr.Zero) { x11 = XOpenDisplay(IntPtr.Zero); }
+				IntPtr root = XDefaultRootWindow(x11), window = root, child = root, r;
+				int rx, ry, wx, wy;
+				uint mask;
+				XWarpPointer(x11, IntPtr.Zero, root, 0, 0, 0, 0, at.X, at.Y);
+				while (child != IntPtr.Zero) { window = child; XQueryPointer(x11, window, out r, out child, out rx, out ry, out wx, out wy, out mask); }
+				XKeyEvent e = new XKeyEvent { type = 2, send_event = 1, display = x11, window = window, root = root, x_root = at.X, y_root = at.Y, keycode = XKeysymToKeycode(x11, XStringToKeysym(key)), same_screen = 1 };
+				XSendEvent(x11, window, true, (IntPtr)1, ref e);
+				XSync(x11, false);
+			});
 		}
 
 		/// <summary>Clicks a cell of a grid: the grid takes the focus and, as its cells are edited on entering, starts editing the cell.</summary>
