@@ -37,6 +37,14 @@ if [ ! -s "$PGDATA_DIR/PG_VERSION" ]; then
     as_pg "$BIN/initdb" -D "$PGDATA_DIR" -E UTF8 --locale=C.UTF-8 --auth=trust -U postgres >/dev/null
 fi
 
+# A machine restarted or copied while the server ran keeps its lock files, whose PID may now be another
+# process's: drop a lock whose PID does not run in the data directory the lock names.
+for lock in "$PGDATA_DIR/postmaster.pid" "/tmp/.s.PGSQL.$PORT.lock"; do
+    [ -f "$lock" ] || continue
+    pid=$(sed -n 1p "$lock"); dir=$(sed -n 2p "$lock")
+    [ "$(readlink "/proc/${pid#-}/cwd" 2>/dev/null)" = "$(readlink -f "$dir")" ] || rm -f "$lock"
+done
+
 if ! as_pg "$BIN/pg_ctl" -D "$PGDATA_DIR" status >/dev/null 2>&1; then
     as_pg "$BIN/pg_ctl" -D "$PGDATA_DIR" -w -l "$PGDATA_DIR/server.log" \
         -o "-p $PORT -k /tmp -c listen_addresses=localhost" start >/dev/null
