@@ -7,7 +7,7 @@ using torrelio;
 
 namespace BASV0220.Tests
 {
-	/// <summary>Issues 17 (items 3-5) and 20 (items 1-4): the keys go where the user expects after dialogs, at the start, after clicks and in the lines.</summary>
+	/// <summary>Issues 17 (items 3-5), 20 (items 1-4) and 23 (item 1): the keys go where the user expects after dialogs, at the start, after clicks and in the lines.</summary>
 	public class FocusTests : IDisposable
 	{
 		private BaseForm form;
@@ -97,6 +97,22 @@ namespace BASV0220.Tests
 			Assert.True(Screen.Press(Keys.Escape));
 			Assert.Equal("grdList", Focused());
 			Assert.Equal("3", Screen.Do(() => grid.readCellString(0, "suryo")));
+		}
+
+		/// <summary>Issue 23, item 1: a slip typed in and opened read-only gives the keys to the next control that can take them.</summary>
+		[Fact]
+		public void KeysWorkAfterATypedSlipNumberOpensAPrintedSlip()
+		{
+			Screen.Setting("sir-prtmng", "1");
+			Screen.Setting("sir-prlock", "1");
+			string denNo = Screen.SaveNewSlip(out form, "A0001", "3");
+			Screen.Sql("update t_sir_head set print_ymd = current_date where den_no = '" + denNo + "'");
+			Screen.Key(form, Keys.F9);
+			var seen = Screen.Answer("OK");
+			Screen.Type(form, "den_no", denNo);
+			Assert.Equal(new[] { "BASV0220_05" }, seen);
+			Assert.True(Screen.Press(Keys.F9));
+			Assert.Equal("", Screen.Field(form, "den_no"));
 		}
 
 		/// <summary>Issue 20, item 3: the keys come back to the purchase screen when a screen opened beside it is closed.</summary>

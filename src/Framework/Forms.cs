@@ -148,14 +148,16 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// 画面のアクティブな項目（選ばれた項目のない枠ならタブ順の最初の項目）にフォーカスを移す
+		/// 画面のアクティブな項目（選ばれた項目のない枠ならタブ順の最初の項目、使えなくなった項目ならタブ順の次の項目）にフォーカスを移す
 		/// （Monoは編集中のセルが外れるとフォーカスを失い、クリックした項目にも移さない）。
 		/// </summary>
 		public void restoreFocus()
 		{
 			Control focus = this;
 			while (focus is ContainerControl && ((ContainerControl)focus).ActiveControl != null) { focus = ((ContainerControl)focus).ActiveControl; }
-			if (focus is ContainerControl && ((ContainerControl)focus).SelectNextControl(null, true, true, true, false)) { restoreFocus(); } else { focus.Focus(); }
+			if (focus is ContainerControl && ((ContainerControl)focus).SelectNextControl(null, true, true, true, false)) { restoreFocus(); }
+			else if (!focus.CanFocus && SelectNextControl(focus, true, true, true, true)) { restoreFocus(); }
+			else { focus.Focus(); }
 		}
 
 		/// <summary>
