@@ -251,19 +251,16 @@ namespace BASV0220.Tests
 			Assert.Equal(new[] { "A0002" }, Column("grdList", "hin_cd").Where(c => c.Length > 0));
 		}
 
+		/// <summary>Issue 23, item 2: after F9, as at the start, the first line's cell is current and F8 pastes from there.</summary>
 		[Fact]
 		public void F8PastesProductCodesFromTheClipboardDownTheColumn()
 		{
 			Screen.Setting("imp-v0220", "2");
 			form = Screen.Open();
 			Assert.Equal("F8:貼り付け", Screen.Do(() => form.getControl("btnF08").Text));
+			Screen.Key(form, Keys.F9);
 			Screen.Type(form, "sir_cd", "1001");
-			Screen.Do(() =>
-			{
-				Clipboard.SetText("A0001\r\nA0002\r\n");
-				BaseGrid g = (BaseGrid)form.getControl("grdList");
-				g.CurrentCell = g["hin_cd", 0];
-			});
+			Screen.Do(() => Clipboard.SetText("A0001\r\nA0002\r\n"));
 			Screen.Key(form, Keys.F8);
 			Assert.Equal(new[] { "六角ボルト M8×30", "六角ナット M8" }, Column("grdList", "hin_nm"));
 			Screen.Answer("OK");

@@ -253,7 +253,10 @@ namespace torrelio
 			suppressEvents--;
 		}
 
-		private void selectFirstCell()
+		/// <summary>
+		/// 現在のセルがなければ、Windowsと同じく最初の表示列のセルを現在のセルにする（作成・バインドのほか、行を消したり入れ直したりしたとき）。
+		/// </summary>
+		internal void selectFirstCell()
 		{
 			if (CurrentCell != null || Rows.Count == 0) { return; }
 			foreach (DataGridViewColumn col in Columns)

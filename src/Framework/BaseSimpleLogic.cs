@@ -560,7 +560,7 @@ namespace torrelio
 				if (ctl is BaseTextBox && !((BaseTextBox)ctl).StaticMode) { ((BaseTextBox)ctl).setValue(((BaseTextBox)ctl).DefaultValue); }
 				else if (ctl is BaseComboBox && !((BaseComboBox)ctl).StaticMode) { ((BaseComboBox)ctl).setValue(""); }
 				else if (ctl is CheckBox) { ((CheckBox)ctl).Checked = false; }
-				else if (ctl is BaseGrid) { ((BaseGrid)ctl).Rows.Clear(); ((BaseGrid)ctl).deletedRows.Clear(); }
+				else if (ctl is BaseGrid) { ((BaseGrid)ctl).Rows.Clear(); ((BaseGrid)ctl).deletedRows.Clear(); ((BaseGrid)ctl).selectFirstCell(); }
 			}
 		}
 
@@ -609,6 +609,7 @@ namespace torrelio
 						if (row.ContainsKey(col.Name) && !(col is DataGridViewButtonColumn)) { grid[col.Index, rowNo].Value = DbUtil.getDbString(row[col.Name]); }
 					}
 				}
+				grid.selectFirstCell();
 			}
 			finally
 			{
