@@ -415,6 +415,31 @@ namespace BASV0220.Tests
 			}
 		}
 
+		/// <summary>Issue 23, item 4: after Cancel on the quantity question the keys stay in the refused cell (OK then keeps the value typed there).</summary>
+		[Fact]
+		public void SubScreen_KeysStayInTheCellAfterAQuantityIsRefused()
+		{
+			string sid = Slip(new object[] { 1, "A0002", "", 10 });
+			BaseForm form = Screen.Open("BASV0222", "parent_s_id=" + sid, "lock_flg=0");
+			try
+			{
+				BaseGrid grid = Screen.Get<BaseGrid>(form, "grdList");
+				Screen.Click(form, "grdList", 0, "syuko_su");
+				Screen.Do(() => { grid.EditingControl.Text = "3"; grid.NotifyCurrentCellDirty(true); });
+				var seen = Screen.Answer("Cancel", "OK");
+				Screen.Press(Keys.Tab);
+				Assert.Equal("grdList", Screen.Focused()?.Name);
+				Screen.TypeAt(Screen.Do(() => grid.PointToScreen(grid.GetCellDisplayRectangle(grid.Columns["syuko_su"].Index, 0, true).Location)), "7");
+				Screen.Press(Keys.Tab);
+				Assert.Equal(new[] { "BASV0222_01", "BASV0222_01" }, seen);
+				Assert.Equal("7", Val("select cast(syuko_su as int) from w_sir_syuko where parent_s_id = " + sid));
+			}
+			finally
+			{
+				Screen.Do(() => { if (!form.IsDisposed) { form.Close(); } });
+			}
+		}
+
 		[Fact]
 		public void Job17_SupplyQuantitiesSetToTheOrderQuantityAndToZero()
 		{

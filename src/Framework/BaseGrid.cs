@@ -307,8 +307,10 @@ namespace torrelio
 				ItemCheck(this, args);
 				if (args.errorFlg)
 				{
+					// チェックで拒んだ入力を取り消しても、キーの入力はそのセルに残す（Monoは編集中の項目を外し、フォーカスをなくす）
 					e.Cancel = true;
 					CancelEdit();
+					Focus();
 				}
 			}
 		}
