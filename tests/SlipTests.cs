@@ -208,5 +208,19 @@ namespace BASV0220.Tests
 			Assert.Equal("9", Screen.Do(() => ((BaseGrid)form.getControl("grdList")).readCellString(0, "tanka")));
 		}
 
+		/// <summary>Issue 23, item 3: after an empty slip is saved, a slip number typed after F9 loads that slip.</summary>
+		[Fact]
+		public void SlipNumberTypedAfterF9LoadsTheSlipAfterAnEmptySlipIsSaved()
+		{
+			form = Screen.Open();
+			Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			string denNo = Screen.Field(form, "den_no");
+			Screen.Sql("update t_sir_head set sir_cd = '1001' where den_no = '" + denNo + "'");
+			Screen.Key(form, Keys.F9);
+			Screen.Type(form, "den_no", denNo);
+			Assert.Equal("1001", Screen.Field(form, "sir_cd"));
+		}
+
 	}
 }

@@ -52,8 +52,10 @@ namespace torrelio
 					// 変更前の値は項目ごと、入力してから離れるまで（閉じるときの全項目の検証では変更としない）
 					string enterValue = null;
 					bool leaving = false;
+					// 離れたときの値（Monoはカーソルのある項目をタブ順の最初として選び直すと、離れるだけで入らないため、入らずに再び離れるときはこの値からの変更とする）
+					string leftValue = null;
 					text.Enter += delegate { enterValue = text.getValue(); leaving = false; };
-					text.Leave += delegate { leaving = true; };
+					text.Leave += delegate { enterValue = enterValue ?? leftValue; leftValue = text.getValue(); leaving = true; };
 					text.Validated += delegate
 					{
 						if (enterValue == null) { return; }
