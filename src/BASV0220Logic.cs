@@ -2764,6 +2764,7 @@ namespace torrelio
 					checkFormEvent("sir_cd");
 					BaseGrid grid = (BaseGrid)getControl("grdList");
 					grid.Rows.Clear();
+					grid.selectFirstCell();
 				}
 				else
 				{

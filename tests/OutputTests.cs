@@ -269,6 +269,22 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
+		public void F8PastesIntoTheFirstLinesRightAfterACopyInTheOrderSyncLayout()
+		{
+			Screen.Setting("juha-sync", "1");
+			Screen.Setting("sir-hcopy", "1");
+			Screen.Setting("imp-v0220", "2");
+			string denNo = Screen.SaveNewSlip(out form, "C0001", "1");
+			Reload(denNo);
+			Screen.Do(() => ((Button)form.getControl("btnCopy")).PerformClick());
+			Screen.Do(() => Clipboard.SetText("A0001\r\nB0002\r\n"));
+			Screen.Key(form, Keys.F8);
+			Assert.Equal(new[] { "A0001", "B0002" }, Column("grdList", "hin_cd"));
+			Assert.Equal(new[] { "六角ボルト M8×30", "ステンレス丸棒 φ20" }, Column("grdList", "hin_nm"));
+			Assert.Equal(new[] { "12.5", "3200" }, Column("grdList", "tanka"));
+		}
+
+		[Fact]
 		public void F8OnTheNewRowSlotPastesEachLineIntoALineOfItsOwn()
 		{
 			Screen.Setting("imp-v0220", "2");

@@ -73,6 +73,26 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
+		public void Job5_F3InTheNewRowKeepsTheCursorTheMarkAndTheKeysOnThePickedLine()
+		{
+			BaseForm form = Screen.Open();
+			Screen.Type(form, "sir_cd", "1002");
+			BaseGrid grid = Screen.Get<BaseGrid>(form, "grdList");
+			int hin = Screen.Do(() => grid.Columns["hin_cd"].Index);
+			foreach (int row in new[] { 0, 1 })
+			{
+				Screen.Click(form, "grdList", row, "hin_cd");
+				Pick(row == 0 ? "B0002" : "A0002");
+				Assert.True(Screen.Press(Keys.F3));
+				Assert.Equal(new[] { row, row }, Screen.Do(() => new[] { grid.CurrentCellAddress.Y }.Concat(grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)).ToArray()));
+			}
+			Screen.TypeAt(Screen.Do(() => grid.PointToScreen(grid.GetCellDisplayRectangle(hin, 1, true).Location)), "5");
+			Screen.Focused();
+			Assert.Equal("1:5", Screen.Do(() => grid.CurrentCellAddress.Y + ":" + (grid.IsCurrentCellInEditMode ? grid.EditingControl.Text : "")));
+			Assert.Equal(new[] { "B0002", "A0002", "" }, new[] { 0, 1, 2 }.Select(r => Cell(form, r, "hin_cd")));
+		}
+
+		[Fact]
 		public void Job5_SlipAndOrderSearchesLoadTheSlip()
 		{
 			On("sden-v0220", "hacyu");

@@ -283,6 +283,8 @@ namespace torrelio
 				suppressEvents++;
 				CurrentCell = this[ended.X, rowNo];
 				suppressEvents--;
+				// 印も戻したセルに付ける（Monoは戻したあとで、移ろうとした新しい行のセルに印を付ける）
+				BeginInvoke((Action)delegate { if (CurrentCell != null) { ClearSelection(); CurrentCell.Selected = true; } });
 			}
 			if (added.Y == rowNo)
 			{

@@ -116,7 +116,13 @@ namespace torrelio
 		internal void writePickedCells(BaseGrid grid, int rowNo, IDictionary values, string eventId)
 		{
 			if (grid.IsCurrentCellInEditMode) { grid.EndEdit(); }
-			if (grid.Rows[rowNo].IsNewRow) { grid.insertRow(rowNo, 1); }
+			if (grid.Rows[rowNo].IsNewRow)
+			{
+				int colNo = grid.CurrentCell != null && grid.CurrentCell.RowIndex == rowNo ? grid.CurrentCell.ColumnIndex : -1;
+				grid.insertRow(rowNo, 1);
+				// 新しい行で選んだときは、現在のセルを選んだ行に残す（行の挿入で、現在のセルは新しい行とともに下へ移る）。編集は始めない（入ったセルと同じく、打ったキーが値を置き換える）
+				if (colNo >= 0) { grid.suppressEvents++; grid.CurrentCell = grid[colNo, rowNo]; grid.suppressEvents--; }
+			}
 			foreach (DictionaryEntry entry in values)
 			{
 				if (grid.Columns.Contains((string)entry.Key)) { grid.writeCellString(rowNo, (string)entry.Key, DbUtil.getDbString(entry.Value)); }
