@@ -3780,6 +3780,11 @@ namespace torrelio
 
 				i++;
 			}
+			// Pasted lines count as a change, as loaded ones do, so leaving without saving prompts.
+			if(i > 0)
+			{
+				setChangeFlg(true);
+			}
 			setListFieldFocus("grdList",rIdx,colName);
 			focusField("grdList");
 		}

@@ -7,7 +7,7 @@ using torrelio;
 
 namespace BASV0220.Tests
 {
-	/// <summary>Issues 17 (items 3-5), 20 (items 1-4) and 23 (item 1): the keys go where the user expects after dialogs, at the start, after clicks and in the lines.</summary>
+	/// <summary>Issues 17 (items 3-5), 20 (items 1-4), 23 (item 1) and 29 (item 2): the keys go where the user expects after dialogs, at the start, after clicks and in the lines.</summary>
 	public class FocusTests : IDisposable
 	{
 		private BaseForm form;
@@ -97,6 +97,26 @@ namespace BASV0220.Tests
 			Assert.True(Screen.Press(Keys.Escape));
 			Assert.Equal("grdList", Focused());
 			Assert.Equal("3", Screen.Do(() => grid.readCellString(0, "suryo")));
+		}
+
+		/// <summary>Issue 29, item 2: in the order-sync layout Tab and shift+Tab move over the columns that the logic lists for the line.</summary>
+		[Fact]
+		public void TabInTheOrderSyncLayoutMovesOverTheListedColumnsOnly()
+		{
+			Screen.Setting("juha-sync", "1");
+			Screen.Setting("hacyu", "1");
+			form = Screen.NewSlip();
+			Screen.Cell(form, "grdList", 0, "hin_cd", "A0001");
+			BaseGrid grid = Screen.Get<BaseGrid>(form, "grdList");
+			Func<string> current = () => Screen.Do(() => grid.CurrentCell.RowIndex + ":" + grid.Columns[grid.CurrentCell.ColumnIndex].Name);
+			Screen.Click(form, "grdList", 0, "hacyu_su");
+			Assert.True(Screen.Press(Keys.Tab));
+			Assert.Equal("0:tanka", current());
+			Assert.True(Screen.Press(Keys.Tab));
+			Assert.Equal("1:hin_cd", current());
+			Assert.True(Screen.Press(Keys.Shift | Keys.Tab));
+			Assert.True(Screen.Press(Keys.Shift | Keys.Tab));
+			Assert.Equal("0:hacyu_su", current());
 		}
 
 		/// <summary>Issue 23, item 1: a slip typed in and opened read-only gives the keys to the next control that can take them.</summary>

@@ -54,6 +54,8 @@ namespace torrelio
 		public int suppressEvents = 0;
 		/// <summary>入力で変わったセルのイベント中はtrue（プログラムが発生させた列のイベントは変更としない）</summary>
 		public bool userChange = false;
+		/// <summary>行ごとにTabで移る列のIDのリストを返す（nullは表示された全ての列）</summary>
+		public Func<int, System.Collections.ArrayList> focusColList;
 
 		public bool AllowBlank { get; set; }
 		public bool AlwaysEntryMode { get; set; }
@@ -372,7 +374,7 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// Tabは表示された次（シフトで前）のセルへ移り、行の端では次（前）の行の最初（最後）の表示されたセルへ移る
+		/// Tabは表示された（制御部が列を決めた行ではその列の）次（シフトで前）のセルへ移り、行の端では次（前）の行の最初（最後）の表示されたセルへ移る
 		/// （Monoは行の端のTabで非表示の列へ移ろうとして、現在のセルをなくす）。
 		/// </summary>
 		protected override bool ProcessDataGridViewKey(KeyEventArgs e)
@@ -383,7 +385,8 @@ namespace torrelio
 			int step = e.Shift ? -1 : 1;
 			for (int i = CurrentCell.RowIndex * ColumnCount + CurrentCell.ColumnIndex + step; i >= 0 && i < RowCount * ColumnCount; i += step)
 			{
-				if (Columns[i % ColumnCount].Visible) { CurrentCell = this[i % ColumnCount, i / ColumnCount]; return true; }
+				System.Collections.ArrayList cols = focusColList == null ? null : focusColList(i / ColumnCount);
+				if (Columns[i % ColumnCount].Visible && (cols == null || cols.Contains(Columns[i % ColumnCount].Name))) { CurrentCell = this[i % ColumnCount, i / ColumnCount]; return true; }
 			}
 			return false;
 		}

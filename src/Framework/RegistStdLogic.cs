@@ -294,6 +294,7 @@ namespace torrelio
 		public RegistStdLogic(BaseEntryForm _thisForm) : base(_thisForm)
 		{
 			BaseGrid grid = (BaseGrid)getControl("grdList");
+			grid.focusColList = getFocusColList;
 			grid.ItemCheck += delegate (object sender, GridItemCheckEventArgs e)
 			{
 				CheckCellEventArgs args = new CheckCellEventArgs();
@@ -356,6 +357,7 @@ namespace torrelio
 					}
 				}
 			}
+			if (seqNo >= first) { setChangeFlg(true); }
 			// 読み直して、加えた行ごとに画面定義のイベント「import」を実行する
 			searchGrid("grdList", false, false);
 			foreach (DataGridViewRow row in grid.Rows)
