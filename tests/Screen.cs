@@ -182,9 +182,10 @@ namespace BASV0220.Tests
 		/// </summary>
 		public static bool Press(Keys key)
 		{
+			// Waited for off the UI thread, which must be free to become idle
+			Control focus = Focused();
 			return Do(() =>
 			{
-				Control focus = Focused();
 				Message keyDown = Message.Create(focus == null ? IntPtr.Zero : focus.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
 				bool taken = focus != null && focus.PreProcessMessage(ref keyDown);
 				Application.DoEvents();
