@@ -23,6 +23,13 @@ namespace BASV0220.Tests
 			return focus == null ? null : focus.Name;
 		}
 
+		/// <summary>The current cell of the lines, as "row:column".</summary>
+		private string Current()
+		{
+			BaseGrid grid = Screen.Get<BaseGrid>(form, "grdList");
+			return Screen.Do(() => grid.CurrentCell.RowIndex + ":" + grid.Columns[grid.CurrentCell.ColumnIndex].Name);
+		}
+
 		/// <summary>Clicks a control with the mouse, as Mono hands the button down and up to it.</summary>
 		private void Mouse(string name)
 		{
@@ -86,12 +93,11 @@ namespace BASV0220.Tests
 		{
 			form = Screen.NewSlip("A0001", "3");
 			BaseGrid grid = Screen.Get<BaseGrid>(form, "grdList");
-			Func<string> current = () => Screen.Do(() => grid.CurrentCell.RowIndex + ":" + grid.Columns[grid.CurrentCell.ColumnIndex].Name);
 			Screen.Click(form, "grdList", 0, "kingaku");
 			Assert.True(Screen.Press(Keys.Tab));
-			Assert.Equal("1:hin_cd", current());
+			Assert.Equal("1:hin_cd", Current());
 			Assert.True(Screen.Press(Keys.Shift | Keys.Tab));
-			Assert.Equal("0:kingaku", current());
+			Assert.Equal("0:kingaku", Current());
 			Screen.Click(form, "grdList", 0, "suryo");
 			Screen.Do(() => { grid.EditingControl.Text = "5"; grid.NotifyCurrentCellDirty(true); });
 			Assert.True(Screen.Press(Keys.Escape));
@@ -107,16 +113,14 @@ namespace BASV0220.Tests
 			Screen.Setting("hacyu", "1");
 			form = Screen.NewSlip();
 			Screen.Cell(form, "grdList", 0, "hin_cd", "A0001");
-			BaseGrid grid = Screen.Get<BaseGrid>(form, "grdList");
-			Func<string> current = () => Screen.Do(() => grid.CurrentCell.RowIndex + ":" + grid.Columns[grid.CurrentCell.ColumnIndex].Name);
 			Screen.Click(form, "grdList", 0, "hacyu_su");
 			Assert.True(Screen.Press(Keys.Tab));
-			Assert.Equal("0:tanka", current());
+			Assert.Equal("0:tanka", Current());
 			Assert.True(Screen.Press(Keys.Tab));
-			Assert.Equal("1:hin_cd", current());
+			Assert.Equal("1:hin_cd", Current());
 			Assert.True(Screen.Press(Keys.Shift | Keys.Tab));
 			Assert.True(Screen.Press(Keys.Shift | Keys.Tab));
-			Assert.Equal("0:hacyu_su", current());
+			Assert.Equal("0:hacyu_su", Current());
 		}
 
 		/// <summary>Issue 23, item 1: a slip typed in and opened read-only gives the keys to the next control that can take them.</summary>

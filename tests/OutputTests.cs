@@ -268,32 +268,29 @@ namespace BASV0220.Tests
 			Assert.Equal("A0001,A0002", Screen.Db("select string_agg(hin_cd, ',' order by seq_no) from t_sir_meisai where den_no = '" + Screen.Field(form, "den_no") + "'"));
 		}
 
-		/// <summary>Issue 29, item 1: lines that F8 pastes into a loaded slip count as a change; F9 asks and No keeps them.</summary>
+		/// <summary>Issue 29, item 1: lines that F8 puts into a loaded slip count as a change; F9 asks and No keeps them.</summary>
+		private void F8LinesAreNotDroppedWithoutAsking(string importType, Action prepare, params string[] codes)
+		{
+			Screen.Setting("imp-v0220", importType);
+			Reload(Screen.SaveNewSlip(out form, "C0001", "1"));
+			prepare();
+			Screen.Key(form, Keys.F8);
+			var seen = Screen.Answer("No");
+			Screen.Key(form, Keys.F9);
+			Assert.Equal(new[] { "FW_CHANGED" }, seen);
+			Assert.Equal(codes, Column("grdList", "hin_cd"));
+		}
+
 		[Fact]
 		public void PastedLinesAreNotDroppedWithoutAsking()
 		{
-			Screen.Setting("imp-v0220", "2");
-			Reload(Screen.SaveNewSlip(out form, "C0001", "1"));
-			Screen.Do(() => Clipboard.SetText("A0002\r\nA0001\r\n"));
-			Screen.Key(form, Keys.F8);
-			var seen = Screen.Answer("No");
-			Screen.Key(form, Keys.F9);
-			Assert.Equal(new[] { "FW_CHANGED" }, seen);
-			Assert.Equal(new[] { "A0002", "A0001" }, Column("grdList", "hin_cd"));
+			F8LinesAreNotDroppedWithoutAsking("2", () => Screen.Do(() => Clipboard.SetText("A0002\r\nA0001\r\n")), "A0002", "A0001");
 		}
 
-		/// <summary>Issue 29, item 1: lines that F8 imports into a loaded slip count as a change.</summary>
 		[Fact]
 		public void ImportedLinesAreNotDroppedWithoutAsking()
 		{
-			Screen.Setting("imp-v0220", "1");
-			Reload(Screen.SaveNewSlip(out form, "C0001", "1"));
-			Screen.ChooseFile(Sheet("A0001", "10"));
-			Screen.Key(form, Keys.F8);
-			var seen = Screen.Answer("No");
-			Screen.Key(form, Keys.F9);
-			Assert.Equal(new[] { "FW_CHANGED" }, seen);
-			Assert.Equal(new[] { "C0001", "A0001" }, Column("grdList", "hin_cd"));
+			F8LinesAreNotDroppedWithoutAsking("1", () => Screen.ChooseFile(Sheet("A0001", "10")), "C0001", "A0001");
 		}
 
 		[Fact]
