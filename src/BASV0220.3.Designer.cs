@@ -491,7 +491,7 @@ namespace torrelio
             this.nonyu_tel_no.KeepBackColor = 0;
             this.nonyu_tel_no.Location = new System.Drawing.Point(382, 73);
             this.nonyu_tel_no.LockReadOnlyMode = true;
-            this.nonyu_tel_no.MaxLength = 10;
+            this.nonyu_tel_no.MaxLength = 13;
             this.nonyu_tel_no.MaxValue = 2147483647D;
             this.nonyu_tel_no.MinValue = -2147483648D;
             this.nonyu_tel_no.Name = "nonyu_tel_no";

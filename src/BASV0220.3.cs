@@ -988,7 +988,7 @@ namespace torrelio
             this.c_tok_tel_no.KeepBackColor = 0;
             this.c_tok_tel_no.Location = new System.Drawing.Point(60, 55);
             this.c_tok_tel_no.LockReadOnlyMode = true;
-            this.c_tok_tel_no.MaxLength = 10;
+            this.c_tok_tel_no.MaxLength = 13;
             this.c_tok_tel_no.MaxValue = 2147483647;
             this.c_tok_tel_no.MinValue = -2147483648;
             this.c_tok_tel_no.Name = "c_tok_tel_no";

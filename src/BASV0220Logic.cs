@@ -107,7 +107,7 @@ namespace torrelio
 			kingakuSettingFlg = true;
 
 			int.TryParse(CodeUtil.getName("99", "sir-kn-dec"), out kingakuDecSize);
-			// The amount text boxes are given the ZENKAKU_KATAKANA text kind here, and the grid
+			// The amount text boxes are given the Kingaku text kind here, and the grid
 			// columns get "n".
 			if (kingakuDecSize > 0) { return; }
 
@@ -115,7 +115,7 @@ namespace torrelio
 			foreach (string ckoumoku in arkoumoku)
 			{
 				BaseTextBox field = (BaseTextBox)getControl(ckoumoku);
-				field.TextKind = ControlUtil.TextKinds.ZENKAKU_KATAKANA;
+				field.TextKind = ControlUtil.TextKinds.Kingaku;
 			}
 			string[] arkousei = { "kingaku", "hacyu_gaku" };
 			string scolno = "n";
@@ -2988,6 +2988,7 @@ namespace torrelio
 					FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read,FileShare.ReadWrite);
 					byte[] byteData = new byte[fs.Length];
 					fs.Read(byteData, 0, byteData.Length);
+					fs.Close();
 
 					// The grid's new row keeps no value under Mono, so it becomes a row first.
 					if (gridCurRow.IsNewRow) { gridDtl.Rows.Add(); gridCurRow = gridDtl.Rows[rIdx]; }

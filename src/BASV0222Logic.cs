@@ -241,8 +241,9 @@ namespace torrelio
 			// 数量
 			string w_div_su = getFieldString("div_su");
 			decimal div_su = 0;
-			// A blank or non-numeric split quantity parses to 0.
+			// A blank or non-numeric split quantity parses to 0, and a split of 0 links nothing.
 			decimal.TryParse(w_div_su, out div_su);
+			if (div_su <= 0) { focusField("div_su"); return; }
 
 			// 正味量
 			string w_pack_net_weight = getFieldString("pack_net_weight");
@@ -276,7 +277,7 @@ namespace torrelio
 			// 包装情報グリッドから選択行番号を取得
 			BaseGrid gridObj = (BaseGrid)((BaseForm)thisForm).getControl("grdList_pack");
 			// Distribution starts at the current package row and moves down the grid.
-			int rowNo = gridObj.CurrentCell.RowIndex;
+			int rowNo = gridObj.CurrentCell == null ? -1 : gridObj.CurrentCell.RowIndex;
 			if (rowNo < 0) return;
 
 			// 出荷数 > 0 かつ 包装情報グリッドの行数を超えたらストップ
@@ -284,8 +285,7 @@ namespace torrelio
 			// The line quantity is split into chunks of div_su across consecutive package rows,
 			// with the last chunk taking the remainder. Example: suryo 25, div_su 10 gives 10, 10
 			// and 5 on three rows. The loop also stops at the last grid row, so part of the
-			// quantity can stay unlinked. If div_su is 0 every chunk is 0 and the loop runs to the
-			// end of the grid.
+			// quantity can stay unlinked.
 			for (; wNyukaSu > 0 && rowNo < gridObj.RowCount; rowNo++)
 			{
 				decimal wSyukaSu = (wNyukaSu >= div_su) ? div_su : wNyukaSu;

@@ -75,13 +75,19 @@ namespace BASV0220.Tests
 			Screen.Do(() => ((Button)form.getControl("btn_tok_cd")).PerformClick());
 			Assert.Equal(new[] { "5002", "横浜設備株式会社", "" }, Fields(form, "tok_cd", "tok_nm", "nonyu_no"));
 
+			// Issue 33, item 1: a hyphenated phone number of 13 characters is typed in full
+			Control tel = Screen.Get<Control>(form, "nonyu_tel_no");
+			System.Drawing.Point at = Screen.Do(() => { form.Activate(); tel.Focus(); tel.Text = ""; return tel.PointToScreen(new System.Drawing.Point(5, 5)); });
+			foreach (char c in "090-1234-5678") { Screen.TypeAt(at, c == '-' ? "minus" : c.ToString()); }
+			Screen.Focused();
+
 			Screen.Type(form, "sir_cd", "1001");
 			Screen.Cell(form, "grdList", 0, "hin_cd", "A0001");
 			var seen = Screen.Answer("Cancel");
 			Screen.Key(form, Keys.F2);
 			saved = Screen.Field(form, "den_no");
 			Assert.Equal(new[] { "HMSVCOMN_11" }, seen);
-			Assert.Equal("5002", Screen.Db("select tok_cd from t_sir_head where den_no = '" + saved + "'"));
+			Assert.Equal("5002/090-1234-5678", Screen.Db("select tok_cd || '/' || nonyu_tel_no from t_sir_head where den_no = '" + saved + "'"));
 		}
 
 		[Fact]

@@ -52,6 +52,8 @@ namespace BASV0220.Tests
 			Assert.Equal("300", Cell(0, "hacyu_su"));
 			Assert.Equal("3750", Cell(0, "hacyu_gaku"));
 			Assert.Equal("3750", Screen.Field(form, "hacyu_gaku"));
+			// Issue 33, item 6: with no amount decimals the amount field is shown as an amount
+			Assert.Equal("3,750", Screen.Do(() => form.getControl("hacyu_gaku").Text));
 		}
 
 		[Fact]

@@ -408,6 +408,15 @@ namespace BASV0220.Tests
 				Screen.Do(() => ((Button)form.getControl("btnLinkAddMulti")).PerformClick());
 				Assert.Equal(new[] { "BASV0222_01" }, seen);
 				Assert.Equal("0", Val("select count(*) from w_pack_link where parent_s_id = " + sid));
+
+				// Issue 33, items 3 and 4: a split of 0 links nothing, nor does a split with no package row current
+				Screen.Type(form, "div_su", "0");
+				Screen.Do(() => ((Button)form.getControl("btnLinkAddMulti")).PerformClick());
+				Screen.Type(form, "div_su", "10");
+				Screen.Do(() => ((BaseGrid)form.getControl("grdList_pack")).CurrentCell = null);
+				Screen.Do(() => ((Button)form.getControl("btnLinkAddMulti")).PerformClick());
+				Assert.Equal("0", Val("select count(*) from w_pack_link where parent_s_id = " + sid));
+				Assert.DoesNotContain("NullReferenceException", Screen.Unanswered);
 			}
 			finally
 			{
