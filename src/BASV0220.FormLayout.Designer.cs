@@ -12,9 +12,9 @@ namespace torrelio
 		#region 設計者が生成したコード
 		
 		/// <summary>
-		/// Runs last, since it resumes layout and ends initialization of containers and grids.
+		/// Resumes layout and ends initialization of the containers and grids set up before it.
 		/// </summary>
-		private void InitializeComponentPart9()
+		private void InitializeFormLayout()
 		{
 			// 
 			// hacyu_soto_gaku2

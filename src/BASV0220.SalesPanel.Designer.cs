@@ -7,9 +7,9 @@ using System.Data.Common;
 
 namespace torrelio
 {
-    public partial class BASV0220 : torrelio.RegistStdForm
+    public partial class BASV0220 : RegistStdForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeSalesPanel()
         {
             this.nyuka_yotei_ymd.Location = new System.Drawing.Point(95, 112);
             this.nyuka_yotei_ymd.LockReadOnlyMode = true;

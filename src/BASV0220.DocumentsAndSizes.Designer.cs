@@ -11,7 +11,7 @@ namespace torrelio
         /// <summary>
         /// Assumes every control field is already constructed; sets layout and handlers.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeDocumentsAndSizes()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();

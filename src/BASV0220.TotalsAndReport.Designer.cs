@@ -1,6 +1,6 @@
 namespace torrelio {
     public partial class BASV0220 : RegistStdForm {
-        private void InitializeComponentPart3() {
+        private void InitializeTotalsAndReport() {
             this.total_g.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.total_g.GroupId = "kaigai";
             this.total_g.ImeManualMode = false;

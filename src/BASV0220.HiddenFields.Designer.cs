@@ -13,7 +13,7 @@ namespace torrelio
         /// <summary>
         /// Every control set up here starts hidden; amount fields are read-only.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeHiddenFields()
         {
             this.kazei_gaku_s.Location = new System.Drawing.Point(285, 100);
             this.kazei_gaku_s.LockReadOnlyMode = true;

@@ -69,7 +69,7 @@ namespace torrelio
         /// 明細グリッド(grdList)の列を設定します。
         /// 列の表示・幅・見出しは initCustom が設定に応じて変更します。
         /// </summary>
-        private void InitializeComponentPart10()
+        private void InitializeGridColumns()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -13,7 +13,7 @@ namespace torrelio
 		/// <summary>
 		/// Sets up hidden, read-only sales and order amount fields and the tax-rate field.
 		/// </summary>
-		private void InitializeComponentPart8( )
+		private void InitializeSecondRateAmounts( )
 		{ 
 			this.zei_rate2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.zei_rate2.ByteMode = false;

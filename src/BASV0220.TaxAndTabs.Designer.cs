@@ -16,7 +16,7 @@ namespace torrelio
         /// <summary>
         /// 画面オブジェクトの初期化の続き
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeTaxAndTabs()
         {
             // 
             // baseLabel3
