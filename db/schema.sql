@@ -660,7 +660,7 @@ create function calc_round(val numeric, digits int, kbn text) returns numeric la
 $$;
 
 ------------------------------------------------------------------------------------------
--- Sub-screens (jobs 11, 12, 17): arrival breakdown (BASV022B), packages of a stock issue
+-- Sub-screens: arrival breakdown (BASV022B), packages of a stock issue
 -- (BASV0222) and supply quantities (BASV0221)
 ------------------------------------------------------------------------------------------
 
@@ -711,7 +711,7 @@ create table w_sir_shikyu (
     primary key (i_s_id, den_no, seq_no)
 );
 
--- job 11: BASV022B saves one breakdown line of line link_no through this procedure (useStoredProc);
+-- BASV022B saves one breakdown line of line link_no through this procedure (useStoredProc);
 -- a new line (uchi_seq null) takes the next number, an existing one gets its quantity and dates
 create function sir_uchi_regist(p_parent_s_id bigint, p_link_no int, p_uchi_seq int, p_hin_nm varchar, p_suryo numeric,
     p_nyuka_yotei_ymd varchar, p_ans_nyotei_ymd varchar, p_login_id varchar) returns int language plpgsql as $$
@@ -731,7 +731,7 @@ end
 $$;
 
 ------------------------------------------------------------------------------------------
--- Jobs 14 and 15: saving the size matrix (sir-sizeg). Each size of the size-group product
+-- Saving the size matrix (sir-sizeg). Each size of the size-group product
 -- with a purchase or order quantity becomes a line of the slip's work table (price from the
 -- 単価 row, amounts from the 発注金額 / 仕入金額 rows, counted as taxable like the header's
 -- size totals); the matrix is then emptied. Called from the section "regist".

@@ -268,7 +268,7 @@ insert into t_uri_meisai (den_no, seq_no, jucyu_no, hin_cd, hin_nm, suryo, tanka
 ('U4000001', 1, 'J4000001', 'A0001', '六角ボルト M8×30 特注', 200, 18.0000, '001', now());
 
 ------------------------------------------------------------------------------------------
--- Job 16 (and 10): setting-driven rules. The reduced rate as its own kind-93 code (zei-multi:
+-- Setting-driven rules. The reduced rate as its own kind-93 code (zei-multi:
 -- the header's zei_rate_cd; lines at its rate use the "2" columns). Supplier
 -- discount per product category (msir-disc): supplier 1001 gives 15 % off category C01.
 ------------------------------------------------------------------------------------------
@@ -278,7 +278,7 @@ insert into m_sir_disc (sir_cd, cat_cd, disc_per, cre_id, cre_time) values
 ('1001', 'C01', 15.00, '001', now());
 
 ------------------------------------------------------------------------------------------
--- Jobs 14 and 15: a size-group product with its sizes (sir-sizeg), a second line of sales
+-- A size-group product with its sizes (sir-sizeg), a second line of sales
 -- order J4000001 from another supplier, and a detail set prepared under s_id 99999001 for
 -- load_s_id= (lines with and without supplier / location)
 ------------------------------------------------------------------------------------------

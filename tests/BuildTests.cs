@@ -6,7 +6,7 @@ using torrelio;
 
 namespace BASV0220.Tests
 {
-	/// <summary>Jobs 14 and 15: the size matrix of a size-group product, and slips built from a sales order, a sale or a prepared detail set.</summary>
+	/// <summary>The size matrix of a size-group product, and slips built from a sales order, a sale or a prepared detail set.</summary>
 	public class BuildTests : IDisposable
 	{
 		private BaseForm form;

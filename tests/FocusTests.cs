@@ -7,7 +7,7 @@ using torrelio;
 
 namespace BASV0220.Tests
 {
-	/// <summary>Issues 17 (items 3-5), 20 (items 1-4), 23 (item 1) and 29 (item 2): the keys go where the user expects after dialogs, at the start, after clicks and in the lines.</summary>
+	/// <summary>The keys go where the user expects after dialogs, at the start, after clicks and in the lines.</summary>
 	public class FocusTests : IDisposable
 	{
 		private BaseForm form;
@@ -78,7 +78,7 @@ namespace BASV0220.Tests
 			}
 		}
 
-		/// <summary>Issue 20, item 4: the copy key shown ahead of the slip number does not take the cursor.</summary>
+		/// <summary>The copy key shown ahead of the slip number does not take the cursor.</summary>
 		[Fact]
 		public void TheCursorStartsAtTheSlipNumberAlsoWithTheCopyKeyShown()
 		{
@@ -87,7 +87,7 @@ namespace BASV0220.Tests
 			Assert.Equal("den_no", Focused());
 		}
 
-		/// <summary>Issue 20, items 1-2: Tab and shift+Tab pass a line's end into the next or previous line, and Escape leaves the keys in the grid.</summary>
+		/// <summary>Tab and shift+Tab pass a line's end into the next or previous line, and Escape leaves the keys in the grid.</summary>
 		[Fact]
 		public void TabPassesTheEndOfALineAndEscapeKeepsTheKeysInTheGrid()
 		{
@@ -105,7 +105,7 @@ namespace BASV0220.Tests
 			Assert.Equal("3", Screen.Do(() => grid.readCellString(0, "suryo")));
 		}
 
-		/// <summary>Issue 29, item 2: in the order-sync layout Tab and shift+Tab move over the columns that the logic lists for the line.</summary>
+		/// <summary>In the order-sync layout Tab and shift+Tab move over the columns that the logic lists for the line.</summary>
 		[Fact]
 		public void TabInTheOrderSyncLayoutMovesOverTheListedColumnsOnly()
 		{
@@ -123,7 +123,7 @@ namespace BASV0220.Tests
 			Assert.Equal("0:hacyu_su", Current());
 		}
 
-		/// <summary>Issue 23, item 1: a slip typed in and opened read-only gives the keys to the next control that can take them.</summary>
+		/// <summary>A slip typed in and opened read-only gives the keys to the next control that can take them.</summary>
 		[Fact]
 		public void KeysWorkAfterATypedSlipNumberOpensAPrintedSlip()
 		{
@@ -139,7 +139,7 @@ namespace BASV0220.Tests
 			Assert.Equal("", Screen.Field(form, "den_no"));
 		}
 
-		/// <summary>Issue 20, item 3: the keys come back to the purchase screen when a screen opened beside it is closed.</summary>
+		/// <summary>The keys come back to the purchase screen when a screen opened beside it is closed.</summary>
 		[Fact]
 		public void KeysReachTheScreenAfterAScreenOpenedBesideItIsClosed()
 		{

@@ -8,7 +8,7 @@ using torrelio;
 namespace BASV0220.Tests
 {
 	/// <summary>
-	/// Jobs 1, 4-7 and 14 at the start size: the controls they need lie whole inside their shown
+	/// At the start size the controls in use lie whole inside their shown
 	/// parents, uncovered, and the code lists carry their field's label.
 	/// </summary>
 	public class LayoutTests : IDisposable

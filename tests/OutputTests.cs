@@ -10,7 +10,7 @@ using torrelio;
 
 namespace BASV0220.Tests
 {
-	/// <summary>Jobs 6 to 9: the report (F2), PDF registration, attachments and importing lines (F8).</summary>
+	/// <summary>The report (F2), PDF registration, attachments and importing lines (F8).</summary>
 	public class OutputTests : IDisposable
 	{
 		private BaseForm form;
@@ -251,7 +251,7 @@ namespace BASV0220.Tests
 			Assert.Equal(new[] { "A0002" }, Column("grdList", "hin_cd").Where(c => c.Length > 0));
 		}
 
-		/// <summary>Issue 23, item 2: after F9, as at the start, the first line's cell is current and F8 pastes from there.</summary>
+		/// <summary>After F9, as at the start, the first line's cell is current and F8 pastes from there.</summary>
 		[Fact]
 		public void F8PastesProductCodesFromTheClipboardDownTheColumn()
 		{
@@ -268,7 +268,7 @@ namespace BASV0220.Tests
 			Assert.Equal("A0001,A0002", Screen.Db("select string_agg(hin_cd, ',' order by seq_no) from t_sir_meisai where den_no = '" + Screen.Field(form, "den_no") + "'"));
 		}
 
-		/// <summary>Issue 29, item 1: lines that F8 puts into a loaded slip count as a change; F9 asks and No keeps them.</summary>
+		/// <summary>Lines that F8 puts into a loaded slip count as a change; F9 asks and No keeps them.</summary>
 		private void F8LinesAreNotDroppedWithoutAsking(string importType, Action prepare, params string[] codes)
 		{
 			Screen.Setting("imp-v0220", importType);

@@ -7,7 +7,7 @@ using torrelio;
 
 namespace BASV0220.Tests
 {
-	/// <summary>Job 16, first half: the order-sync layout and the tax, currency, cost, discount and size-price rules.</summary>
+	/// <summary>The order-sync layout and the tax, currency, cost, discount and size-price rules.</summary>
 	public class RuleTests : IDisposable
 	{
 		private string saved = "";
@@ -75,7 +75,7 @@ namespace BASV0220.Tests
 			Screen.Do(() => ((Button)form.getControl("btn_tok_cd")).PerformClick());
 			Assert.Equal(new[] { "5002", "横浜設備株式会社", "" }, Fields(form, "tok_cd", "tok_nm", "nonyu_no"));
 
-			// Issue 33, item 1: a hyphenated phone number of 13 characters is typed in full
+			// A hyphenated phone number of 13 characters is typed in full
 			Control tel = Screen.Get<Control>(form, "nonyu_tel_no");
 			System.Drawing.Point at = Screen.Do(() => { form.Activate(); tel.Focus(); tel.Text = ""; return tel.PointToScreen(new System.Drawing.Point(5, 5)); });
 			foreach (char c in "090-1234-5678") { Screen.TypeAt(at, c == '-' ? "minus" : c.ToString()); }

@@ -6,7 +6,7 @@ using torrelio;
 
 namespace BASV0220.Tests
 {
-	/// <summary>Jobs 2, 3 and 4: saving keeps what the user and the program put on the screen.</summary>
+	/// <summary>Saving keeps what the user and the program put on the screen.</summary>
 	public class SaveTests : IDisposable
 	{
 		private BaseForm form;

@@ -11,7 +11,7 @@ using torrelio;
 
 namespace BASV0220.Tests
 {
-	/// <summary>Searches, pickers and the screens BASV0220 opens (jobs 5, 10 and 13).</summary>
+	/// <summary>Searches, pickers and the screens BASV0220 opens.</summary>
 	public class SearchTests : IDisposable
 	{
 		private readonly List<string> settings = new List<string>();

@@ -7,7 +7,7 @@ using torrelio;
 namespace BASV0220.Tests
 {
 	/// <summary>
-	/// Job 16, setting-driven rules: pack quantity, lot check, required items, automatic processing
+	/// Setting-driven rules: pack quantity, lot check, required items, automatic processing
 	/// date, header dates passed to the breakdown, and the column settings.
 	/// </summary>
 	public class SettingTests : IDisposable
@@ -52,7 +52,7 @@ namespace BASV0220.Tests
 			Assert.Equal("300", Cell(0, "hacyu_su"));
 			Assert.Equal("3750", Cell(0, "hacyu_gaku"));
 			Assert.Equal("3750", Screen.Field(form, "hacyu_gaku"));
-			// Issue 33, item 6: with no amount decimals the amount field is shown as an amount
+			// With no amount decimals the amount field is shown as an amount
 			Assert.Equal("3,750", Screen.Do(() => form.getControl("hacyu_gaku").Text));
 		}
 

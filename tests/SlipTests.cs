@@ -6,7 +6,7 @@ using torrelio;
 
 namespace BASV0220.Tests
 {
-	/// <summary>Jobs 2, 3 and 4: enter, save, load, change, delete and copy a purchase slip.</summary>
+	/// <summary>Enter, save, load, change, delete and copy a purchase slip.</summary>
 	public class SlipTests : IDisposable
 	{
 		private BaseForm form;
@@ -208,7 +208,7 @@ namespace BASV0220.Tests
 			Assert.Equal("9", Screen.Do(() => ((BaseGrid)form.getControl("grdList")).readCellString(0, "tanka")));
 		}
 
-		/// <summary>Issue 23, item 3: after an empty slip is saved, a slip number typed after F9 loads that slip.</summary>
+		/// <summary>After an empty slip is saved, a slip number typed after F9 loads that slip.</summary>
 		[Fact]
 		public void SlipNumberTypedAfterF9LoadsTheSlipAfterAnEmptySlipIsSaved()
 		{

@@ -10,7 +10,7 @@ using torrelio;
 namespace BASV0220.Tests
 {
 	/// <summary>
-	/// Jobs 11, 12 and 17: BASV022A/BASV022B (arrival breakdown), BASV0222 (stock issues) and BASV0221
+	/// BASV022A/BASV022B (arrival breakdown), BASV0222 (stock issues) and BASV0221
 	/// (supply quantities), from BASV0220's keys on a saved slip, or opened as BASV0220 opens them on
 	/// work rows that a saved slip would have left.
 	/// </summary>
@@ -409,7 +409,7 @@ namespace BASV0220.Tests
 				Assert.Equal(new[] { "BASV0222_01" }, seen);
 				Assert.Equal("0", Val("select count(*) from w_pack_link where parent_s_id = " + sid));
 
-				// Issue 33, items 3 and 4: a split of 0 links nothing, nor does a split with no package row current
+				// A split of 0 links nothing, nor does a split with no package row current
 				Screen.Type(form, "div_su", "0");
 				Screen.Do(() => ((Button)form.getControl("btnLinkAddMulti")).PerformClick());
 				Screen.Type(form, "div_su", "10");
@@ -424,7 +424,7 @@ namespace BASV0220.Tests
 			}
 		}
 
-		/// <summary>Issue 23, item 4: after Cancel on the quantity question the keys stay in the refused cell (OK then keeps the value typed there).</summary>
+		/// <summary>After Cancel on the quantity question the keys stay in the refused cell (OK then keeps the value typed there).</summary>
 		[Fact]
 		public void SubScreen_KeysStayInTheCellAfterAQuantityIsRefused()
 		{
