@@ -317,14 +317,12 @@ namespace torrelio
 		/// <param name="e"></param>
 		public void doListItemCheck(GridItemCheckEventArgs e)
 		{
-			int rowNo = e.RowNo;
 			string chkVal = "";
 			if (e.CheckedValue != null)
 			{
 				chkVal = e.CheckedValue.ToString();
 			}
-			string gridId = e.ColId;
-			switch (gridId)
+			switch (e.ColId)
 			{
 			case "syuko_su" :	// 出荷数
 
