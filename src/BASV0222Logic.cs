@@ -281,14 +281,14 @@ namespace torrelio
 			if (rowNo < 0) return;
 
 			// 出荷数 > 0 かつ 包装情報グリッドの行数を超えたらストップ
-			decimal wNyukaSu = suryo;
+			decimal wZanSu = suryo;
 			// The line quantity is split into chunks of div_su across consecutive package rows,
 			// with the last chunk taking the remainder. Example: suryo 25, div_su 10 gives 10, 10
 			// and 5 on three rows. The loop also stops at the last grid row, so part of the
 			// quantity can stay unlinked.
-			for (; wNyukaSu > 0 && rowNo < gridObj.RowCount; rowNo++)
+			for (; wZanSu > 0 && rowNo < gridObj.RowCount; rowNo++)
 			{
-				decimal wSyukaSu = (wNyukaSu >= div_su) ? div_su : wNyukaSu;
+				decimal wSyukaSu = (wZanSu >= div_su) ? div_su : wZanSu;
 				string gridPackSeq = gridObj.readCellString(rowNo, "pack_seq");
 				string gridPackSeqC = gridObj.readCellString(rowNo, "pack_seq_c");
 				setSessionLocalString("w_row_no", w_row_no);
@@ -302,7 +302,7 @@ namespace torrelio
 				setSessionLocalString("w_pack_gross_weight", sqlNullValue(w_pack_gross_weight));
 				updateScriptCommit("updatePack");
 
-				wNyukaSu = wNyukaSu - wSyukaSu;
+				wZanSu = wZanSu - wSyukaSu;
 			}
 
 			// 再検索
