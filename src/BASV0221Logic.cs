@@ -71,7 +71,7 @@ namespace torrelio
 			}
 
 			// コピー処理
-			BaseGrid gridObj = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+			BaseGrid gridObj = (BaseGrid)thisForm.getControl("grdList");
 			// Each row's supply quantity is overwritten with its order quantity, and only in the
 			// grid; nothing is saved here.
 			foreach (DataGridViewRow dr in gridObj.Rows)
@@ -96,7 +96,7 @@ namespace torrelio
 			}
 
 			// コピー処理
-			BaseGrid gridObj = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+			BaseGrid gridObj = (BaseGrid)thisForm.getControl("grdList");
 			// Each row's supply quantity is set to 0 in the grid only; saving happens elsewhere.
 			foreach (DataGridViewRow dr in gridObj.Rows)
 			{

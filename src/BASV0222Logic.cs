@@ -99,7 +99,7 @@ namespace torrelio
 		/// <param name="keepSelected"></param>
 		private void searchKeepGrid(string gridFieldId, bool keepSelected)
 		{
-			BaseGrid gridObj = (BaseGrid)((BaseForm)thisForm).getControl(gridFieldId);
+			BaseGrid gridObj = (BaseGrid)thisForm.getControl(gridFieldId);
 			int	grid_scroll_pos = -1;
 			// The first visible row is captured before searchGrid rebuilds the rows, because a
 			// rebuilt grid loses its scroll position.
@@ -147,7 +147,7 @@ namespace torrelio
 		/// </summary>
 		private void changeSyukoSu()
 		{
-			BaseGrid gridObj = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+			BaseGrid gridObj = (BaseGrid)thisForm.getControl("grdList");
 			setSessionLocalString("w_hin_cd", getListFieldString("grdList", "hin_cd"));
 			setSessionLocalString("w_loc_no", getListFieldString("grdList", "loc_no"));
 			// The quantity is read from the row that raised the event, not the selected row, while
@@ -275,7 +275,7 @@ namespace torrelio
 			}
 
 			// 包装情報グリッドから選択行番号を取得
-			BaseGrid gridObj = (BaseGrid)((BaseForm)thisForm).getControl("grdList_pack");
+			BaseGrid gridObj = (BaseGrid)thisForm.getControl("grdList_pack");
 			// Distribution starts at the current package row and moves down the grid.
 			int rowNo = gridObj.CurrentCell == null ? -1 : gridObj.CurrentCell.RowIndex;
 			if (rowNo < 0) return;
