@@ -1964,8 +1964,8 @@ namespace torrelio
 				if("0".Equals(stankaKbn)) { return; }
 
 				decimal stanka = 0;
-				decimal sLL = 0;
-				decimal slw = 0;
+				decimal sizeL = 0;
+				decimal sizeW = 0;
 				decimal density = 0;
 				int keta = 0;
 				int keta2 = 0;
@@ -1973,8 +1973,8 @@ namespace torrelio
 				string tankaHasu2 = getSessionString("tanka_hasu_kbn2");
 				decimal wk_stanka = 0;
 
-				decimal.TryParse(getListFieldString("grdList","size_l"),out sLL);
-				decimal.TryParse(getListFieldString("grdList","size_w"),out slw);
+				decimal.TryParse(getListFieldString("grdList","size_l"),out sizeL);
+				decimal.TryParse(getListFieldString("grdList","size_w"),out sizeW);
 				decimal.TryParse(getSessionString("density"),out density);
 				int.TryParse(getSessionString("hasu_point"),out keta);
 				int.TryParse(getSessionString("hasu_point2"),out keta2);
@@ -1990,14 +1990,14 @@ namespace torrelio
 					// too, so that factor drops out instead of zeroing the price. For example,
 					// length 2000 and width 500 with no density: 2000 × 500 × price / 1000 / 1000
 					// = 1.0 × price.
-					if (sLL == 0)
+					if (sizeL == 0)
 					{
-						sLL = 1.0M;
+						sizeL = 1.0M;
 						keisu1 = 1.0M;
 					}
-					if (slw == 0)
+					if (sizeW == 0)
 					{
-						slw = 1.0M;
+						sizeW = 1.0M;
 						keisu2 = 1.0M;
 					}
 					if (density == 0)
@@ -2005,7 +2005,7 @@ namespace torrelio
 						density = 1.0M;
 						keisu3 = 1.0M;
 					}
-					stanka = SystemUtil.calcRoundValue(sLL * slw * density * wk_stanka / keisu1 / keisu2 / keisu3, keta, tankaHasu);
+					stanka = SystemUtil.calcRoundValue(sizeL * sizeW * density * wk_stanka / keisu1 / keisu2 / keisu3, keta, tankaHasu);
 				}
 				else if ("2".Equals(stankaKbn))
 				{
@@ -2013,14 +2013,14 @@ namespace torrelio
 					decimal keisu1 = 1000.0M;
 					decimal keisu2 = 1000.0M;
 					decimal keisu3 = 1000.0M;
-					if (sLL == 0)
+					if (sizeL == 0)
 					{
-						sLL = 1.0M;
+						sizeL = 1.0M;
 						keisu1 = 1.0M;
 					}
-					if (slw == 0)
+					if (sizeW == 0)
 					{
-						slw = 1.0M;
+						sizeW = 1.0M;
 						keisu2 = 1.0M;
 					}
 					if (density == 0)
@@ -2031,7 +2031,7 @@ namespace torrelio
 					// Kind "2" rounds the size factor first (keta, tankaHasu) and then rounds the
 					// product with the base price again (keta2, tankaHasu2). Kind "1" rounds only
 					// once, so the two kinds can differ slightly for the same inputs.
-					stanka = SystemUtil.calcRoundValue(sLL * slw * density / keisu1 / keisu2 / keisu3, keta, tankaHasu);
+					stanka = SystemUtil.calcRoundValue(sizeL * sizeW * density / keisu1 / keisu2 / keisu3, keta, tankaHasu);
 					stanka = SystemUtil.calcRoundValue(stanka * wk_stanka, keta2, tankaHasu2);
 				}
 				setListFieldString("grdList","tanka", stanka.ToString());
