@@ -2091,11 +2091,11 @@ namespace torrelio
 		/// </summary>
 		private void calcTotalJpn()
 		{
-			decimal gaka = 0;
+			decimal kingaku = 0;
 			decimal ratJpn = 0;
 			decimal disRate = 0;
 
-			decimal.TryParse(getFieldString("zeinuki_gaku"), out gaka);
+			decimal.TryParse(getFieldString("zeinuki_gaku"), out kingaku);
 			decimal.TryParse(getFieldString("rate_jpn"), out ratJpn);
 			decimal.TryParse(getFieldString("discount_rate"), out disRate);
 
@@ -2104,8 +2104,8 @@ namespace torrelio
 				disRate = 1;
 			}
 
-			gaka = Math.Ceiling(gaka * ratJpn * disRate);
-			setFieldString("dtl_jpn", gaka.ToString());
+			kingaku = Math.Ceiling(kingaku * ratJpn * disRate);
+			setFieldString("dtl_jpn", kingaku.ToString());
 		}
 
 		/// <summary>
