@@ -2244,7 +2244,7 @@ namespace torrelio
 		private void calcTankaCyosei()
 		{
 			decimal suryoKei = 0;
-			decimal gunchin = 0;
+			decimal wkKingaku = 0;
 			decimal gtes1 = 0;
 			decimal gtes2 = 0;
 			decimal gtes3 = 0;
@@ -2253,38 +2253,38 @@ namespace torrelio
 
 			decimal.TryParse(getFieldString("suryo_kei"), out suryoKei);
 
-			gunchin = 0;
-			decimal.TryParse(getFieldString("unchin"), out gunchin);
+			wkKingaku = 0;
+			decimal.TryParse(getFieldString("unchin"), out wkKingaku);
 			// Freight and each fee are spread over the total quantity and rounded up per unit. For
 			// example, freight 1000 over 3 units gives 334. A zero total quantity leaves every
 			// share at 0 instead of dividing by zero.
 			if (suryoKei != 0)
 			{
-				gpc = Math.Ceiling(gunchin / suryoKei);
+				gpc = Math.Ceiling(wkKingaku / suryoKei);
 				gsum += gpc;
 			}
 
-			gunchin = 0;
-			decimal.TryParse(getFieldString("tesuryo1"), out gunchin);
+			wkKingaku = 0;
+			decimal.TryParse(getFieldString("tesuryo1"), out wkKingaku);
 			if (suryoKei != 0)
 			{
-				gtes1 = Math.Ceiling(gunchin / suryoKei);
+				gtes1 = Math.Ceiling(wkKingaku / suryoKei);
 				gsum += gtes1;
 			}
 
-			gunchin = 0;
-			decimal.TryParse(getFieldString("tesuryo2"), out gunchin);
+			wkKingaku = 0;
+			decimal.TryParse(getFieldString("tesuryo2"), out wkKingaku);
 			if (suryoKei != 0)
 			{
-				gtes2 = Math.Ceiling(gunchin / suryoKei);
+				gtes2 = Math.Ceiling(wkKingaku / suryoKei);
 				gsum += gtes2;
 			}
 
-			gunchin = 0;
-			decimal.TryParse(getFieldString("tesuryo3"), out gunchin);
+			wkKingaku = 0;
+			decimal.TryParse(getFieldString("tesuryo3"), out wkKingaku);
 			if (suryoKei != 0)
 			{
-				gtes3 = Math.Ceiling(gunchin / suryoKei);
+				gtes3 = Math.Ceiling(wkKingaku / suryoKei);
 				gsum += gtes3;
 			}
 
