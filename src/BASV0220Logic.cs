@@ -2319,8 +2319,8 @@ namespace torrelio
 			{
 				decimal.TryParse(getFieldString("zei_rate"), out gZeiRat);
 			}
-			decimal cityKei = 0;
-			decimal.TryParse(getFieldString("tanka_cyosei"), out cityKei);
+			decimal tankaCyosei = 0;
+			decimal.TryParse(getFieldString("tanka_cyosei"), out tankaCyosei);
 
 			foreach (DataGridViewRow oRow in grid.Rows)
 			{
@@ -2333,17 +2333,17 @@ namespace torrelio
 					continue;
 				}
 
-				decimal didiTanka = 0;
+				decimal tankaJpn = 0;
 				decimal dZeiTanka = 0;
-				decimal.TryParse(grid.getCellString(oRow.Cells["tanka_jpn"].Value), out didiTanka);
+				decimal.TryParse(grid.getCellString(oRow.Cells["tanka_jpn"].Value), out tankaJpn);
 				if (zeiFlg)
 				{
-					dZeiTanka = Math.Floor(didiTanka * gZeiRat / 100);
+					dZeiTanka = Math.Floor(tankaJpn * gZeiRat / 100);
 				}
 				// Every visible row gets the same shared cost adjustment. The landed price is the
 				// yen price plus that adjustment plus the row's tax.
-				oRow.Cells["tanka_cyosei"].Value = cityKei + dZeiTanka;
-				oRow.Cells["komi_tanka"].Value = didiTanka + cityKei + dZeiTanka;
+				oRow.Cells["tanka_cyosei"].Value = tankaCyosei + dZeiTanka;
+				oRow.Cells["komi_tanka"].Value = tankaJpn + tankaCyosei + dZeiTanka;
 			}
 		}
 
