@@ -2456,8 +2456,8 @@ namespace torrelio
 					isPreview = false;
 				}
 
-				string de1 = DbUtil.getDbString(codeMap[ "koumoku6"]);
-				lst[7] = de1;		// 表示ダイアログボックスのタイトル
+				string dialogTitle = DbUtil.getDbString(codeMap[ "koumoku6"]);
+				lst[7] = dialogTitle;		// 表示ダイアログボックスのタイトル
 
 				lst[10] = DbUtil.getDbString(codeMap["koumoku7"]);		// エクセルで指定しているシート名
 				lst[11] = DbUtil.getDbString(codeMap["koumoku8"]);		// エクセルのフルパス
@@ -2475,7 +2475,7 @@ namespace torrelio
 					if (!string.IsNullOrEmpty(nyuka))
 					{
 						string name = reportType;
-						string de2 = de1;
+						string outputTitle = dialogTitle;
 
 						string[] items = nyuka.Split(':');
 						if (items.Length > 1)
@@ -2484,12 +2484,12 @@ namespace torrelio
 							name = getNullString(items[1]);
 							if (items.Length > 2)
 							{
-								de2 = getNullString(items[2]);
+								outputTitle = getNullString(items[2]);
 							}
 						}
 
 						lst[5] = name;	// 帳票種別
-						lst[7] = de2;		// 表示ダイアログボックスのタイトル
+						lst[7] = outputTitle;		// 表示ダイアログボックスのタイトル
 
 						Hashtable nyukaMap = CodeUtil.getObject("92", nyuka);
 						if (nyukaMap != null)
