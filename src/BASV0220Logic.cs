@@ -2442,7 +2442,7 @@ namespace torrelio
 				lst.Add("");
 				lst.Add("");
 				string fileName = "";
-				string nyuka = string.Empty;
+				string reportId = string.Empty;
 				Hashtable codeMap = CodeUtil.getObject("16", getFieldString("report_kind"));
 				if(codeMap == null)
 				{
@@ -2471,16 +2471,16 @@ namespace torrelio
 				// later slots are skipped.
 				for (int i = 1; i < 5; i++)
 				{
-					nyuka = getNullString(codeMap["koumoku" + getNullString(i)]);
-					if (!string.IsNullOrEmpty(nyuka))
+					reportId = getNullString(codeMap["koumoku" + getNullString(i)]);
+					if (!string.IsNullOrEmpty(reportId))
 					{
 						string name = reportType;
 						string outputTitle = dialogTitle;
 
-						string[] items = nyuka.Split(':');
+						string[] items = reportId.Split(':');
 						if (items.Length > 1)
 						{
-							nyuka = items[0];
+							reportId = items[0];
 							name = getNullString(items[1]);
 							if (items.Length > 2)
 							{
@@ -2491,14 +2491,14 @@ namespace torrelio
 						lst[5] = name;	// 帳票種別
 						lst[7] = outputTitle;		// 表示ダイアログボックスのタイトル
 
-						Hashtable nyukaMap = CodeUtil.getObject("92", nyuka);
-						if (nyukaMap != null)
+						Hashtable reportMap = CodeUtil.getObject("92", reportId);
+						if (reportMap != null)
 						{
 							// The date part turns "yyyyMMdd" into "yyyy-MM-dd". The right-hand
 							// insert goes first so the earlier position does not shift. This
 							// assumes getNowDate returns exactly 8 digits.
 							fileName =outPutPath
-								+ getNullString(nyukaMap["han_name"])
+								+ getNullString(reportMap["han_name"])
 								+ "_" + getNowDate().Insert(6,"-").Insert(4,"-")
 								+ "_" + (getFieldString("sir_nm"))
 								+ "_" + getFieldString("den_no")
@@ -2510,7 +2510,7 @@ namespace torrelio
 						}
 
 						lst[6] = fileName;	// 出力ファイル名
-						if(!ReportCaller.outputReport(nyuka, isPreview, lst, false))
+						if(!ReportCaller.outputReport(reportId, isPreview, lst, false))
 						{
 							break;
 						}
