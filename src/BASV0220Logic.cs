@@ -2787,16 +2787,16 @@ namespace torrelio
 				switch(e.colId)
 				{
 				case "hacyu_su":
-					decimal hagosu = 0;
-					decimal hagolot = 0;
-					decimal.TryParse(e.fieldValue,out hagosu);
-					decimal.TryParse(getListFieldString("grdList","hacyu_lot"),out hagolot);
-					if(hagolot != 0)
+					decimal hacyuSu = 0;
+					decimal wkHacyuLot = 0;
+					decimal.TryParse(e.fieldValue,out hacyuSu);
+					decimal.TryParse(getListFieldString("grdList","hacyu_lot"),out wkHacyuLot);
+					if(wkHacyuLot != 0)
 					{
 						// Quantities that are not a whole multiple of the lot size ask the user to
 						// confirm. For example, 25 with lot 12 leaves 1. Only Cancel marks the
 						// cell as an error. A zero lot skips the check.
-						if(hagosu % hagolot != 0)
+						if(hacyuSu % wkHacyuLot != 0)
 						{
 							e.isError = MessageUtil.showMessage("QUE_0011", new string[] { "商品の発注数とロット係数に相違有り。登録してもよろしいですか？" }) == DialogResult.Cancel;
 						}
