@@ -3554,11 +3554,11 @@ namespace torrelio
 		private void calcDiscTanka()
 		{
 			if(!sirDiscMode) { return; }
-			decimal dStr = 0;
-			decimal defTankka = 0;
+			decimal discPer = 0;
+			decimal hTanka = 0;
 			decimal tanka = 0;
-			decimal.TryParse(getListFieldString("grdList", "disc_per"), out dStr);
-			decimal.TryParse(getListFieldString("grdList", "htanka"),out defTankka);
+			decimal.TryParse(getListFieldString("grdList", "disc_per"), out discPer);
+			decimal.TryParse(getListFieldString("grdList", "htanka"),out hTanka);
 			decimal tanka_wk = (decimal)Math.Pow(10,tankaDecSize);
 
 			if ("0".Equals(hasuKbn))
@@ -3566,15 +3566,15 @@ namespace torrelio
 				// The discount is a percentage off the base price, then rounded to tankaDecSize
 				// places by the rounding kind. For example, 1000 at 15 gives 850. Half-up always
 				// uses 2 places instead of tankaDecSize.
-				tanka = Math.Floor(defTankka * (100 - dStr) /100* tanka_wk)/tanka_wk ;
+				tanka = Math.Floor(hTanka * (100 - discPer) /100* tanka_wk)/tanka_wk ;
 			}
 			else if ("1".Equals(hasuKbn))
 			{//切り上げ
-				tanka = Math.Ceiling(defTankka * (100 - dStr) / 100 * tanka_wk) / tanka_wk;
+				tanka = Math.Ceiling(hTanka * (100 - discPer) / 100 * tanka_wk) / tanka_wk;
 			}
 			else
 			{//四捨五入
-				tanka = Math.Round(defTankka*( 100 -dStr)/100,2,MidpointRounding.AwayFromZero);
+				tanka = Math.Round(hTanka*( 100 -discPer)/100,2,MidpointRounding.AwayFromZero);
 			}
 			setListFieldString("grdList", "tanka",getNullString(tanka));
 		}
