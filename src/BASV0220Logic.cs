@@ -3636,32 +3636,32 @@ namespace torrelio
 		/// </summary>
 		public void searchCyokusoSohin()
 		{
-			BaseSearchForm nonyuForm = (BaseSearchForm)AssemblyUtil.createInstance("BASV8060","BASV8061");
-			Hashtable nonyuValues = new Hashtable();
-			string nonyuNm = "";
-			nonyuValues.Add("tok_cd", getFieldString("c_tok_cd"));
-			nonyuValues.Add("sohin_nm", nonyuNm);
-			nonyuForm.initValues = nonyuValues;
-			nonyuForm.AutoSelectMode = string.IsNullOrEmpty(nonyuNm);
+			BaseSearchForm sohinForm = (BaseSearchForm)AssemblyUtil.createInstance("BASV8060","BASV8061");
+			Hashtable sohinValues = new Hashtable();
+			string sohinNm = "";
+			sohinValues.Add("tok_cd", getFieldString("c_tok_cd"));
+			sohinValues.Add("sohin_nm", sohinNm);
+			sohinForm.initValues = sohinValues;
+			sohinForm.AutoSelectMode = string.IsNullOrEmpty(sohinNm);
 
-			string nonyuKey = "";
-			string nonyu = getSearchValue(nonyuForm);
-			if (string.IsNullOrEmpty(nonyu))
+			string sohinKey = "";
+			string sohin = getSearchValue(sohinForm);
+			if (string.IsNullOrEmpty(sohin))
 			{
 				return;
 			}
-			else if (nonyu.IndexOf("/") > 0)
+			else if (sohin.IndexOf("/") > 0)
 			{
-				string[] values = nonyu.Split('/');
+				string[] values = sohin.Split('/');
 				setFieldString("c_tok_cd", values[0]);
-				nonyuKey = values[1];
+				sohinKey = values[1];
 			}
 			else
 			{
-				nonyuKey = nonyu;
+				sohinKey = sohin;
 			}
 			setSessionLocalString("c_tok_cd", getFieldString("c_tok_cd"));
-			setSessionLocalString("c_sohin_no", nonyuKey);
+			setSessionLocalString("c_sohin_no", sohinKey);
 			setSelectFields("loadCyokusoSohin", new string[] { "c_tok_nm","c_tok_zip_no","c_tok_addr","c_tok_tel_no","c_tok_tan"}, false);
 		}
 
