@@ -3735,10 +3735,10 @@ namespace torrelio
 			// Carriage returns are dropped and empty lines are skipped. Each remaining line fills
 			// the current column in one row, going down from the current row.
 			s = s.Replace("\r","");
-			string[] countries = s.Split('\n');
+			string[] lines = s.Split('\n');
 			ArrayList csvData = new ArrayList();
 
-			foreach (string text in countries)
+			foreach (string text in lines)
 			{
 				if(!string.IsNullOrEmpty(text))
 				{
