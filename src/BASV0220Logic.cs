@@ -3768,13 +3768,12 @@ namespace torrelio
 				}
 				grid.setEventRowNo(rIdx);
 				setListFieldFocus("grdList",rIdx,"seq_no");
-				string text_wk = text;
 
 				// Read-only cells are skipped but still use up a row, so the following lines stay
 				// aligned with their rows.
 				if(!grid.Rows[rIdx].Cells[colName].ReadOnly)
 				{
-					setListFieldString("grdList",colName,text_wk);
+					setListFieldString("grdList",colName,text);
 					grid.raiseCurrentRowEvent(colName);
 				}
 				rIdx++;
