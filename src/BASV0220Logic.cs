@@ -3159,7 +3159,6 @@ namespace torrelio
 			int dIdx = grid.RowCount - 1;
 
 			string[] s = (string[])e.Data.GetData(DataFormats.FileDrop, false);
-			s = (string[])e.Data.GetData(DataFormats.FileDrop, false);
 			for (int i = 0; i < s.Length; i++)
 			{
 			    string fileName = s[i];
