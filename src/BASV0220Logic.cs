@@ -1240,7 +1240,7 @@ namespace torrelio
 		/// </summary>
 		private void searchTok()
 		{
-			string tktkCd = getFieldString("tok_cd");
+			string tokCd = getFieldString("tok_cd");
 
 			BaseSearchForm form = (BaseSearchForm)AssemblyUtil.createInstance("BASV8020");
 			form.AutoSelectMode = false;
@@ -1248,7 +1248,7 @@ namespace torrelio
 
 			// A change of customer clears the delivery number, because it belongs to the previous
 			// customer.
-			if (tktkCd != getFieldString("tok_cd"))
+			if (tokCd != getFieldString("tok_cd"))
 			{
 				setFieldString("nonyu_no", "");
 			}
