@@ -935,12 +935,12 @@ namespace torrelio
 				{
 					setFieldString("eig_cd",getSessionString("login_eig_cd"));
 				}
-				string nounoulimt = CodeUtil.getName("90","noki-s-lt");
-				if(!string.IsNullOrEmpty(nounoulimt) && getFieldVisible("nyuka_yotei_ymd"))
+				string nokiSLt = CodeUtil.getName("90","noki-s-lt");
+				if(!string.IsNullOrEmpty(nokiSLt) && getFieldVisible("nyuka_yotei_ymd"))
 				{
 					// The default arrival date is today plus the days in "noki-s-lt". A value that
 					// is not a number makes int.Parse throw here.
-					setFieldString("nyuka_yotei_ymd",getAddDate(nowDate, int.Parse(nounoulimt)));
+					setFieldString("nyuka_yotei_ymd",getAddDate(nowDate, int.Parse(nokiSLt)));
 				}
 				if(sirPrcStsAuto)
 				{
