@@ -261,7 +261,7 @@ namespace torrelio
 			searchDenFlg = "1".Equals(CodeUtil.getName("99", "sden-v0220"));
 			sirAtch = "1".Equals(CodeUtil.getName("99", "sir-atch"));
 
-			string overrideTank = CodeUtil.getName("98", "sir-tanka");
+			string tankaHeader = CodeUtil.getName("98", "sir-tanka");
 			// The title is replaced only when the calling screen passed none.
 			if(this.thisForm.getOverrideTitle() == null) //画面タイトルが親画面から渡されていない場合
 			{
@@ -827,10 +827,10 @@ namespace torrelio
 				setChangeFlg(true);
 			}
 
-			if (!string.IsNullOrEmpty(overrideTank))
+			if (!string.IsNullOrEmpty(tankaHeader))
 			{
 				BaseGrid grid = (BaseGrid)getControl("grdList");
-				grid.Columns["tanka"].HeaderText = overrideTank;
+				grid.Columns["tanka"].HeaderText = tankaHeader;
 			}
 
 			if("1".Equals(CodeUtil.getName("99","sp-v0220-2")))
