@@ -1686,16 +1686,16 @@ namespace torrelio
 			{
 				decimal uchiGa = 0;
 				decimal uchiGa2 = 0;
-				decimal gunkin = 0;
+				decimal kingaku = 0;
 
 				decimal.TryParse(getListFieldString(gridFieldId,"uchi_gaku"),out uchiGa);
 				decimal.TryParse(getListFieldString(gridFieldId,"uchi_gaku2"),out uchiGa2);
-				decimal.TryParse(getListFieldString(gridFieldId,"kingaku"),out gunkin);
+				decimal.TryParse(getListFieldString(gridFieldId,"kingaku"),out kingaku);
 
 				// For tax-inclusive lines ("1"), the net amount is the gross amount minus both tax
 				// parts, so it always matches the stored split. For example, 1100 − 100 − 0 =
 				// 1000. Other tax kinds compute it from the net unit price instead.
-				setListFieldString(gridFieldId, "zeinuki_gaku", (gunkin - uchiGa - uchiGa2).ToString());
+				setListFieldString(gridFieldId, "zeinuki_gaku", (kingaku - uchiGa - uchiGa2).ToString());
 			}
 			else
 			{
@@ -1774,13 +1774,13 @@ namespace torrelio
 			{
 				decimal uchiGa = 0;
 				decimal uchiGa2 = 0;
-				decimal gunkin = 0;
+				decimal hacyuGaku = 0;
 
 				decimal.TryParse(getListFieldString(gridFieldId,"hacyu_uchi_gaku"),out uchiGa);
 				decimal.TryParse(getListFieldString(gridFieldId,"hacyu_uchi_gaku2"),out uchiGa2);
-				decimal.TryParse(getListFieldString(gridFieldId,"hacyu_gaku"),out gunkin);
+				decimal.TryParse(getListFieldString(gridFieldId,"hacyu_gaku"),out hacyuGaku);
 
-				setListFieldString(gridFieldId, "hacyu_zeinuki_gaku", (gunkin - uchiGa - uchiGa2).ToString());
+				setListFieldString(gridFieldId, "hacyu_zeinuki_gaku", (hacyuGaku - uchiGa - uchiGa2).ToString());
 			}
 			else
 			{
