@@ -1681,8 +1681,8 @@ namespace torrelio
 
 		private void calcNukiGaku(string gridFieldId)
 		{
-			string gCode = getListFieldString(gridFieldId,"zei_kbn");
-			if("1".Equals(gCode))
+			string zeiKbn = getListFieldString(gridFieldId,"zei_kbn");
+			if("1".Equals(zeiKbn))
 			{
 				decimal uchiGa = 0;
 				decimal uchiGa2 = 0;
@@ -1769,8 +1769,8 @@ namespace torrelio
 
 		private void calcJucyuNukiGaku(string gridFieldId)
 		{
-			string gCode = getListFieldString(gridFieldId,"zei_kbn");
-			if("1".Equals(gCode))
+			string zeiKbn = getListFieldString(gridFieldId,"zei_kbn");
+			if("1".Equals(zeiKbn))
 			{
 				decimal uchiGa = 0;
 				decimal uchiGa2 = 0;
