@@ -1881,29 +1881,29 @@ namespace torrelio
 		private void changeIriHacyuSu()
 		{
 			if(!sirIriHacyu) { return; }
-			decimal sirSu = 0;
 			decimal hacyuSu = 0;
-			decimal inout = 0;
+			decimal iriSu = 0;
+			decimal iriHacyuSu = 0;
 
-			string inoutStr = getListFieldString("grdList","iri_su");
-			string hacyuSuStr = getListFieldString("grdList","iri_hacyu_su");
-			if(!string.IsNullOrEmpty(hacyuSuStr))
+			string iriSuStr = getListFieldString("grdList","iri_su");
+			string iriHacyuSuStr = getListFieldString("grdList","iri_hacyu_su");
+			if(!string.IsNullOrEmpty(iriHacyuSuStr))
 			{
-				decimal.TryParse(hacyuSuStr,out inout);
-				if(!string.IsNullOrEmpty(inoutStr))
+				decimal.TryParse(iriHacyuSuStr,out iriHacyuSu);
+				if(!string.IsNullOrEmpty(iriSuStr))
 				{
-					decimal.TryParse(inoutStr,out hacyuSu);
+					decimal.TryParse(iriSuStr,out iriSu);
 				}
 				// A missing or zero pack size counts as 1, so the order quantity equals the number
 				// of packs entered instead of zero. For example, 3 packs of 12 gives 36, and 3
 				// packs with no size gives 3.
-				if(hacyuSu==0)
+				if(iriSu==0)
 				{
-					hacyuSu = 1;
+					iriSu = 1;
 				}
-				sirSu = hacyuSu * inout;
+				hacyuSu = iriSu * iriHacyuSu;
 
-				setListFieldString("grdList","hacyu_su",sirSu.ToString());
+				setListFieldString("grdList","hacyu_su",hacyuSu.ToString());
 				BaseGrid oList = (BaseGrid)getControl("grdList");
 				// The row event for hacyu_su is raised so that amounts derived from the order
 				// quantity are recalculated as if the user had typed it.
