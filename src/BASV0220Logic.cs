@@ -117,12 +117,12 @@ namespace torrelio
 				BaseTextBox field = (BaseTextBox)getControl(ckoumoku);
 				field.TextKind = ControlUtil.TextKinds.Kingaku;
 			}
-			string[] arkousei = { "kingaku", "hacyu_gaku" };
+			string[] arcolname = { "kingaku", "hacyu_gaku" };
 			string scolno = "n";
 			BaseGrid grid = (BaseGrid)getControl("grdList");
 			if (!string.IsNullOrEmpty(scolno))
 			{
-				foreach (string scolname in arkousei)
+				foreach (string scolname in arcolname)
 				{
 					grid.settingColType(scolname, scolno);
 				}
