@@ -118,13 +118,13 @@ namespace torrelio
 				field.TextKind = ControlUtil.TextKinds.Kingaku;
 			}
 			string[] arcolname = { "kingaku", "hacyu_gaku" };
-			string scolno = "n";
+			string sformat = "n";
 			BaseGrid grid = (BaseGrid)getControl("grdList");
-			if (!string.IsNullOrEmpty(scolno))
+			if (!string.IsNullOrEmpty(sformat))
 			{
 				foreach (string scolname in arcolname)
 				{
-					grid.settingColType(scolname, scolno);
+					grid.settingColType(scolname, sformat);
 				}
 			}
 		}
@@ -141,13 +141,13 @@ namespace torrelio
 			if (tankaDecSize > 0) { return; }
 
 			string[] arkoumoku = { "tanka" };
-			string scolno = "n";
+			string sformat = "n";
 			BaseGrid grid = (BaseGrid)getControl("grdList");
-			if (!string.IsNullOrEmpty(scolno))
+			if (!string.IsNullOrEmpty(sformat))
 			{
 				foreach (string scolname in arkoumoku)
 				{
-					grid.settingColType(scolname, scolno);
+					grid.settingColType(scolname, sformat);
 				}
 			}
 		}
@@ -164,7 +164,7 @@ namespace torrelio
 			if (suryoDecSize > 0)
 			{
 				string[] arkoumoku = { "hacyu_su", "hacyu_zan", "suryo" };
-				string scolno = "";
+				string sformat = "";
 				BaseGrid grid = (BaseGrid)getControl("grdList");
 				// Only 2 decimal places has a format ("f2"). Any other positive setting keeps the
 				// designer format.
@@ -172,16 +172,16 @@ namespace torrelio
 				{
 				case 2:
 
-					scolno = "f2";
+					sformat = "f2";
 					break;
 				default:
 					break;
 				}
-				if (!string.IsNullOrEmpty(scolno))
+				if (!string.IsNullOrEmpty(sformat))
 				{
 					foreach (string scolname in arkoumoku)
 					{
-						grid.settingColType(scolname, scolno);
+						grid.settingColType(scolname, sformat);
 					}
 				}
 			}
