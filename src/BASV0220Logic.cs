@@ -760,13 +760,13 @@ namespace torrelio
 			if("1".Equals(CodeUtil.getName("99","sir-hincd+")))
 			{
 				int adjust = 50;
-				string baseheader = CodeUtil.getValue("99","sir-hincd+","koumoku2");
-				if(!string.IsNullOrEmpty(baseheader))
+				string wkWidth = CodeUtil.getValue("99","sir-hincd+","koumoku2");
+				if(!string.IsNullOrEmpty(wkWidth))
 				{
 					// An unreadable width value leaves the adjustment at its 50 default, because
 					// TryParse writes 0 only on failure... and it does set 0, so a bad value makes
 					// the adjustment 0.
-					int.TryParse(baseheader,out adjust);
+					int.TryParse(wkWidth,out adjust);
 				}
 				BaseGrid grid = (BaseGrid)getControl("grdList");
 				grid.Columns["hin_nm"].Width -= adjust;
