@@ -763,9 +763,8 @@ namespace torrelio
 				string wkWidth = CodeUtil.getValue("99","sir-hincd+","koumoku2");
 				if(!string.IsNullOrEmpty(wkWidth))
 				{
-					// An unreadable width value leaves the adjustment at its 50 default, because
-					// TryParse writes 0 only on failure... and it does set 0, so a bad value makes
-					// the adjustment 0.
+					// An unreadable width value makes the adjustment 0, because TryParse sets 0 when
+					// it fails; only an empty value keeps the 50 default.
 					int.TryParse(wkWidth,out adjust);
 				}
 				BaseGrid grid = (BaseGrid)getControl("grdList");
