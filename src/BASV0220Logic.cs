@@ -749,7 +749,7 @@ namespace torrelio
 			{
 				BaseGrid grid = (BaseGrid)getControl("grdList");
 				grid.ForwardStrictMode = true;
-				grid.ForwardStrictHelperButton = (Button)((Button)getControl("btnF03"));
+				grid.ForwardStrictHelperButton = (Button)getControl("btnF03");
 			}
 
 			if(CodeUtil.getCodeMap("34").Count < 1)
