@@ -909,7 +909,7 @@ namespace torrelio
 			setFieldString("last_sir_no", getSessionString("last_sir_no"));
 			setFieldString("last_hacyu_no", getSessionString("last_hacyu_no"));
 
-			bool locked = "1".Equals(getFieldString("hacyu_flg"));
+			bool hacyuFlg = "1".Equals(getFieldString("hacyu_flg"));
 			bool readOnly = false;
 			bool editflg = false;
 			bool lockFlg = false;
@@ -965,11 +965,11 @@ namespace torrelio
 				// A loaded record that did not come from an order (hacyu_flg not "1") has its
 				// order-quantity column locked. Copy is enabled only for new records or
 				// order-based ones.
-				if (!locked)
+				if (!hacyuFlg)
 				{
 					readOnly = true;
 				}
-				editflg = locked;
+				editflg = hacyuFlg;
 				if("".Equals(getFieldString("zei_hasu_kbn")))
 				{
 					setFieldString("zei_hasu_kbn",zeiHasuKbn);
@@ -983,8 +983,8 @@ namespace torrelio
 			setRateJpn(false);
 
 			juhaSync = "1".Equals(CodeUtil.getName("99", "juha-sync"));
-			setFieldEnabled("btnF02", (isUpdated && locked) || juhaSync);		// 発注から呼出
-			setFieldEnabled("btnF06", isUpdated && locked != false && juhaSync);		// 受注から呼出
+			setFieldEnabled("btnF02", (isUpdated && hacyuFlg) || juhaSync);		// 発注から呼出
+			setFieldEnabled("btnF06", isUpdated && hacyuFlg != false && juhaSync);		// 受注から呼出
 			setFieldEnabled("btnSF08", isUpdated);	// 自動移動
 			setFieldVisible("btnSF07",mcopy);
 			setFieldEnabled("btnSF07", editflg);	// コピー
@@ -999,7 +999,7 @@ namespace torrelio
 			{
 				// When the billing-lock option is on and a non-order record is already billed, the
 				// screen is locked unless the user answers Yes.
-				if(!locked && "1".Equals(CodeUtil.getName("99","kk-lock")) && "1".Equals(getFieldString("seikyu_flg")) && !lockFlg)
+				if(!hacyuFlg && "1".Equals(CodeUtil.getName("99","kk-lock")) && "1".Equals(getFieldString("seikyu_flg")) && !lockFlg)
 				{
 					if(MessageUtil.showMessage("BASV0220_02") != DialogResult.Yes)
 					{
@@ -1027,7 +1027,7 @@ namespace torrelio
 				}
 			}
 
-			setFieldVisible("btnSF01", locked && isUpdated != false &&  "1".Equals(CodeUtil.getName("99","sp-v0220-5")));
+			setFieldVisible("btnSF01", hacyuFlg && isUpdated != false &&  "1".Equals(CodeUtil.getName("99","sp-v0220-5")));
 			sp1Flg = false;
 
 			if(sirSizeGrp)
