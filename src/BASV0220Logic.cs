@@ -984,7 +984,7 @@ namespace torrelio
 
 			juhaSync = "1".Equals(CodeUtil.getName("99", "juha-sync"));
 			setFieldEnabled("btnF02", (isUpdated && hacyuFlg) || juhaSync);		// 発注から呼出
-			setFieldEnabled("btnF06", isUpdated && hacyuFlg != false && juhaSync);		// 受注から呼出
+			setFieldEnabled("btnF06", isUpdated && hacyuFlg && juhaSync);		// 受注から呼出
 			setFieldEnabled("btnSF08", isUpdated);	// 自動移動
 			setFieldVisible("btnSF07",mcopy);
 			setFieldEnabled("btnSF07", editflg);	// コピー
@@ -1027,7 +1027,7 @@ namespace torrelio
 				}
 			}
 
-			setFieldVisible("btnSF01", hacyuFlg && isUpdated != false &&  "1".Equals(CodeUtil.getName("99","sp-v0220-5")));
+			setFieldVisible("btnSF01", hacyuFlg && isUpdated &&  "1".Equals(CodeUtil.getName("99","sp-v0220-5")));
 			sp1Flg = false;
 
 			if(sirSizeGrp)
