@@ -1163,12 +1163,12 @@ namespace torrelio
 				setSessionLocalString("w_sir_cd",getFieldString("sir_cd"));
 				selectScript("getSirEigCd");
 
-				bool answer = false;
+				bool eigCdChanged = false;
 				// The save asks for confirmation when the header branch code differs from the
 				// supplier's branch as read by "getSirEigCd". Any answer other than OK cancels the
 				// save.
-				answer = !getSessionString("w_sir_eig_cd").Equals(getFieldString("eig_cd"));
-				if(answer)
+				eigCdChanged = !getSessionString("w_sir_eig_cd").Equals(getFieldString("eig_cd"));
+				if(eigCdChanged)
 				{
 					if(MessageUtil.showMessage("BASV0220_06") != DialogResult.OK)
 					{
