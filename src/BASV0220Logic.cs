@@ -1376,9 +1376,9 @@ namespace torrelio
 				
 				// The result has the form "slip/row". Both parts are passed to the price lookup,
 				// and the product name can be replaced together with the price.
-				string[] tanka = splitCd.Split('/');
-				setSessionLocalString("tanka_den",tanka[0]);
-				setSessionLocalString("tanka_row",tanka[1]);
+				string[] tankaKey = splitCd.Split('/');
+				setSessionLocalString("tanka_den",tankaKey[0]);
+				setSessionLocalString("tanka_row",tankaKey[1]);
 				setSessionLocalString("sel_tanka","0");
 				setSessionLocalString("sel_hin_nm",getListFieldString("grdList","hin_nm"));
 				selectScript("getTankaSir");
@@ -1418,9 +1418,9 @@ namespace torrelio
 					return;
 				}
 				
-				string[] tanka = splitCd.Split('/');
-				setSessionLocalString("tanka_den",tanka[0]);
-				setSessionLocalString("tanka_row",tanka[1]);
+				string[] tankaKey = splitCd.Split('/');
+				setSessionLocalString("tanka_den",tankaKey[0]);
+				setSessionLocalString("tanka_row",tankaKey[1]);
 				setSessionLocalString("sel_tanka","0");
 				setSessionLocalString("sel_hin_nm",getListFieldString("grdList","hin_nm"));
 				selectScript("getTanka");
