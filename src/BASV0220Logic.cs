@@ -1828,15 +1828,15 @@ namespace torrelio
 
 			// This is the scale for truncating or rounding up to decSize places. For example,
 			// decSize 2 gives 100, so 12.345 truncates to 12.34 and rounds up to 12.35.
-			decimal wkByou = (decimal)Math.Pow(10, decSize);
+			decimal hasuWk = (decimal)Math.Pow(10, decSize);
 
 			if ("0".Equals(wkHasuKbn))
 			{//切り捨て
-				kingaku = MathUtil.truncValue(tanka * suryo,wkByou);
+				kingaku = MathUtil.truncValue(tanka * suryo,hasuWk);
 			}
 			else if ("1".Equals(wkHasuKbn))
 			{//切り上げ
-				kingaku = MathUtil.ceilValue(tanka * suryo, wkByou);
+				kingaku = MathUtil.ceilValue(tanka * suryo, hasuWk);
 			}
 			else
 			{//四捨五入
@@ -1860,15 +1860,15 @@ namespace torrelio
 
 			decimal.TryParse(getListFieldString(gridFieldId, tankaFldId), out tanka);
 			decimal.TryParse(getListFieldString(gridFieldId, "hacyu_su"), out suryo);
-			decimal wkByou = (decimal)Math.Pow(10, decSize);
+			decimal hasuWk = (decimal)Math.Pow(10, decSize);
 
 			if ("0".Equals(hasuKbn))
 			{//切り捨て
-				kingaku = MathUtil.truncValue(tanka * suryo,wkByou);
+				kingaku = MathUtil.truncValue(tanka * suryo,hasuWk);
 			}
 			else if ("1".Equals(hasuKbn))
 			{//切り上げ
-				kingaku = MathUtil.ceilValue(tanka * suryo, wkByou);
+				kingaku = MathUtil.ceilValue(tanka * suryo, hasuWk);
 			}
 			else
 			{//四捨五入
