@@ -32,7 +32,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job5_SearchesAndPickersFillTheSlip()
+		public void SearchesAndPickersFillTheSlip()
 		{
 			On("location", "sir-tani");
 			BaseForm form = Screen.Open();
@@ -54,7 +54,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job5_F3InALineOrTheNewRowFillsThatLineAfterTheHeaderTaxKindChangedEveryLine()
+		public void F3InALineOrTheNewRowFillsThatLineAfterTheHeaderTaxKindChangedEveryLine()
 		{
 			On("sir-v-hzei");
 			BaseForm form = Screen.Open();
@@ -73,7 +73,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job5_F3InTheNewRowKeepsTheCursorTheMarkAndTheKeysOnThePickedLine()
+		public void F3InTheNewRowKeepsTheCursorTheMarkAndTheKeysOnThePickedLine()
 		{
 			BaseForm form = Screen.Open();
 			Screen.Type(form, "sir_cd", "1002");
@@ -93,7 +93,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job5_SlipAndOrderSearchesLoadTheSlip()
+		public void SlipAndOrderSearchesLoadTheSlip()
 		{
 			On("sden-v0220", "hacyu");
 			Slip("90000003", "0", "'A0002', '六角ナット M8', 0, 0, 4.2");
@@ -109,7 +109,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job10_LinkedScreensOfALine()
+		public void LinkedScreensOfALine()
 		{
 			On("sir-mcopy", "ha-entsky");
 			Slip("90000002", "0", "'A0001', '六角ボルト 旧', 20, 0, 11.5");
@@ -140,7 +140,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job10_KeysOfALoadedOrder()
+		public void KeysOfALoadedOrder()
 		{
 			On("sir-cp-uri", "sp-v0220-5");
 			Slip("90000001", "1", "'A0001', '六角ボルト M8×30', 10, 4, 12.5");
@@ -172,7 +172,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job13_DirectDeliveryPlaces()
+		public void DirectDeliveryPlaces()
 		{
 			On("sir-cyokus", "uri-sohin", "location");
 			BaseForm form = Screen.Open();
@@ -378,7 +378,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job10_F6OpensTheSalesOrderOfTheSlipThenReloads()
+		public void F6OpensTheSalesOrderOfTheSlipThenReloads()
 		{
 			On("juha-sync");
 			Slip("90000005", "1", "'A0001', '六角ボルト M8×30', 10, 10, 12.5");
@@ -400,7 +400,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job10_F7SalesPriceHistoryOfTheCustomer()
+		public void F7SalesPriceHistoryOfTheCustomer()
 		{
 			On("juha-sync");
 			BaseForm form = Screen.Open();

@@ -134,7 +134,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job11_BreakdownOfASavedSlipFromSF3()
+		public void BreakdownOfASavedSlipFromSF3()
 		{
 			Screen.Setting("sir-sohin", "1");
 			failure = null;
@@ -193,7 +193,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job11_TenRoundsOfBreakdownLinesAddedAndDeletedLeaveTheProgramRunning()
+		public void TenRoundsOfBreakdownLinesAddedAndDeletedLeaveTheProgramRunning()
 		{
 			Screen.Setting("sir-sohin", "1");
 			failure = null;
@@ -286,7 +286,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job12_StockIssuesAndPackagesFromSF4()
+		public void StockIssuesAndPackagesFromSF4()
 		{
 			Screen.Setting("sir-ha-syk", "1");
 			Screen.Setting("location", "1");
@@ -450,7 +450,7 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
-		public void Job17_SupplyQuantitiesSetToTheOrderQuantityAndToZero()
+		public void SupplyQuantitiesSetToTheOrderQuantityAndToZero()
 		{
 			string isid = Val("select nextval('seq_s_id')");
 			string den = "8" + isid.PadLeft(7, '0');
