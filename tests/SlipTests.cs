@@ -36,6 +36,23 @@ namespace BASV0220.Tests
 		}
 
 		[Fact]
+		public void DeletingALineTotalsTheOtherLinesAndSavesThoseTotals()
+		{
+			form = Screen.NewSlip("A0001", "10", "A0002", "3");
+			Screen.Click(form, "grdList", 1, "hin_cd");
+			Screen.Answer("No");
+			Screen.Key(form, Keys.F10 | Keys.Shift);
+			Assert.Equal("A0002", Screen.Do(() => ((BaseGrid)form.getControl("grdList")).readCellString(1, "hin_cd")));
+			Screen.Answer("Yes");
+			Screen.Key(form, Keys.F10 | Keys.Shift);
+			Assert.Equal("10", Screen.Field(form, "suryo_kei"));
+			Assert.Equal("137", Screen.Field(form, "zeikomi_gaku"));
+			Screen.Answer("OK");
+			Screen.Key(form, Keys.F1);
+			Assert.Equal("10,125,12,137", Screen.Db("select concat_ws(',', trim_scale(suryo_kei), trim_scale(zeinuki_gaku), trim_scale(zei_gaku), trim_scale(zeikomi_gaku)) from t_sir_head where den_no = '" + Screen.Field(form, "den_no") + "'"));
+		}
+
+		[Fact]
 		public void CopyKeyMakesASecondSlipWithTheSameLines()
 		{
 			Screen.Setting("sir-hcopy", "1");

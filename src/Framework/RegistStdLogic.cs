@@ -377,6 +377,8 @@ namespace torrelio
 			if (confirm && MessageUtil.showMessage("FW_DELROW") != DialogResult.Yes) { return false; }
 			grid.removeRow(grid.CurrentRow.Index);
 			setChangeFlg(true);
+			// 画面定義のイベント「delete_row」を実行する（残った行の合計など）
+			runEvent("delete_row", grid);
 			return true;
 		}
 
